@@ -1,0 +1,50 @@
+using UnityEngine;
+using System.Collections.Generic;
+
+public class AnimateWidgetColor : MonoBehaviour {
+
+	public bool AnimateChildWidgets;
+	public bool OnlyAnimateAlpha;
+	
+	List<UIWidget> Widgets = new List<UIWidget>();
+
+	void Start ()
+	{	
+		GatherWidgets();
+	}
+
+	public void GatherWidgets()
+	{
+	}
+
+	/// <summary>
+	/// Keeps each widget's RGB and replaces only alpha.
+	/// </summary>
+	public void SetAlpha(float alpha)
+	{
+		foreach( var w in Widgets )
+		{
+			w.Color = new Color( w.Color.r, w.Color.g, w.Color.b, alpha );
+		}
+	}
+
+	void Update()
+	{
+		// Copies this object's UIWidget color every frame, skipping all widgets while no UIWidgets
+		// object exists.
+		foreach( var w in Widgets )
+		{
+			if (GameObject.Find( "UIWidgets" )==null )
+			{
+				continue;
+			}
+
+			w.Color = GetComponent<UIWidget>().Color;
+		}
+	}
+
+	public void Flush()
+	{
+		Widgets.Clear();
+	}
+}

@@ -1,0 +1,12 @@
+using UnityEngine;
+
+/// <summary>
+/// Adds no constraint data; only the shared CameraLimits fields apply.
+/// </summary>
+[AddComponentMenu( "BoxGame/Camera/Camera Limits Fixed" )]
+public class CameraLimitsFixed : CameraLimits
+{
+	public void Start()
+	{
+	}
+}

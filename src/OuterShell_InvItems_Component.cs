@@ -1,0 +1,46 @@
+using UnityEngine;
+
+/// <summary>
+/// uScript Component type, allows you to define what properties the uScript defines and what they are bound
+/// to for this instance. Values are defined per instance at the component level.
+/// </summary>
+[AddComponentMenu("uScript/Graphs/OuterShell_InvItems")]
+public class OuterShell_InvItems_Component : uScriptCode
+{
+   // Inspector variables
+   public OuterShell_InvItems uScript;
+   
+   /// <summary>
+   /// Unity's inspector shows fields, not properties, so these setters can only be reached from
+   /// code. Their names match the graph's public fields.
+   /// </summary>
+   public bool BottomCircleSolved
+   {
+      set
+      {
+      }
+   }
+
+   public bool TopCircleSolved
+   {
+      set
+      {
+      }
+   }
+
+   private void Awake()
+   {
+   }
+
+   private void Start()
+   {
+   }
+
+   private void Update()
+   {
+   }
+
+   private void OnDestroy()
+   {
+   }
+}
