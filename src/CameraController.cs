@@ -7,6 +7,8 @@ public partial class CameraController : MonoBehaviour
 	// Singleton
 	//--------------------------------------------------------------------------------------------
 	
+	public static CameraController Instance = null;
+
 	static bool DisableZoom = false;
 	/// <summary>
 	/// Static, so it applies to every CameraController; while zoom is off, UpdateZoom no longer
@@ -80,6 +82,7 @@ public partial class CameraController : MonoBehaviour
 	
 	void Awake()
 	{
+		Instance = this;
 		DofComponent = GetComponent<SimpleDofCircle>();
 	}
 	
@@ -548,6 +551,14 @@ public partial class CameraController : MonoBehaviour
 	}
 	
 	public void PerformCut()
+	{
+	}
+
+	void FadeCompleteCallback()
+	{
+	}
+
+	void FadeCompleteFocusCallback()
 	{
 	}
 	

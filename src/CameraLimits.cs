@@ -16,4 +16,9 @@ public abstract class CameraLimits : MonoBehaviour
 	public float OverrideDofDistance;
 	public float DofRange;
 	public bool HACKPreventLimitsOnZoomOut;
+
+	/// <summary>
+	/// Constrains the camera; isOwnTarget is true while the camera is its own target.
+	/// </summary>
+	public abstract void Apply( Transform cam, bool isOwnTarget );
 }

@@ -9,4 +9,8 @@ public class CameraLimitsFixed : CameraLimits
 	public void Start()
 	{
 	}
+
+	public override void Apply( Transform cam, bool isOwnTarget )
+	{
+	}
 }

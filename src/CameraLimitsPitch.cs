@@ -9,4 +9,8 @@ public class CameraLimitsPitch : CameraLimits
 	public float MinAngle;
 	public float MaxAngle;
 	public bool AbsoluteLimit;
+
+	public override void Apply( Transform cam, bool isOwnTarget )
+	{
+	}
 }

@@ -7,4 +7,8 @@ using UnityEngine;
 public class CameraLimitsRadial : CameraLimits
 {
 	public float AngleLimit;
+
+	public override void Apply( Transform cam, bool isOwnTarget )
+	{
+	}
 }

@@ -5,6 +5,8 @@ using Object = UnityEngine.Object;
 [AddComponentMenu("BoxGame/Cogs/Cog Slider")]
 public partial class CogSlider : ICogDriven
 {
+    public delegate void CogSliderHitLimitEvent(object sender, EventArgs e);
+
     public event CogSliderHitLimitEvent OnHitTopLimit;
     public event CogSliderHitLimitEvent OnHitBottomLimit;
 
@@ -23,6 +25,11 @@ public partial class CogSlider : ICogDriven
     // Called by Unity
     public void Start()
     {
+    }
+
+    public override float GetRotationLimit(float numTeeth)
+    {
+        return numTeeth;
     }
 
     public override void ParentRotated(float numTeeth)

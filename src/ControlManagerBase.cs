@@ -84,6 +84,7 @@ public abstract partial class ControlManagerBase : MonoBehaviour {
 	//----------------------------------------------------
 	void Awake ()
 	{
+		Instance = this;
 	}
 
 	public void SetHudCam( Camera hudCam)
@@ -449,5 +450,75 @@ public abstract partial class ControlManagerBase : MonoBehaviour {
 	//----------------------------------------------------
 
 	protected abstract void PlatformUpdate();
-	
+
+
+	//----------------------------------------------------
+	// Hijack and touch processing
+	//----------------------------------------------------
+
+	public delegate void HijackTouchesDelegate( Vector2 position );
+	public delegate ActiveTouch ProcessTouchPoint( Ray ray );
+
+	/// <summary>
+	/// What a touch processor found under a touch.
+	/// </summary>
+	public class ActiveTouch
+	{
+		public GameObject go;
+		public TouchInterface hit;
+	}
+
+	/// <summary>
+	/// -1 during a faked pinch and 1 otherwise.
+	/// </summary>
+	public float MultiTouchZoomMultiplyer = 1.0f;
+
+	/// <summary>
+	/// True once a touch starts while another is already held.
+	/// </summary>
+	public static bool multiTouch;
+
+	HijackTouchesDelegate TouchHijacker;
+	ProcessTouchPoint ProcessTouchPointCb = BlobProcessTouchPoint;
+
+	/// <summary>
+	/// The nearest TouchInterface that the ray hits within 100 units, or null.
+	/// </summary>
+	public static ActiveTouch BlobProcessTouchPoint( Ray ray )
+	{
+		RaycastHit[] hits = Physics.RaycastAll( ray, 100.0f );
+		System.Array.Sort( hits, new Utils.RaycastSorter() );
+
+		foreach( var hit in hits )
+		{
+			TouchInterface touchInterface = hit.collider.gameObject.GetComponent<TouchInterface>();
+
+			if( touchInterface != null )
+			{
+				ActiveTouch result = new ActiveTouch();
+				result.go = hit.collider.gameObject;
+				result.hit = touchInterface;
+				return result;
+			}
+		}
+		return null;
+	}
+
+	/// <summary>
+	/// As BlobProcessTouchPoint, and records whether another touch is already held.
+	/// </summary>
+	public static ActiveTouch BlobAccurateMultiTouchProcessTouchPoint( Ray ray )
+	{
+		multiTouch = Instance != null && Instance.mTouchArray.Count > 0;
+
+		return BlobProcessTouchPoint( ray );
+	}
+
+	void LogTouches()
+	{
+		foreach( TouchInfo info in mTouchArray )
+		{
+			Debug.Log( "Touch " + info.inputID + " target=" + info.target + " time=" + info.touchTime + " invalid=" + info.invalid );
+		}
+	}
 }

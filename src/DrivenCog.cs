@@ -6,6 +6,8 @@ using Object = UnityEngine.Object;
 [AddComponentMenu("BoxGame/Cogs/Driven Cog")]
 public partial class DrivenCog : ICogDriven
 {
+    public delegate void CogHitZeroRotationEvent(object sender, EventArgs e);
+
     public event CogHitZeroRotationEvent OnHitZero;
     // Editor
     public List<ICogDriven> DrivenObjects;
@@ -29,6 +31,11 @@ public partial class DrivenCog : ICogDriven
     // Called by Unity
     private void Update()
     {
+    }
+
+    public override float GetRotationLimit(float numTeeth)
+    {
+        return numTeeth;
     }
 
     public override void ParentRotated(float numTeeth)

@@ -62,6 +62,13 @@ public class Face : SaveableComponent
 	public void Lock()
 	{
 	}
+
+	/// <summary>
+	/// Called by the HUD's back button: leaves this face.
+	/// </summary>
+	public void OnMenuButton()
+	{
+	}
 	//-----------------------------------------------------------------	
 	
 	public void SetHintAvailable( bool available )

@@ -97,7 +97,7 @@ public class GameCompleteMenu : MonoBehaviour
 		HudManager.Instance.ControlButtonFlash.SetActive( false );
 		
 		// Pinch zoom has no effect on the end screens.
-		HudManager.Instance.MultitouchZoomMult = 0.0f;
+		ControlManagerBase.Instance.MultiTouchZoomMultiplyer = 0.0f;
 		
 		// The device may sleep again.
 		Screen.sleepTimeout = SleepTimeout.SystemSetting;

@@ -1247,14 +1247,14 @@ public class Orrery_LightBeam : uScriptLogic
     {
         // The item must be stored before the relay runs, because the relay reads it from this
         // field and not from the event arguments.
-        event_UnityEngine_GameObject_Item_11 = e.item;
+        event_UnityEngine_GameObject_Item_11 = e.Item;
         Relay_ItemDroppedEventList_11();
     }
     private void Instance_ItemDroppedInactiveEventList_11(object o, InventoryDroppedOnReceiverEvent.ItemDroppedEventArgs e)
     {
         // The inactive list writes the same field as the active list, so the stored item always
         // comes from whichever of the two events fired last.
-        event_UnityEngine_GameObject_Item_11 = e.item;
+        event_UnityEngine_GameObject_Item_11 = e.Item;
         Relay_ItemDroppedInactiveEventList_11();
     }
     private void Instance_SolvedEvent_24(object o, System.EventArgs e)
@@ -1299,7 +1299,7 @@ public class Orrery_LightBeam : uScriptLogic
     /// </summary>
     private void Instance_ItemDroppedEventList_146(object o, InventoryDroppedOnReceiverEvent.ItemDroppedEventArgs e)
     {
-        event_UnityEngine_GameObject_Item_146 = e.item;
+        event_UnityEngine_GameObject_Item_146 = e.Item;
         Relay_ItemDroppedEventList_146();
     }
     /// <summary>
@@ -1308,7 +1308,7 @@ public class Orrery_LightBeam : uScriptLogic
     /// </summary>
     private void Instance_ItemDroppedInactiveEventList_146(object o, InventoryDroppedOnReceiverEvent.ItemDroppedEventArgs e)
     {
-        event_UnityEngine_GameObject_Item_146 = e.item;
+        event_UnityEngine_GameObject_Item_146 = e.Item;
         Relay_ItemDroppedInactiveEventList_146();
     }
     /// <summary>
@@ -1783,8 +1783,8 @@ public class Orrery_LightBeam : uScriptLogic
     private void Relay_StartTimerPuzzle_37()
     {
         // Orrery_Timer is a public field set outside this class. If it is null when this runs, the
-        // call throws NullReferenceException. The returned flag is stored as it is.
-        logic_Orrery_Timer_DrivenDelay_38_37 = Orrery_Timer.StartTimerPuzzle( );
+        // call throws NullReferenceException. The entry returns nothing.
+        Orrery_Timer.StartTimerPuzzle( );
     }
     private void Relay_DrivenDelay_38_37()
     {

@@ -169,21 +169,21 @@ public class OuterShell_GoggleSpinners : uScriptLogic
    private UnityEngine.GameObject[] logic_SetPuzzleStateAction_Target_5 = new UnityEngine.GameObject[]{};
 
    /// <summary>
-   /// Nodes 5, 9 and 11 set three different states: UNSOLVED, SOLVED and BLOCKED.
+   /// Nodes 5, 9 and 11 set three different states: Unsolved, Solved and Blocked.
    /// </summary>
-   private PuzzleItemBase.PuzzleStates logic_SetPuzzleStateAction_State_5 = PuzzleItemBase.PuzzleStates.UNSOLVED;
+   private PuzzleItemBase.PuzzleStates logic_SetPuzzleStateAction_State_5 = PuzzleItemBase.PuzzleStates.Unsolved;
    private bool logic_SetPuzzleStateAction_Out_5 = true;
    // isValid - 9 - SetPuzzleStateAction
    private SetPuzzleStateAction logic_SetPuzzleStateAction_SetPuzzleStateAction_9 = new SetPuzzleStateAction();
    private UnityEngine.GameObject[] logic_SetPuzzleStateAction_Target_9 = new UnityEngine.GameObject[]{};
 
-   private PuzzleItemBase.PuzzleStates logic_SetPuzzleStateAction_State_9 = PuzzleItemBase.PuzzleStates.SOLVED;
+   private PuzzleItemBase.PuzzleStates logic_SetPuzzleStateAction_State_9 = PuzzleItemBase.PuzzleStates.Solved;
    private bool logic_SetPuzzleStateAction_Out_9 = true;
    // isValid - 11 - SetPuzzleStateAction
    private SetPuzzleStateAction logic_SetPuzzleStateAction_SetPuzzleStateAction_11 = new SetPuzzleStateAction();
    private UnityEngine.GameObject[] logic_SetPuzzleStateAction_Target_11 = new UnityEngine.GameObject[]{};
 
-   private PuzzleItemBase.PuzzleStates logic_SetPuzzleStateAction_State_11 = PuzzleItemBase.PuzzleStates.BLOCKED;
+   private PuzzleItemBase.PuzzleStates logic_SetPuzzleStateAction_State_11 = PuzzleItemBase.PuzzleStates.Blocked;
    private bool logic_SetPuzzleStateAction_Out_11 = true;
    // isValid - 14 - SaveProgressAndCheckpointAction
    private SaveProgressAndCheckpointAction logic_SaveProgressAndCheckpointAction_SaveProgressAndCheckpointAction_14 = new SaveProgressAndCheckpointAction();

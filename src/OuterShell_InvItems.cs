@@ -510,10 +510,10 @@ public class OuterShell_InvItems : uScriptLogic
    private UnityEngine.GameObject[] logic_SetPuzzleStateAction_Target_4 = new UnityEngine.GameObject[]{};
 
    /// <summary>
-   /// Nodes 4, 11, 20, 25, 26 and 34 set SOLVED, while nodes 29 and 49 set UNSOLVED. Check the
+   /// Nodes 4, 11, 20, 25, 26 and 34 set Solved, while nodes 29 and 49 set Unsolved. Check the
    /// number before editing a state.
    /// </summary>
-   private PuzzleItemBase.PuzzleStates logic_SetPuzzleStateAction_State_4 = PuzzleItemBase.PuzzleStates.SOLVED;
+   private PuzzleItemBase.PuzzleStates logic_SetPuzzleStateAction_State_4 = PuzzleItemBase.PuzzleStates.Solved;
    private bool logic_SetPuzzleStateAction_Out_4 = true;
    // isValid - 6 - RemoveFromInventoryAction
    private RemoveFromInventoryAction logic_RemoveFromInventoryAction_RemoveFromInventoryAction_6 = new RemoveFromInventoryAction();
@@ -531,7 +531,7 @@ public class OuterShell_InvItems : uScriptLogic
    private SetPuzzleStateAction logic_SetPuzzleStateAction_SetPuzzleStateAction_11 = new SetPuzzleStateAction();
    private UnityEngine.GameObject[] logic_SetPuzzleStateAction_Target_11 = new UnityEngine.GameObject[]{};
 
-   private PuzzleItemBase.PuzzleStates logic_SetPuzzleStateAction_State_11 = PuzzleItemBase.PuzzleStates.SOLVED;
+   private PuzzleItemBase.PuzzleStates logic_SetPuzzleStateAction_State_11 = PuzzleItemBase.PuzzleStates.Solved;
    private bool logic_SetPuzzleStateAction_Out_11 = true;
    // isValid - 12 - uScriptAct_SetBool
    private uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_12 = new uScriptAct_SetBool();
@@ -551,19 +551,19 @@ public class OuterShell_InvItems : uScriptLogic
    private SetPuzzleStateAction logic_SetPuzzleStateAction_SetPuzzleStateAction_20 = new SetPuzzleStateAction();
    private UnityEngine.GameObject[] logic_SetPuzzleStateAction_Target_20 = new UnityEngine.GameObject[]{};
 
-   private PuzzleItemBase.PuzzleStates logic_SetPuzzleStateAction_State_20 = PuzzleItemBase.PuzzleStates.SOLVED;
+   private PuzzleItemBase.PuzzleStates logic_SetPuzzleStateAction_State_20 = PuzzleItemBase.PuzzleStates.Solved;
    private bool logic_SetPuzzleStateAction_Out_20 = true;
    // isValid - 25 - SetPuzzleStateAction
    private SetPuzzleStateAction logic_SetPuzzleStateAction_SetPuzzleStateAction_25 = new SetPuzzleStateAction();
    private UnityEngine.GameObject[] logic_SetPuzzleStateAction_Target_25 = new UnityEngine.GameObject[]{};
 
-   private PuzzleItemBase.PuzzleStates logic_SetPuzzleStateAction_State_25 = PuzzleItemBase.PuzzleStates.SOLVED;
+   private PuzzleItemBase.PuzzleStates logic_SetPuzzleStateAction_State_25 = PuzzleItemBase.PuzzleStates.Solved;
    private bool logic_SetPuzzleStateAction_Out_25 = true;
    // isValid - 26 - SetPuzzleStateAction
    private SetPuzzleStateAction logic_SetPuzzleStateAction_SetPuzzleStateAction_26 = new SetPuzzleStateAction();
    private UnityEngine.GameObject[] logic_SetPuzzleStateAction_Target_26 = new UnityEngine.GameObject[]{};
 
-   private PuzzleItemBase.PuzzleStates logic_SetPuzzleStateAction_State_26 = PuzzleItemBase.PuzzleStates.SOLVED;
+   private PuzzleItemBase.PuzzleStates logic_SetPuzzleStateAction_State_26 = PuzzleItemBase.PuzzleStates.Solved;
    private bool logic_SetPuzzleStateAction_Out_26 = true;
    // isValid - 27 - PlaySavedAnimationAction
    private PlaySavedAnimationAction logic_PlaySavedAnimationAction_PlaySavedAnimationAction_27 = new PlaySavedAnimationAction();
@@ -593,7 +593,7 @@ public class OuterShell_InvItems : uScriptLogic
    private SetPuzzleStateAction logic_SetPuzzleStateAction_SetPuzzleStateAction_29 = new SetPuzzleStateAction();
    private UnityEngine.GameObject[] logic_SetPuzzleStateAction_Target_29 = new UnityEngine.GameObject[]{};
 
-   private PuzzleItemBase.PuzzleStates logic_SetPuzzleStateAction_State_29 = PuzzleItemBase.PuzzleStates.UNSOLVED;
+   private PuzzleItemBase.PuzzleStates logic_SetPuzzleStateAction_State_29 = PuzzleItemBase.PuzzleStates.Unsolved;
    private bool logic_SetPuzzleStateAction_Out_29 = true;
    // isValid - 31 - uScriptCon_CompareBool
    private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_31 = new uScriptCon_CompareBool();
@@ -604,7 +604,7 @@ public class OuterShell_InvItems : uScriptLogic
    private SetPuzzleStateAction logic_SetPuzzleStateAction_SetPuzzleStateAction_34 = new SetPuzzleStateAction();
    private UnityEngine.GameObject[] logic_SetPuzzleStateAction_Target_34 = new UnityEngine.GameObject[]{};
 
-   private PuzzleItemBase.PuzzleStates logic_SetPuzzleStateAction_State_34 = PuzzleItemBase.PuzzleStates.SOLVED;
+   private PuzzleItemBase.PuzzleStates logic_SetPuzzleStateAction_State_34 = PuzzleItemBase.PuzzleStates.Solved;
    private bool logic_SetPuzzleStateAction_Out_34 = true;
    // isValid - 37 - SetInventoryItemStateAction
    private SetInventoryItemStateAction logic_SetInventoryItemStateAction_SetInventoryItemStateAction_37 = new SetInventoryItemStateAction();
@@ -643,7 +643,7 @@ public class OuterShell_InvItems : uScriptLogic
    private SetPuzzleStateAction logic_SetPuzzleStateAction_SetPuzzleStateAction_49 = new SetPuzzleStateAction();
    private UnityEngine.GameObject[] logic_SetPuzzleStateAction_Target_49 = new UnityEngine.GameObject[]{};
 
-   private PuzzleItemBase.PuzzleStates logic_SetPuzzleStateAction_State_49 = PuzzleItemBase.PuzzleStates.UNSOLVED;
+   private PuzzleItemBase.PuzzleStates logic_SetPuzzleStateAction_State_49 = PuzzleItemBase.PuzzleStates.Unsolved;
    private bool logic_SetPuzzleStateAction_Out_49 = true;
    // isValid - 53 - ToggleVisibility
    private ToggleVisibility logic_ToggleVisibility_ToggleVisibility_53 = new ToggleVisibility();

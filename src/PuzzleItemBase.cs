@@ -159,12 +159,19 @@ public abstract class PuzzleItemBase : SaveableComponent
 
     /// <summary>
     /// Hidden is 0, Inactive is 1 and Active is 2. Inserting or reordering members changes these
-    /// numbers for every field of this type, including PuzzleItemSaveData.State.
+    /// numbers for every field of this type, including PuzzleItemSaveData.State, so new members
+    /// go after Active.
     /// </summary>
     public enum PuzzleStates
     {
         Hidden,
         Inactive,
-        Active
+        Active,
+        Solved,
+        Unsolved,
+        Blocked,
+        Off,
+        On,
+        Partial
     }
 }

@@ -6,6 +6,8 @@ using Object = UnityEngine.Object;
 [AddComponentMenu("BoxGame/Puzzle Items/Puzzle Item Notched Slider")]
 public partial class PuzzleItemNotchedSlider : PuzzleItemBase
 {
+    public delegate void StoppedOnNotchEvent(object sender, EventArgs e);
+
     public event StoppedOnNotchEvent OnStoppedOnNotch;
     // Editor
     public int NumNotches;

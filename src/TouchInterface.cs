@@ -92,6 +92,25 @@ public partial class TouchInterface : MonoBehaviour {
 	}
 
 
+	//----------------------------------------------------
+
+	public delegate void TouchWork( ControlManagerBase.TouchInfo touch );
+
+	public TouchWork DoWorkOnStart;
+	public TouchWork DoWorkOnMove;
+	public TouchWork DoWorkOnEnd;
+
+	/// <summary>
+	/// Called every frame by its owner: each owned touch moves on.
+	/// </summary>
+	public void MoveTouches( Transform owner )
+	{
+		foreach( var touch in TouchArray.ToArray() )
+		{
+			OnTouchMove( touch );
+		}
+	}
+
 	void OnDestroy()
 	{
 		// Iterates backwards because OnTouchEnd removes from TouchArray.

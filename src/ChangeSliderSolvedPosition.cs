@@ -1,0 +1,27 @@
+using UnityEngine;
+
+/// <summary>
+/// Graph node: changes the solved position of each target's multi slider.
+/// </summary>
+public class ChangeSliderSolvedPosition : uScriptLogic
+{
+    public void In(GameObject[] Target, float newPosition, out bool Out)
+    {
+        if (Target != null)
+        {
+            foreach (GameObject go in Target)
+            {
+                if (go == null)
+                    continue;
+                PuzzleItemMultiSlider slider = go.GetComponent<PuzzleItemMultiSlider>();
+                if (slider != null)
+                    slider.SolvedPosition = newPosition;
+            }
+        }
+        Out = true;
+    }
+
+    public void Update()
+    {
+    }
+}

@@ -1,0 +1,25 @@
+using UnityEngine;
+
+/// <summary>
+/// Graph node: plays or stops an AudioSource.
+/// </summary>
+public class ControlAudioSource : uScriptLogic
+{
+    public bool Play(AudioSource Source)
+    {
+        if (Source != null)
+            Source.Play();
+        return true;
+    }
+
+    public bool Stop(AudioSource Source)
+    {
+        if (Source != null)
+            Source.Stop();
+        return true;
+    }
+
+    public void Update()
+    {
+    }
+}

@@ -1,0 +1,27 @@
+using UnityEngine;
+
+/// <summary>
+/// Graph node: resets each target's puzzle item to unsolved.
+/// </summary>
+public class SetItemUnsolved : uScriptLogic
+{
+    public void In(GameObject[] Target, out bool Out)
+    {
+        if (Target != null)
+        {
+            foreach (GameObject go in Target)
+            {
+                if (go == null)
+                    continue;
+                PuzzleItemBase item = go.GetComponent<PuzzleItemBase>();
+                if (item != null)
+                    item.ResetToUnsolved();
+            }
+        }
+        Out = true;
+    }
+
+    public void Update()
+    {
+    }
+}

@@ -1,0 +1,53 @@
+using System;
+using UnityEngine;
+
+/// <summary>
+/// Graph node: shows, hides or toggles the targets.
+/// </summary>
+public class ToggleVisibility : uScriptLogic
+{
+    public event EventHandler OnOut;
+    public event EventHandler OffOut;
+    public event EventHandler ToggleOut;
+
+    public bool TurnOn(GameObject[] Target)
+    {
+        SetVisible(Target, true, false);
+        if (OnOut != null)
+            OnOut(this, EventArgs.Empty);
+        return true;
+    }
+
+    public bool TurnOff(GameObject[] Target)
+    {
+        SetVisible(Target, false, false);
+        if (OffOut != null)
+            OffOut(this, EventArgs.Empty);
+        return true;
+    }
+
+    public bool Toggle(GameObject[] Target)
+    {
+        SetVisible(Target, false, true);
+        if (ToggleOut != null)
+            ToggleOut(this, EventArgs.Empty);
+        return true;
+    }
+
+    public void Update()
+    {
+    }
+
+    private void SetVisible(GameObject[] Target, bool visible, bool toggle)
+    {
+        if (Target == null)
+            return;
+        foreach (GameObject go in Target)
+        {
+            if (go == null)
+                continue;
+            // VisibilitySaver: the new visibility is to be kept through it, so a load restores it.
+            go.SetActive(toggle ? !go.activeSelf : visible);
+        }
+    }
+}
