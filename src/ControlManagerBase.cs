@@ -175,6 +175,7 @@ public abstract partial class ControlManagerBase : MonoBehaviour {
 		// Hijacked touches go to the hijacker and the ScreenSpace interface with an empty
 		// TouchInfo, and are never tracked.
 		TouchInfo info = new TouchInfo();
+		TouchPositions[ inputID ] = position;
 		
 		if( TouchHijacker != null )
 		{
@@ -334,6 +335,7 @@ public abstract partial class ControlManagerBase : MonoBehaviour {
 	protected void MoveTouch( Vector2 position, int inputID )
 	{
 		TouchInfo matchingInfo = new TouchInfo();
+		TouchPositions[ inputID ] = position;
 		
 		if( TouchHijacker != null )
 		{
@@ -393,6 +395,7 @@ public abstract partial class ControlManagerBase : MonoBehaviour {
 	{
 		// An untracked ID ends with a fresh TouchInfo whose target is null, so no owner is told.
 		TouchInfo matchingInfo = new TouchInfo();
+		TouchPositions.Remove( inputID );
 		
 		if( TouchHijacker != null )
 		{
@@ -479,6 +482,17 @@ public abstract partial class ControlManagerBase : MonoBehaviour {
 	public static bool multiTouch;
 
 	HijackTouchesDelegate TouchHijacker;
+
+	/// <summary>
+	/// Where each held input is on screen, by input ID; an ID is dropped when it ends, even once no
+	/// interface is told about it.
+	/// </summary>
+	Dictionary<int, Vector2> TouchPositions = new Dictionary<int, Vector2>();
+
+	public bool GetTouchPosition( int inputID, out Vector2 position )
+	{
+		return TouchPositions.TryGetValue( inputID, out position );
+	}
 	ProcessTouchPoint ProcessTouchPointCb = BlobProcessTouchPoint;
 
 	/// <summary>

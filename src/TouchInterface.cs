@@ -101,13 +101,19 @@ public partial class TouchInterface : MonoBehaviour {
 	public TouchWork DoWorkOnEnd;
 
 	/// <summary>
-	/// Called every frame by its owner: each owned touch moves on.
+	/// Called every frame by the owner of touches that the manager no longer routes: each owned
+	/// touch that is still held moves, and each that has been released ends.
 	/// </summary>
 	public void MoveTouches( Transform owner )
 	{
+		Vector2 position;
+
 		foreach( var touch in TouchArray.ToArray() )
 		{
-			OnTouchMove( touch );
+			if( ControlManagerBase.Instance.GetTouchPosition( touch.inputID, out position ) )
+				OnTouchMove( touch );
+			else
+				OnTouchEnd( touch );
 		}
 	}
 

@@ -1,0 +1,127 @@
+// The start: the host's part and no more. It builds the scene objects that the game looks up by
+// name, adds the game's own components to them, and runs frames. Each line on standard input is
+// the player's input for one frame (see README); what the game does shows as log lines, and the
+// host prints a watched value whenever it changes.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using UnityEngine;
+
+static partial class Program
+{
+	static readonly List<KeyValuePair<string, Func<string>>> Watches = new List<KeyValuePair<string, Func<string>>>();
+	static readonly Dictionary<string, string> Seen = new Dictionary<string, string>();
+
+	static void Main()
+	{
+		Application.persistentDataPath = Path.Combine( Path.GetTempPath(), "puzzlebox-example" );
+		Directory.CreateDirectory( Application.persistentDataPath );
+		UnityEngine.Random.InitState( 1 );
+
+		BuildScene();
+		Step();
+
+		string line;
+		while( ( line = Console.ReadLine() ) != null )
+		{
+			line = line.Trim();
+			if( line.Length == 0 || line.StartsWith( "#" ) ) continue;
+			if( !Play( line.Split( new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries ) ) )
+				Console.WriteLine( "? " + line );
+		}
+	}
+
+	/// <summary>One input line: the input is set, then a frame runs.</summary>
+	static bool Play( string[] w )
+	{
+		switch( w[ 0 ] )
+		{
+		case "down":
+		case "drag":
+		case "up":
+			Input.mousePosition = new Vector3( F( w[ 1 ] ), F( w[ 2 ] ), 0 );
+			Input.SetMouseButton( w[ 0 ] != "up" );
+			Step();
+			return true;
+		case "keydown":
+		case "keyup":
+			Input.SetKey( (KeyCode)Enum.Parse( typeof( KeyCode ), w[ 1 ] ), w[ 0 ] == "keydown" );
+			Step();
+			return true;
+		case "wait":
+			for( float t = 0; t < F( w[ 1 ] ) - 1e-4f; t += Host.DefaultFrameTime ) Step();
+			return true;
+		}
+		return false;
+	}
+
+	static void Step()
+	{
+		Host.Step();
+		foreach( var watch in Watches )
+		{
+			string value = watch.Value();
+			string old;
+			if( Seen.TryGetValue( watch.Key, out old ) && old == value ) continue;
+			Seen[ watch.Key ] = value;
+			Console.WriteLine( "  " + watch.Key + ": " + value );
+		}
+	}
+
+	static void Watch( string name, Func<string> value )
+	{
+		Watches.Add( new KeyValuePair<string, Func<string>>( name, value ) );
+	}
+
+	static float F( string s ) { return float.Parse( s, CultureInfo.InvariantCulture ); }
+
+	static GameObject Make( string name, Vector3 position, Transform parent = null )
+	{
+		GameObject go = new GameObject( name );
+		go.transform.parent = parent;
+		go.transform.position = position;
+		return go;
+	}
+
+	static GameObject Box( string name, Vector3 position, Vector3 size, Transform parent = null )
+	{
+		GameObject go = Make( name, position, parent );
+		go.AddComponent<BoxCollider>().size = size;
+		return go;
+	}
+
+	// The parts that each area of the game adds to the scene.
+	static partial void BuildCamera( GameObject rig, GameObject camera );
+	static partial void BuildFaces( GameObject box );
+	static partial void BuildHud();
+	static partial void BuildMenus();
+
+	/// <summary>
+	/// The scene: the touch manager, the camera rig, the box, and the objects found by name.
+	/// </summary>
+	static void BuildScene()
+	{
+		new GameObject( "TouchMan" ).AddComponent<ControlManagerPC>();
+
+		GameObject rig = Make( "CameraRig", Vector3.zero );
+		GameObject camera = Make( "MainCamera", new Vector3( 0, 0, -10 ), rig.transform );
+		camera.AddComponent<Camera>();
+		camera.AddComponent<Animation>();
+		camera.AddComponent<SimpleDofCircle>();
+		CameraController controller = camera.AddComponent<CameraController>();
+		controller.FocusObject = rig.transform;
+		controller.enabled = false;
+		Make( "CinematicJump", new Vector3( 0, 5, -10 ) ).AddComponent<Camera>();
+		new GameObject( "ScreenSpace" ).AddComponent<TouchInterface>();
+		new GameObject( "SceneLevelManager" ).AddComponent<LevelManager>();
+
+		GameObject box = Box( "Box", Vector3.zero, new Vector3( 3, 3, 3 ) );
+		box.AddComponent<TouchInterface>();
+
+		BuildCamera( rig, camera );
+		BuildFaces( box );
+		BuildHud();
+		BuildMenus();
+	}
+}
