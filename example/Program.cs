@@ -49,6 +49,20 @@ static partial class Program
 			Input.SetKey( (KeyCode)Enum.Parse( typeof( KeyCode ), w[ 1 ] ), w[ 0 ] == "keydown" );
 			Step();
 			return true;
+		case "send":
+			// A UI button's message: the named method on the named object's components.
+			foreach( MonoBehaviour mb in GameObject.Find( w[ 1 ] ).GetComponents<MonoBehaviour>() )
+			{
+				var method = mb.GetType().GetMethod( w[ 2 ], System.Reflection.BindingFlags.Instance
+				                                     | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic );
+				if( method == null ) continue;
+				var parameters = method.GetParameters();
+				object arg = parameters.Length == 0 ? null
+				           : parameters[ 0 ].ParameterType == typeof( GameObject ) ? GameObject.Find( w.Length > 3 ? w[ 3 ] : w[ 1 ] ) : (object)w[ 3 ];
+				method.Invoke( mb, parameters.Length == 0 ? null : new[] { arg } );
+			}
+			Step();
+			return true;
 		case "wait":
 			for( float t = 0; t < F( w[ 1 ] ) - 1e-4f; t += Host.DefaultFrameTime ) Step();
 			return true;
