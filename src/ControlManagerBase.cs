@@ -226,7 +226,8 @@ public abstract partial class ControlManagerBase : MonoBehaviour {
 				return;
 			}
 		}
-		else
+
+		// Touches that pass the filter go on to the processor like any other.
 		{
 			//Get ray from camera pos.
 			Vector3 worldpoint = new Vector3( position.x, position.y, CameraController.Instance.GetComponent<Camera>().nearClipPlane );
