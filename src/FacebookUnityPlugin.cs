@@ -64,10 +64,30 @@ public class FacebookUnityPlugin : MonoBehaviour
 	// Fb Plugin C# calls 
 	public static void FacebookPostRequest(string friendID, string message)
 	{
+		IntPtr[] strings = ToNative( friendID, message );
+		FacebookPostRequestTo( strings[0], strings[1] );
+		FreeNative( strings );
 	}
 
 	public static void FacebookPostFeedMessage(string friendID, string name, string caption,
 	                                           string description, string link, string pictureLink)
 	{
+		IntPtr[] strings = ToNative( friendID, name, caption, description, link, pictureLink );
+		FacebookPostToFeed( strings[0], strings[1], strings[2], strings[3], strings[4], strings[5] );
+		FreeNative( strings );
+	}
+
+	// The private entry points take native strings, which are freed once the call returns.
+	static IntPtr[] ToNative( params string[] strings )
+	{
+		return Array.ConvertAll( strings, s => Marshal.StringToHGlobalAnsi( s ) );
+	}
+
+	static void FreeNative( IntPtr[] strings )
+	{
+		foreach( IntPtr s in strings )
+		{
+			Marshal.FreeHGlobal( s );
+		}
 	}
 }

@@ -164,6 +164,13 @@ public class GameCompleteMenu : MonoBehaviour
 		{
 			return;
 		}
+
+		// Without a session, the press starts the login.
+		if( !FacebookUnityPlugin.FacebookIsSessionValid() )
+		{
+			FacebookUnityPlugin.FacebookLogin();
+			WaitingForFacebookLogin = true;
+		}
 	}
 
 	void TwitterPressed()

@@ -42,13 +42,20 @@ public class InAppPurchaseManager {
 
 	public static void LoadStore()
 	{
+		_LoadStore();
 	}
 
 	public static void RequestPurchase()
 	{
+		// Requested only when the store can take a purchase.
+		if( _CanPurchase() )
+		{
+			_RequestPurchase();
+		}
 	}
 	
 	public static void RequestRestorePurchase()
 	{
+		_requestRestorePurchase();
 	}
 }

@@ -11,10 +11,15 @@ public class PauseManager : MonoBehaviour
 
 	void Awake()
 	{
+		Instance = this;
 	}
 
 	void OnDestroy()
 	{
+		if( Instance == this )
+		{
+			Instance = null;
+		}
 	}
 	
 	public void SetPaused( bool pause, bool pauseAudio )

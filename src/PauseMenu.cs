@@ -1,12 +1,23 @@
 using UnityEngine;
 
 /// <summary>
-/// The pause menu opened by the HUD's pause button.
+/// The pause menu opened by the HUD's pause button: open while the game is paused.
 /// </summary>
 [AddComponentMenu( "BoxGame/HUD/Pause Menu" )]
 public class PauseMenu : MonoBehaviour
 {
 	public void Open()
 	{
+		PauseManager.Instance.SetPaused( true, true );
+		gameObject.SetActive( true );
+	}
+
+	/// <summary>
+	/// Called by the menu's resume button.
+	/// </summary>
+	public void Close()
+	{
+		gameObject.SetActive( false );
+		PauseManager.Instance.SetPaused( false, true );
 	}
 }

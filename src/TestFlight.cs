@@ -11,5 +11,6 @@ public class TestFlight {
 
 	public static void CheckpointReached(string checkpoint)
 	{
+		_CheckpointReached(checkpoint);
 	}
 }

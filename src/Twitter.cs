@@ -14,5 +14,10 @@ public class Twitter {
 
 	public static void SendTweet(string Tweet)
 	{
+		// Sent only when the device can tweet.
+		if( _CanTweet() )
+		{
+			_SendTweet(Tweet);
+		}
 	}
 }

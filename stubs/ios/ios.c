@@ -8,7 +8,12 @@
 #include <stdlib.h>
 #include <string.h>
 
-#define SAY(...) do { printf("[ios] " __VA_ARGS__); printf("\n"); fflush(stdout); } while (0)
+static char last_call[512];
+
+#define SAY(...) do { snprintf(last_call, sizeof last_call, __VA_ARGS__); printf("[ios] %s\n", last_call); fflush(stdout); } while (0)
+
+/* What the native side was last asked, for a test to read back. */
+const char *stub_LastCall(void) { return last_call; }
 
 static const char *text(const char *s) { return s ? s : ""; }
 
