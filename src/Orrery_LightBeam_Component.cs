@@ -26,14 +26,16 @@ public class Orrery_LightBeam_Component : uScriptCode {
    /// </summary>
    public bool LightEnabled {
       set {
+         this.uScript.LightEnabled = value;
       }
    }
    
    // MonoBehaviour event hooks 
 
    private void Awake () {
+      this.uScript.Awake();
    }
-   private void Start() { }
-   private void Update() { }
-   private void OnDestroy() { }
+   private void Start() { this.uScript.Start(); }
+   private void Update() { this.uScript.Update(); }
+   private void OnDestroy() { this.uScript.OnDestroy(); }
 }

@@ -23,8 +23,9 @@ public class Orrery_Planet1_Component : uScriptCode {
    // MonoBehaviour event hooks 
 
    private void Awake () {
+      this.uScript.Awake();
    }
-   private void Start() { }
-   private void Update() { }
-   private void OnDestroy() { }
+   private void Start() { this.uScript.Start(); }
+   private void Update() { this.uScript.Update(); }
+   private void OnDestroy() { this.uScript.OnDestroy(); }
 }

@@ -26,6 +26,7 @@ public class Orrery_Planet3_Component : uScriptCode
     {
         set
         {
+            this.uScript.BigSliderSolved = value;
         }
     }
 
@@ -33,6 +34,7 @@ public class Orrery_Planet3_Component : uScriptCode
     {
         set
         {
+            this.uScript.SliderComboSolved = value;
         }
     }
 
@@ -40,6 +42,7 @@ public class Orrery_Planet3_Component : uScriptCode
     {
         set
         {
+            this.uScript.FirstScrewUndone = value;
         }
     }
 
@@ -47,21 +50,28 @@ public class Orrery_Planet3_Component : uScriptCode
     {
         set
         {
+            this.uScript.SecondScrewUndone = value;
         }
     }
 
 
     private void Awake()
-    {}
+    {
+        this.uScript.Awake();
+    }
 
     private void Start()
     {
+        this.uScript.Start();
     }
 
     private void Update()
-    {}
+    {
+        this.uScript.Update();
+    }
 
     private void OnDestroy()
     {
+        this.uScript.OnDestroy();
     }
 }

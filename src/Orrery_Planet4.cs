@@ -557,14 +557,18 @@ public class Orrery_Planet4_Component : uScriptCode {
     }
     private void Awake()
     {
+        this.uScript.Awake();
     }
     private void Start()
     {
+        this.uScript.Start();
     }
     private void Update()
     {
+        this.uScript.Update();
     }
     private void OnDestroy()
     {
+        this.uScript.OnDestroy();
     }
 }

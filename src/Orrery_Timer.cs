@@ -380,14 +380,18 @@ public class Orrery_Timer_Component : uScriptCode {
     }
     private void Awake()
     {
+        this.uScript.Awake();
     }
     private void Start()
     {
+        this.uScript.Start();
     }
     private void Update()
     {
+        this.uScript.Update();
     }
     private void OnDestroy()
     {
+        this.uScript.OnDestroy();
     }
 }

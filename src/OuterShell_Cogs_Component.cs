@@ -18,6 +18,7 @@ public class OuterShell_Cogs_Component : uScriptCode
    {
       set
       {
+         this.uScript.InLeftPosition = value;
       }
    }
 
@@ -25,6 +26,7 @@ public class OuterShell_Cogs_Component : uScriptCode
    {
       set
       {
+         this.uScript.Cog1InPlace = value;
       }
    }
 
@@ -32,6 +34,7 @@ public class OuterShell_Cogs_Component : uScriptCode
    {
       set
       {
+         this.uScript.Cog2InPlace = value;
       }
    }
 
@@ -39,6 +42,7 @@ public class OuterShell_Cogs_Component : uScriptCode
    {
       set
       {
+         this.uScript.DialGearSpinning = value;
       }
    }
 
@@ -46,6 +50,7 @@ public class OuterShell_Cogs_Component : uScriptCode
    {
       set
       {
+         this.uScript.Got1stCog = value;
       }
    }
 
@@ -53,6 +58,7 @@ public class OuterShell_Cogs_Component : uScriptCode
    {
       set
       {
+         this.uScript.GotRubberBand = value;
       }
    }
 
@@ -60,22 +66,27 @@ public class OuterShell_Cogs_Component : uScriptCode
    {
       set
       {
+         this.uScript.HasPlacedRemovableCog = value;
       }
    }
 
    private void Awake()
    {
+      this.uScript.Awake();
    }
 
    private void Start()
    {
+      this.uScript.Start();
    }
 
    private void Update()
    {
+      this.uScript.Update();
    }
 
    private void OnDestroy()
    {
+      this.uScript.OnDestroy();
    }
 }

@@ -17,17 +17,21 @@ public class OuterShell_GoggleSpinners_Component : uScriptCode
    /// </summary>
    private void Awake()
    {
+      this.uScript.Awake();
    }
 
    private void Start()
    {
+      this.uScript.Start();
    }
 
    private void Update()
    {
+      this.uScript.Update();
    }
 
    private void OnDestroy()
    {
+      this.uScript.OnDestroy();
    }
 }

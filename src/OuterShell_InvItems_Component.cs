@@ -18,6 +18,7 @@ public class OuterShell_InvItems_Component : uScriptCode
    {
       set
       {
+         this.uScript.BottomCircleSolved = value;
       }
    }
 
@@ -25,22 +26,27 @@ public class OuterShell_InvItems_Component : uScriptCode
    {
       set
       {
+         this.uScript.TopCircleSolved = value;
       }
    }
 
    private void Awake()
    {
+      this.uScript.Awake();
    }
 
    private void Start()
    {
+      this.uScript.Start();
    }
 
    private void Update()
    {
+      this.uScript.Update();
    }
 
    private void OnDestroy()
    {
+      this.uScript.OnDestroy();
    }
 }

@@ -9,6 +9,7 @@ public class VideoManager : MonoBehaviour
 	public event MovieStopped StopEvent;
 	
 	MobileMovieTexture MovieComp;
+	bool WasPlaying;
 
 	void Start ()
 	{
@@ -18,6 +19,17 @@ public class VideoManager : MonoBehaviour
 	
 	void Update ()
 	{
+		if( MovieComp.isPlaying )
+		{
+			// While the movie plays, the next touch goes to TouchCallback.
+			ControlManagerBase.Instance.SetHijack( TouchCallback );
+			WasPlaying = true;
+		}
+		else if( WasPlaying )
+		{
+			// The movie has reached its end.
+			StopMovie();
+		}
 	}
 	
 	void TouchCallback( Vector2 pos )
@@ -35,6 +47,8 @@ public class VideoManager : MonoBehaviour
 	public void StopMovie()
 	{
 		MovieComp.Stop();
+		WasPlaying = false;
+		ControlManagerBase.Instance.ClearHijack();
 		
 		// StopEvent fires after the movie is stopped.
 		if( StopEvent != null )
@@ -43,5 +57,9 @@ public class VideoManager : MonoBehaviour
 	
 	void OnGUI()
 	{
+		if( MovieComp.isPlaying )
+		{
+			GUI.DrawTexture( new Rect( 0, 0, Screen.width, Screen.height ), MovieTex );
+		}
 	}
 }

@@ -26,12 +26,17 @@ public class iOSVideoManager : MonoBehaviour
 	public void PlayMovie( string name ) 
 	{
 		// Fades to black over 0.5 s, with audio, before playback.
+		VideoName = name;
 		State = eVideoState.FadingOut;
 		FadeManager.Instance.FadeOut(new Color(0, 0, 0), 0.5f, FadeCallback, true);
 	}
 	
 	public void FadeCallback()
 	{
+		State = eVideoState.Playing;
+		Handheld.PlayFullScreenMovie( VideoName );
+		PlayCountdown = MaxPlayTime;
+		ControlManagerBase.Instance.SetHijack( iOSPlayerTouchCallback );
 	}
 	
 	void iOSPlayerTouchCallback( Vector2 pos )
@@ -52,9 +57,21 @@ public class iOSVideoManager : MonoBehaviour
 			break;
 			
 		case eVideoState.Playing:
+			// The movie plays for at most MaxPlayTime.
+			PlayCountdown -= Time.deltaTime;
+			if( PlayCountdown <= 0.0f )
+			{
+				State = eVideoState.FadingIn;
+			}
 			break;
 			
 		case eVideoState.FadingIn:
+			State = eVideoState.None;
+			ControlManagerBase.Instance.ClearHijack();
+			FadeManager.Instance.FadeIn( 0.5f, null, true );
+
+			if( VideoFinishedEvent != null )
+				VideoFinishedEvent();
 			break;
 		}
     }

@@ -261,3 +261,16 @@ namespace UnityEngine
 		}
 	}
 }
+
+namespace UnityEngine
+{
+	/// <summary>The device's own full-screen movie player: there is no video here, so it only says what it plays.</summary>
+	public static class Handheld
+	{
+		public static bool PlayFullScreenMovie( string path )
+		{
+			Debug.Log( "[movie] " + path );
+			return true;
+		}
+	}
+}
