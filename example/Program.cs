@@ -63,6 +63,11 @@ static partial class Program
 			}
 			Step();
 			return true;
+		case "fingers":
+			// That many fingers held on the screen from this frame on ("fingers 0" lifts them).
+			Input.touches = new Touch[ int.Parse( w[ 1 ] ) ];
+			Step();
+			return true;
 		case "wait":
 			for( float t = 0; t < F( w[ 1 ] ) - 1e-4f; t += Host.DefaultFrameTime ) Step();
 			return true;

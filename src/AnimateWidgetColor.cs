@@ -13,8 +13,17 @@ public class AnimateWidgetColor : MonoBehaviour {
 		GatherWidgets();
 	}
 
+	/// <summary>
+	/// This object's widget, or with AnimateChildWidgets every widget under it, its own included.
+	/// </summary>
 	public void GatherWidgets()
 	{
+		Flush();
+
+		if( AnimateChildWidgets )
+			Widgets.AddRange( GetComponentsInChildren<UIWidget>() );
+		else
+			Widgets.Add( GetComponent<UIWidget>() );
 	}
 
 	/// <summary>

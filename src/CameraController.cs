@@ -61,6 +61,10 @@ public partial class CameraController : MonoBehaviour
 	SimpleDofCircle DofComponent;
 	float CurrentLetterBox;
 	bool ExitingFocusCam;
+	ControlManagerBase.TouchInfo DragTouch;
+	ControlManagerBase.TouchInfo PinchTouch;
+	Vector2 DragPos;
+	Vector2 PanTiltVelocity;
 	
 	Camera CinematicCam;
 	Camera NextTargetCam;
@@ -434,13 +438,56 @@ public partial class CameraController : MonoBehaviour
 
 	void TouchMove( ControlManagerBase.TouchInfo touch )
 	{
+		Vector2 pos, other;
+		ControlManagerBase.Instance.GetTouchPosition( touch.inputID, out pos );
 
+		if( PinchTouch == null )
+		{
+			// One finger turns the rig about the focus: across pans, up and down tilts. Each frame
+			// keeps PanTiltDamping of the last frame's turn, and the limits are applied after it.
+			PanTiltVelocity = PanTiltVelocity * PanTiltDamping + ( pos - DragPos ) * ( PanTiltSpeed * ( 1.0f - PanTiltDamping ) );
+			DragPos = pos;
+			transform.parent.rotation = Quaternion.AngleAxis( PanTiltVelocity.x, Vector3.up ) * transform.parent.rotation
+			                            * Quaternion.AngleAxis( -PanTiltVelocity.y, Vector3.right );
+			ApplyLimits();
+		}
+		else if( touch == PinchTouch && ControlManagerBase.Instance.GetTouchPosition( DragTouch.inputID, out other ) )
+		{
+			// Two fingers zoom: the FOV narrows as they spread beyond their distance when the pinch
+			// began (twice as far with ZoomMult 1 halves it), and UpdateZoom eases it back.
+			float distRatio = ( pos - other ).magnitude / InitialMultiTouchDistance;
+			GetComponent<Camera>().fieldOfView = DefaultFOV / ( 1.0f + ( Mathf.Max( distRatio, 1.0f ) - 1.0f ) * ZoomMult );
+
+			if( ZoomDelegateList != null )
+				ZoomDelegateList( distRatio, DragTouch, PinchTouch );
+		}
 	}
 	
 	//--------------------------------------------------------------------------------------------
 	
 	void TouchStart( ControlManagerBase.TouchInfo touch )
 	{
+		// The interface clears its end callback after its last touch ends.
+		TouchInter.DoWorkOnEnd = TouchEnd;
+
+		if( DragTouch == null )
+		{
+			// A first finger within 0.3 s of the last touch is a double tap.
+			if( LastTapTime + 0.3f > Time.time && DoubleTapDelegateList != null )
+				DoubleTapDelegateList( touch );
+
+			DragTouch = touch;
+			ControlManagerBase.Instance.GetTouchPosition( touch.inputID, out DragPos );
+			PanTiltVelocity = Vector2.zero;
+		}
+		else if( PinchTouch == null )
+		{
+			// A second finger starts a pinch, measured against the fingers' distance now.
+			Vector2 pos;
+			PinchTouch = touch;
+			ControlManagerBase.Instance.GetTouchPosition( touch.inputID, out pos );
+			InitialMultiTouchDistance = ( pos - DragPos ).magnitude;
+		}
 
 		// Stored so ExitFocusCamera can tell a tap from a hold.
 		LastTapTime = Time.time;
@@ -454,6 +501,16 @@ public partial class CameraController : MonoBehaviour
 		if( ControlManagerIOS.multiTouch )
 		{
 			touch.isBeingReleased = false;
+		}
+
+		if( touch == DragTouch || touch == PinchTouch )
+		{
+			// A pinch ends with either finger; the finger left goes on dragging from where it is.
+			DragTouch = ( touch == DragTouch ) ? PinchTouch : DragTouch;
+			PinchTouch = null;
+
+			if( DragTouch != null )
+				ControlManagerBase.Instance.GetTouchPosition( DragTouch.inputID, out DragPos );
 		}
 	}
 	
@@ -548,18 +605,43 @@ public partial class CameraController : MonoBehaviour
 		CinematicAnimName = animName;
 		eTransState = TransState.PlayCinematic;
 		OnCinematicEnd = onEnd;
+
+		// The clip plays on this camera (a lerped SetTargetCamera switched its Animation off), and
+		// UpdateCinematic ends the cinematic once it stops.
+		GetComponent<Animation>().enabled = true;
+		GetComponent<Animation>().Play( CinematicAnimName );
 	}
 	
+	/// <summary>
+	/// The view jumps at once to the camera that it eases toward: the cinematic camera while one
+	/// plays, otherwise the next target. It fits CameraCutTrigger.CutEvent, raised while the screen
+	/// is black.
+	/// </summary>
 	public void PerformCut()
 	{
+		Camera cutTo = ( CinematicCam != null ) ? CinematicCam : NextTargetCam;
+
+		if( cutTo != null )
+		{
+			transform.position = cutTo.transform.position;
+			transform.rotation = cutTo.transform.rotation;
+		}
 	}
 
 	void FadeCompleteCallback()
 	{
+		// The ended cinematic has faded to black: the letterbox goes, the view cuts to the next
+		// target, and the screen fades back in.
+		CinematicCam = null;
+		SetTargetCamera( NextTargetCam, true, false );
+		FadeManager.Instance.FadeIn( 1.0f, null, false );
 	}
 
 	void FadeCompleteFocusCallback()
 	{
+		// Black after the quick tap: the view leaves the face at once and fades back in.
+		PerformCut();
+		FadeManager.Instance.FadeIn( 0.2f, null, false );
 	}
 	
 	

@@ -12,5 +12,6 @@ public class CameraLimitsFixed : CameraLimits
 
 	public override void Apply( Transform cam, bool isOwnTarget )
 	{
+		// No constraint: the view turns freely about the focus.
 	}
 }

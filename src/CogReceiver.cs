@@ -50,10 +50,19 @@ public class CogReceiver : PuzzleItemReceiveInventory
 
     protected override void SaveData(ComponentSaveBase baseData)
     {
+        base.SaveData(baseData);
+        PuzzleItemCogReceiverSaveData data = (PuzzleItemCogReceiverSaveData)baseData;
+
+        data.CurrentCogName = CurrentCog != null ? CurrentCog.name : "";
     }
 
     public override void LoadData(ComponentSaveBase baseData, int version)
     {
+        base.LoadData(baseData, version);
+        PuzzleItemCogReceiverSaveData data = (PuzzleItemCogReceiverSaveData)baseData;
+
+        // The cog's visibility comes back through the VisibilitySaver's own save.
+        CurrentCog = ValidCogs.Find(delegate(InventoryItem cog) { return cog != null && cog.name == data.CurrentCogName; });
     }
 
     public class PuzzleItemCogReceiverSaveData : PuzzleItemSaveData

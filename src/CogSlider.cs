@@ -38,10 +38,18 @@ public partial class CogSlider : ICogDriven
 
     protected override void SaveData(ComponentSaveBase baseData)
     {
+        base.SaveData(baseData);
+        PuzzleItemCogSliderSaveData data = (PuzzleItemCogSliderSaveData)baseData;
+
+        data.CurrentPosition = CurrentPosition;
     }
 
     public override void LoadData(ComponentSaveBase baseData, int version)
     {
+        base.LoadData(baseData, version);
+        PuzzleItemCogSliderSaveData data = (PuzzleItemCogSliderSaveData)baseData;
+
+        CurrentPosition = data.CurrentPosition;
     }
 
     /// <summary>

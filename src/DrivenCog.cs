@@ -48,10 +48,18 @@ public partial class DrivenCog : ICogDriven
 
     protected override void SaveData(ComponentSaveBase baseData)
     {
+        base.SaveData(baseData);
+        PuzzleItemDrivenCogSaveData data = (PuzzleItemDrivenCogSaveData)baseData;
+
+        data.CurrentRotation = TotalRotation;
     }
 
     public override void LoadData(ComponentSaveBase baseData, int version)
     {
+        base.LoadData(baseData, version);
+        PuzzleItemDrivenCogSaveData data = (PuzzleItemDrivenCogSaveData)baseData;
+
+        TotalRotation = data.CurrentRotation;
     }
 
     /// <summary>

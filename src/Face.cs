@@ -27,28 +27,89 @@ public class Face : SaveableComponent
 
 	void Awake ()
 	{
+		// Nothing to set up: the face's lists are read when it is focussed, so objects placed
+		// under it after it wakes still count.
 	}
 
 	void Start ()
 	{
+		// A face begins unfocussed, so its clickable faces are off until the level focusses it.
+		if( LevelManager.Instance == null || LevelManager.Instance.CurrentFace != this )
+		{
+			SetClickableFacesEnabled( false );
+		}
 	}
 	
 	//-----------------------------------------------------------------	
 	public void OnFocus()
 	{
+		NotifyPuzzlesOfFocus( true );
+		SetClickableFacesEnabled( true );
+
+		if( OnFocussed != null )
+			OnFocussed( this );
 	}
 
 	public void OnUnFocus()
 	{
+		NotifyPuzzlesOfFocus( false );
+		SetClickableFacesEnabled( false );
+
+		if( OnUnfocussed != null )
+			OnUnfocussed( this );
 	}
 	
 	//-----------------------------------------------------------------	
 	void NotifyPuzzlesOfFocus( bool focussed )
 	{
+		foreach( PuzzleItemBase puzzle in GetInteractiveComponents<PuzzleItemBase>() )
+		{
+			puzzle.SetFaceHasFocus( focussed );
+		}
+	}
+
+	/// <summary>
+	/// The components of that type on the face's interactive objects (on everything under the face
+	/// with AllObjectsInteractive).
+	/// </summary>
+	List<T> GetInteractiveComponents<T>() where T : class
+	{
+		List<T> found = new List<T>();
+		if( AllObjectsInteractive )
+		{
+			found.AddRange( GetComponentsInChildren<T>( true ) );
+		}
+		else
+		{
+			foreach( Transform obj in InteractiveObjects )
+			{
+				if( obj != null )
+					found.AddRange( obj.GetComponentsInChildren<T>( true ) );
+			}
+		}
+		return found;
 	}
 
 	void SetClickableFacesEnabled( bool enable )
 	{
+		List<Transform> faces = ClickableFaces;
+		if( AllFacesClickable )
+		{
+			faces = new List<Transform>();
+			foreach( Face face in Resources.FindObjectsOfTypeAll( typeof( Face ) ) )
+			{
+				if( face != this )
+					faces.Add( face.transform );
+			}
+		}
+
+		foreach( Transform face in faces )
+		{
+			if( face == null )
+				continue;
+			foreach( Collider c in face.GetComponents<Collider>() )
+				c.enabled = enable;
+		}
 	}
 
 	//-----------------------------------------------------------------	
@@ -57,10 +118,12 @@ public class Face : SaveableComponent
 	
 	public void Unlock()
 	{
+		Locked = false;
 	}
 
 	public void Lock()
 	{
+		Locked = true;
 	}
 
 	/// <summary>
@@ -68,17 +131,39 @@ public class Face : SaveableComponent
 	/// </summary>
 	public void OnMenuButton()
 	{
+		if( LevelManager.Instance != null && LevelManager.Instance.CurrentFace == this )
+		{
+			LevelManager.Instance.LeaveFace();
+		}
 	}
 	//-----------------------------------------------------------------	
 	
 	public void SetHintAvailable( bool available )
 	{
+		HintAvailable = available;
 	}
 
 	//-----------------------------------------------------------------	
 	
+	/// <summary>
+	/// Adds this face's hints when they are available, then asks the puzzles and cogs on it.
+	/// </summary>
 	public void GetHintInfo( HintManager.HintInfoQuery query )
 	{
+		if( HintAvailable )
+		{
+			query.Add( Hints, HintSpeed );
+			query.RequireGoggles = RequireGogglesToDismissHint;
+		}
+
+		foreach( PuzzleItemBase puzzle in GetInteractiveComponents<PuzzleItemBase>() )
+		{
+			puzzle.GetHintInfo( query );
+		}
+		foreach( ICogDriven cog in GetInteractiveComponents<ICogDriven>() )
+		{
+			cog.GetHintInfo( query );
+		}
 	}
 	
 	//-----------------------------------------------------------------	

@@ -18,6 +18,11 @@ public class FoundInventoryHud : MonoBehaviour
 
 	void TouchCallback( Vector2 position )
 	{
+		// One touch dismisses the dialog: the hijack ends and the dialog hides before the callback,
+		// which may show it again.
+		ControlManagerBase.Instance.ClearHijack();
+		gameObject.SetActive( false );
+
 		// The current notification is stamped as acknowledged even while the level is flushing.
 		ItemNotification.NotificationInfo expiredInfo = ItemNotification.GetCurrentItemNotification();
 
@@ -38,9 +43,28 @@ public class FoundInventoryHud : MonoBehaviour
 	
 	public void Show( string mainText, string imageName, DismissedDelegate dismissedCallback )
 	{
+		MainText.text = mainText;
+		ImageSprite.spriteName = imageName;
+		DismissedCallback = dismissedCallback;
+		TapToContinueTimer = ContinueTime;
+		ContinueText.gameObject.SetActive( false );
+		gameObject.SetActive( true );
+		AnimRoot.Play( AppearAnim );
 	}
 
+	// Called by Unity
 	void Update()
 	{
+		// After ContinueTime, "tap to continue" shows and the next touch goes to TouchCallback.
+		if( ContinueText.gameObject.activeSelf )
+			return;
+
+		TapToContinueTimer -= Time.deltaTime;
+
+		if( TapToContinueTimer <= 0.0f )
+		{
+			ContinueText.gameObject.SetActive( true );
+			ControlManagerBase.Instance.SetHijack( TouchCallback );
+		}
 	}
 }

@@ -37,20 +37,27 @@ public class HudManager : MonoBehaviour
 		OldHint
 	};
 
+	// Called by Unity
 	void Awake()
 	{
+		Instance = this;
 	}
 	
+	// Called by Unity
 	void Start()
 	{
+		// Touches that fall on the HUD are then left to the HUD's buttons.
+		ControlManagerBase.Instance.SetHudCam( HudCam );
 	}
 	
 	public void ShowFoundItemDialog(string mainText, string imageName, FoundInventoryHud.DismissedDelegate callback)
 	{
+		ItemCollectedHud.Show( mainText, imageName, callback );
 	}
 	
 	public void ClearInventoryItems()
 	{
+		InvPanel.Clear();
 	}
 	
 	public void AddInventoryItem( string name, string icon, string dragIcon )
@@ -65,10 +72,12 @@ public class HudManager : MonoBehaviour
 	
 	public void SetInventoryShown( bool show )
 	{
+		InvPanel.SetShown( show );
 	}
 
 	public void SetInventoryBackEnabled( bool enabled )
 	{
+		InventoryBackButton.SetActive( enabled );
 	}
 
 	public void SetGogglesButtonEnabled( bool enabled )
@@ -81,24 +90,46 @@ public class HudManager : MonoBehaviour
 		ControlButtonFlash.SetActive( enabled );
 	}
 
+	/// <summary>
+	/// The text goes in HelpTextLabel on its tile; the sub text is the tutorial title, the label
+	/// under TutorialTextTitleRoot. Each root shows only while it has a text.
+	/// </summary>
 	public void SetHelpText( string text, string subText )
 	{
+		HelpTextLabel.text = text;
+		HelpTextTileRoot.SetActive( text != "" );
+		TutorialTextTitleRoot.GetComponentsInChildren<UILabel>( true )[ 0 ].text = subText;
+		TutorialTextTitleRoot.SetActive( subText != "" );
 	}
 
 	public void SetHelpTextAlpha( float alpha )
 	{
+		HelpText.GetComponent<AnimateWidgetColor>().SetAlpha( alpha );
 	}
 
 	public void ShowInventoryHint( string imageName )
 	{
+		InventoryHint.GetComponent<UISprite>().spriteName = imageName;
+		InventoryHint.SetActive( true );
 	}
 	
 	public void HideInventoryHint()
 	{
+		InventoryHint.SetActive( false );
 	}
 	
 	public void SetHintButtonVisible( bool visible )
 	{
+		HintButton.SetActive( visible );
+	}
+
+	/// <summary>
+	/// Hidden hides the button; a new hint shows it with its flash object, an old one without.
+	/// </summary>
+	public void SetHintButtonState( eHintButtonState state )
+	{
+		SetHintButtonVisible( state != eHintButtonState.Hidden );
+		HintButtonFlash.SetActive( state == eHintButtonState.NewHint );
 	}
 	
 	void InventoryBackPressed()
@@ -139,10 +170,22 @@ public class HudManager : MonoBehaviour
 
 	void ControlButtonPressed()
 	{
+		// What the control button does is not stated anywhere; like the other buttons, it is ignored
+		// with a menu open, a puzzle active or the goggles on.
+		if( MenuManager.Instance.CurrentScreen == MenuManager.eMenuScreen.None &&
+			LevelManager.Instance.CurrentPuzzle == null &&
+			GogglesManager.Instance.Active == false )
+		{
+		}
 	}
 	
 	void ControlButtonReleased()
 	{
+		if( MenuManager.Instance.CurrentScreen == MenuManager.eMenuScreen.None &&
+			LevelManager.Instance.CurrentPuzzle == null &&
+			GogglesManager.Instance.Active == false )
+		{
+		}
 	}
 
 	void HintButtonPressed()
@@ -167,6 +210,7 @@ public class HudManager : MonoBehaviour
 
 	public void SetControlButtonFlash( bool flash )
 	{
+		SetObjectFlash( ControlButtonFlash, flash );
 	}
 
 	public void FlashInventoryItem( string name )
@@ -176,14 +220,17 @@ public class HudManager : MonoBehaviour
 
 	public void SetFlashInventoryBackButton( bool flash )
 	{
+		SetObjectFlash( InventoryBackButtonFlash, flash );
 	}
 
 	public void SetGogglesButtonFlash( bool flash )
 	{
+		SetObjectFlash( GogglesButtonFlash, flash );
 	}
 
 	public void SetHintButtonFlash( bool flash )
 	{
+		SetObjectFlash( HintButtonFlash, flash );
 	}
 
 	void SetObjectFlash( GameObject obj, bool flash )
@@ -219,6 +266,13 @@ public class HudManager : MonoBehaviour
 
 	public void HideHUD()
 	{
-		
+		ControlButtonFlash.SetActive( false );
+		InventoryBackButton.SetActive( false );
+		GogglesButton.SetActive( false );
+		HintButton.SetActive( false );
+		PauseButton.SetActive( false );
+		HelpText.SetActive( false );
+		InventoryHint.SetActive( false );
+		InvPanel.SetShown( false );
 	}
 }

@@ -13,6 +13,10 @@ public abstract class ICogDriven : SaveableComponent
 
     public List<string> Hints;
     public HintManager.eHintSpeed HintSpeed;
+    /// <summary>
+    /// Set by SetHintActive. Not in the save data, so a load leaves it as it was.
+    /// </summary>
+    private bool HintActive;
 
     /// <summary>
     /// numTeeth is a float, so both methods accept part of a tooth, for example 0.5.
@@ -22,22 +26,35 @@ public abstract class ICogDriven : SaveableComponent
 
     public void SetHintActive(bool active)
     {
+        HintActive = active;
     }
 
     public void GetHintInfo(HintManager.HintInfoQuery query)
     {
+        if (!HintActive)
+            return;
+        query.Add(Hints, HintSpeed);
     }
 
     public void SetCogEnabled(bool enable)
     {
+        CogEnabled = enable;
     }
 
     protected override void SaveData(ComponentSaveBase baseData)
     {
+        PuzzleItemICogDrivenSaveData data = (PuzzleItemICogDrivenSaveData)baseData;
+
+        data.CogEnabled = CogEnabled;
+        data.ComponentEnabled = enabled;
     }
 
     public override void LoadData(ComponentSaveBase baseData, int version)
     {
+        PuzzleItemICogDrivenSaveData data = (PuzzleItemICogDrivenSaveData)baseData;
+
+        CogEnabled = data.CogEnabled;
+        enabled = data.ComponentEnabled;
     }
 
     public class PuzzleItemICogDrivenSaveData : ComponentSaveBase

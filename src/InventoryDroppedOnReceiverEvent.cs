@@ -27,4 +27,19 @@ public class InventoryDroppedOnReceiverEvent : MonoBehaviour
 	/// Raised instead of ItemDroppedEventList when the receiver's puzzle is not Active.
 	/// </summary>
 	public event ItemDroppedDelegate ItemDroppedInactiveEventList;
+
+	/// <summary>
+	/// Called by the inventory panel when an item is dropped on this object. A puzzle item on the
+	/// same object decides whether the receiver is active; with none it always is.
+	/// </summary>
+	public void ItemDropped( InventoryItem item )
+	{
+		ItemDroppedEventArgs args = new ItemDroppedEventArgs { Item = item.ItemPrefab, Target = gameObject, ItemData = item };
+		PuzzleItemBase puzzle = GetComponent<PuzzleItemBase>();
+		ItemDroppedDelegate handlers = ( puzzle == null || puzzle.PuzzleState == PuzzleItemBase.PuzzleStates.Active )
+		                               ? ItemDroppedEventList : ItemDroppedInactiveEventList;
+
+		if( handlers != null )
+			handlers( this, args );
+	}
 }

@@ -20,4 +20,12 @@ public class ItemNotification
 	{
 		return CurrentNotification;
 	}
+
+	/// <summary>
+	/// Called when a found-item notification goes on show, and with null when it is gone.
+	/// </summary>
+	public static void SetCurrentItemNotification( NotificationInfo info )
+	{
+		CurrentNotification = info;
+	}
 }

@@ -17,6 +17,16 @@ public class LevelManager : MonoBehaviour
 	/// </summary>
 	public Face CurrentFace;
 	public PuzzleItemBase CurrentPuzzle;
+	/// <summary>
+	/// The level's faces by index, and the camera that views each one.
+	/// </summary>
+	public Face[] Faces;
+	public Camera[] FaceCameras;
+
+	/// <summary>
+	/// What the camera orbited before it entered a face; a face's camera becomes its focus.
+	/// </summary>
+	Transform BoxFocus;
 
 	// Called by Unity
 	void Awake()
@@ -24,11 +34,76 @@ public class LevelManager : MonoBehaviour
 		Instance = this;
 	}
 
+	/// <summary>
+	/// Moves the camera to the face at index and focusses it, unfocussing the last one. A locked
+	/// face is not entered. The move is smooth to a face that the last one lists in
+	/// SmoothTransitionFaces, and a cut otherwise.
+	/// </summary>
 	public void ChangeFace( int index )
 	{
+		Face next = Faces[ index ];
+		if( next == null || next.Locked || next == CurrentFace )
+		{
+			return;
+		}
+
+		Face last = CurrentFace;
+		bool smooth = last != null && last.SmoothTransitionFaces.Contains( next );
+		if( last != null )
+		{
+			last.OnUnFocus();
+		}
+		else
+		{
+			BoxFocus = CameraController.Instance.FocusObject;
+		}
+
+		CurrentFace = next;
+		CameraController.Instance.SetTargetCamera( FaceCameras[ index ], !smooth, false );
+		next.OnFocus();
+	}
+
+	/// <summary>
+	/// The graphs' way in: focusses the face on that object; false when it is not one of the
+	/// level's faces or cannot be entered.
+	/// </summary>
+	public bool FocusOnFace( GameObject faceObject )
+	{
+		int index = System.Array.IndexOf( Faces, faceObject == null ? null : faceObject.GetComponent<Face>() );
+		if( index < 0 )
+		{
+			return false;
+		}
+		ChangeFace( index );
+		return CurrentFace == Faces[ index ];
+	}
+
+	/// <summary>
+	/// Unfocusses the current face, and the camera goes back to the rig's own camera, which views
+	/// the whole box, orbiting what it orbited before.
+	/// </summary>
+	public void LeaveFace()
+	{
+		if( CurrentFace == null )
+		{
+			return;
+		}
+		CurrentFace.OnUnFocus();
+		CurrentFace = null;
+
+		Camera boxCamera = CameraController.Instance.transform.parent.GetComponent<Camera>();
+		CameraController.Instance.FocusObject = BoxFocus;
+		if( boxCamera != null )
+		{
+			CameraController.Instance.SetTargetCamera( boxCamera, true, false );
+		}
 	}
 
 	public void ShowHint()
 	{
+		if( HintManager.Instance != null )
+		{
+			HintManager.Instance.ShowHint();
+		}
 	}
 }

@@ -49,10 +49,12 @@ public class LightBeamPuzzle_Mirror : PuzzleItemBase
 
     protected override void SaveData(ComponentSaveBase baseData)
     {
+        base.SaveData(baseData);
     }
 
     public override void LoadData(ComponentSaveBase baseData, int version)
     {
+        base.LoadData(baseData, version);
     }
 
     /// <summary>

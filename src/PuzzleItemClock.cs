@@ -37,10 +37,18 @@ public class PuzzleItemClock : PuzzleItemRotateBase
 
     protected override void SaveData(ComponentSaveBase baseData)
     {
+        base.SaveData(baseData);
+        PuzzleItemClockSaveData data = (PuzzleItemClockSaveData)baseData;
+
+        data.HasSolution = HasSolution;
     }
 
     public override void LoadData(ComponentSaveBase baseData, int version)
     {
+        base.LoadData(baseData, version);
+        PuzzleItemClockSaveData data = (PuzzleItemClockSaveData)baseData;
+
+        HasSolution = data.HasSolution;
     }
     
     /// <summary>

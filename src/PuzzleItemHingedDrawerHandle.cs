@@ -76,10 +76,20 @@ public class PuzzleItemHingedDrawerHandle : PuzzleItemBase
 
     protected override void SaveData(ComponentSaveBase baseData)
     {
+        base.SaveData(baseData);
+        PuzzleItemHingedDrawerHandleSaveData data = (PuzzleItemHingedDrawerHandleSaveData)baseData;
+
+        data.DrawerPosition = TotalLinearMovement;
+        data.DrawerMoveable = DrawerMoveable;
     }
 
     public override void LoadData(ComponentSaveBase baseData, int version)
     {
+        base.LoadData(baseData, version);
+        PuzzleItemHingedDrawerHandleSaveData data = (PuzzleItemHingedDrawerHandleSaveData)baseData;
+
+        TotalLinearMovement = data.DrawerPosition;
+        DrawerMoveable = data.DrawerMoveable;
     }
     
     /// <summary>

@@ -49,10 +49,18 @@ public class PuzzleItemKeypad : PuzzleItemBase
 
     protected override void SaveData(ComponentSaveBase baseData)
     {
+        base.SaveData(baseData);
+        KeypadSaveData data = (KeypadSaveData)baseData;
+
+        data.CodeAvailable = CodeAvailable;
     }
 
     public override void LoadData(ComponentSaveBase baseData, int version)
     {
+        base.LoadData(baseData, version);
+        KeypadSaveData data = (KeypadSaveData)baseData;
+
+        CodeAvailable = data.CodeAvailable;
     }
 
     /// <summary>

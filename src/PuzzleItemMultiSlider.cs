@@ -63,10 +63,22 @@ public class PuzzleItemMultiSlider : PuzzleItemBase
 
     protected override void SaveData(ComponentSaveBase baseData)
     {
+        base.SaveData(baseData);
+        MultiSliderSaveData data = (MultiSliderSaveData)baseData;
+
+        data.SolvedPosition = SolvedPosition;
+        data.AllSolved = AllSolved;
+        data.ReturningToStart = ReturningToStart;
     }
 
     public override void LoadData(ComponentSaveBase baseData, int version)
     {
+        base.LoadData(baseData, version);
+        MultiSliderSaveData data = (MultiSliderSaveData)baseData;
+
+        SolvedPosition = data.SolvedPosition;
+        AllSolved = data.AllSolved;
+        ReturningToStart = data.ReturningToStart;
     }
 
     /// <summary>

@@ -56,10 +56,12 @@ public partial class PuzzleItemNotchedSlider : PuzzleItemBase
 
     protected override void SaveData(ComponentSaveBase baseData)
     {
+        base.SaveData(baseData);
     }
 
     public override void LoadData(ComponentSaveBase baseData, int version)
     {
+        base.LoadData(baseData, version);
     }
 
     /// <summary>

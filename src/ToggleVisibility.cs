@@ -46,8 +46,12 @@ public class ToggleVisibility : uScriptLogic
         {
             if (go == null)
                 continue;
-            // VisibilitySaver: the new visibility is to be kept through it, so a load restores it.
-            go.SetActive(toggle ? !go.activeSelf : visible);
+            // Through the object's VisibilitySaver the new visibility is kept, so a load restores it.
+            VisibilitySaver saver = go.GetComponent<VisibilitySaver>();
+            if (saver != null)
+                saver.SetVisible(toggle ? !saver.Visible : visible);
+            else
+                go.SetActive(toggle ? !go.activeSelf : visible);
         }
     }
 }

@@ -1,6 +1,6 @@
-// Stand-in for the Unity engine's animation, audio, textures and immediate-mode GUI: named clips
-// whose time advances each frame, audio sources that keep their state (there is no sound device),
-// and a GUI that draws nothing but reports a click inside a button. No real engine is here.
+// Stand-in for the Unity engine's animation, audio, textures, quality levels and immediate-mode
+// GUI: named clips whose time advances each frame, audio sources that keep their state (there is no
+// sound device), and a GUI that draws nothing but reports a click inside a button. No real engine is here.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -176,14 +176,30 @@ namespace UnityEngine
 
 		public void PlayOneShot( AudioClip clip, float volumeScale = 1 ) { }
 
-		public static void PlayClipAtPoint( AudioClip clip, Vector3 position, float volume = 1 ) { }
+		/// <summary>A "One shot audio" object at the point plays the clip and is destroyed when it ends.</summary>
+		public static void PlayClipAtPoint( AudioClip clip, Vector3 position, float volume = 1 )
+		{
+			GameObject go = new GameObject( "One shot audio" );
+			go.transform.position = position;
+			AudioSource source = go.AddComponent<AudioSource>();
+			source.clip = clip;
+			source.volume = volume;
+			source.OneShot = true;
+			source.Play();
+		}
+
+		internal bool OneShot;
 
 		/// <summary>A clip that is not looped ends after its length.</summary>
 		internal void Advance( float dt )
 		{
 			if( !isPlaying || clip == null ) return;
 			time += dt * pitch;
-			if( !loop && clip.length > 0 && time >= clip.length ) Stop();
+			if( !loop && clip.length > 0 && time >= clip.length )
+			{
+				Stop();
+				if( OneShot ) Object.Destroy( gameObject );
+			}
 		}
 	}
 
@@ -259,6 +275,19 @@ namespace UnityEngine
 			Clicked = false;
 			return true;
 		}
+
+		/// <summary>There is no keyboard here: the text comes back as it was.</summary>
+		public static string TextField( Rect position, string text ) { return text; }
+	}
+
+	/// <summary>The project's quality levels by name (its settings are not here: three plain levels); the chosen one is only remembered.</summary>
+	public static class QualitySettings
+	{
+		static int Level = 2;
+
+		public static string[] names { get; } = { "Low", "Medium", "High" };
+		public static int GetQualityLevel() { return Level; }
+		public static void SetQualityLevel( int index ) { Level = index; }
 	}
 }
 

@@ -1,5 +1,5 @@
 // Stand-in for the Unity engine's object model (Object, Component, Behaviour, MonoBehaviour,
-// GameObject, Transform and the class attributes): objects, components found by type, messages
+// GameObject, Transform, Resources and the class attributes): objects, components found by type, messages
 // called by name, and a parent/child transform hierarchy. No real engine is here.
 using System;
 using System.Collections;
@@ -72,6 +72,19 @@ namespace UnityEngine
 		{
 			Object[] all = FindObjectsOfType( type );
 			return all.Length > 0 ? all[ 0 ] : null;
+		}
+	}
+
+	public static class Resources
+	{
+		/// <summary>Every live component of that type, on active and inactive objects alike.</summary>
+		public static Object[] FindObjectsOfTypeAll( Type type )
+		{
+			List<Object> found = new List<Object>();
+			foreach( GameObject go in Scene.Objects.ToArray() )
+				foreach( Component c in go.Components )
+					if( !c.destroyed && type.IsInstanceOfType( c ) ) found.Add( c );
+			return found.ToArray();
 		}
 	}
 

@@ -31,6 +31,15 @@ namespace UnityEngine
 			return new Ray( transform.position + dir * nearClipPlane, dir );
 		}
 
+		/// <summary>The world point on a pixel at depth z in front of the camera (the inverse of WorldToScreenPoint).</summary>
+		public Vector3 ScreenToWorldPoint( Vector3 pos )
+		{
+			float tan = (float)Math.Tan( fieldOfView * 0.5f * Mathf.Deg2Rad );
+			float nx = pos.x / Screen.width * 2.0f - 1.0f;
+			float ny = pos.y / Screen.height * 2.0f - 1.0f;
+			return transform.position + transform.rotation * new Vector3( nx * tan * aspect * pos.z, ny * tan * pos.z, pos.z );
+		}
+
 		/// <summary>The pixel that a world point falls on; z is its depth in front of the camera.</summary>
 		public Vector3 WorldToScreenPoint( Vector3 world )
 		{
