@@ -24,9 +24,7 @@ static partial class Program
 		controller.CinematicLerpFactor = 1;
 		controller.LetterboxHeight = 0.2f;
 		controller.LetterboxSpeed = 2;
-		// On, with the rig's camera as its target before it starts, as the level gives it.
 		controller.enabled = true;
-		controller.SetTargetCamera( target, true, false );
 
 		if( FadeManager.Instance == null ) new GameObject( "FadeManager" ).AddComponent<FadeManager>();
 		Make( "Cutter", Vector3.zero ).AddComponent<CameraCutTrigger>().DefaultFadeTime = 0.4f;

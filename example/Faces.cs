@@ -36,9 +36,6 @@ static partial class Program
 
 		level.gameObject.AddComponent<HintManager>();
 		DebugMenu.CreateGameObject();
-		// A save from an earlier session: the debug menu can write over it by name, since there is
-		// no keyboard here to type a new one.
-		SaveableComponent.Save( "faces" );
 
 		Watch( "face", () => level.CurrentFace == null ? "none" : level.CurrentFace.name );
 		Watch( "top locked", () => top.Locked.ToString() );

@@ -63,6 +63,10 @@ static partial class Program
 			}
 			Step();
 			return true;
+		case "type":
+			Input.Type( w[ 1 ] );
+			Step();
+			return true;
 		case "fingers":
 			// That many fingers held on the screen from this frame on ("fingers 0" lifts them).
 			Input.touches = new Touch[ int.Parse( w[ 1 ] ) ];
@@ -128,9 +132,8 @@ static partial class Program
 		camera.AddComponent<Camera>();
 		camera.AddComponent<Animation>();
 		camera.AddComponent<SimpleDofCircle>();
-		CameraController controller = camera.AddComponent<CameraController>();
-		controller.FocusObject = rig.transform;
-		controller.enabled = false;
+		camera.AddComponent<CameraController>().FocusObject = rig.transform;
+		BuildCamera( rig, camera );
 		Make( "CinematicJump", new Vector3( 0, 5, -10 ) ).AddComponent<Camera>();
 		new GameObject( "ScreenSpace" ).AddComponent<TouchInterface>();
 		new GameObject( "SceneLevelManager" ).AddComponent<LevelManager>();
@@ -138,7 +141,6 @@ static partial class Program
 		GameObject box = Box( "Box", Vector3.zero, new Vector3( 3, 3, 3 ) );
 		box.AddComponent<TouchInterface>();
 
-		BuildCamera( rig, camera );
 		BuildFaces( box );
 		BuildHud();
 		BuildMenus();

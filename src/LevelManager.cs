@@ -32,6 +32,12 @@ public class LevelManager : MonoBehaviour
 	void Awake()
 	{
 		Instance = this;
+
+		// The camera starts on the view of the whole box, before it starts itself.
+		if( CameraController.Instance != null )
+		{
+			ViewWholeBox();
+		}
 	}
 
 	/// <summary>
@@ -91,8 +97,16 @@ public class LevelManager : MonoBehaviour
 		CurrentFace.OnUnFocus();
 		CurrentFace = null;
 
-		Camera boxCamera = CameraController.Instance.transform.parent.GetComponent<Camera>();
 		CameraController.Instance.FocusObject = BoxFocus;
+		ViewWholeBox();
+	}
+
+	/// <summary>
+	/// The rig's own camera views the whole box.
+	/// </summary>
+	void ViewWholeBox()
+	{
+		Camera boxCamera = CameraController.Instance.transform.parent.GetComponent<Camera>();
 		if( boxCamera != null )
 		{
 			CameraController.Instance.SetTargetCamera( boxCamera, true, false );

@@ -349,6 +349,12 @@ namespace UnityEngine
 		public static DeviceOrientation deviceOrientation { get; set; } = DeviceOrientation.Portrait;
 		public static Gyroscope gyro { get; private set; } = new Gyroscope();
 		public static Vector3 acceleration { get; set; }
+		/// <summary>What was typed this frame.</summary>
+		public static string inputString { get; private set; } = "";
+
+		/// <summary>The host types text, seen on the next frame only.</summary>
+		public static void Type( string text ) { Typed += text; }
+		static string Typed = "";
 
 		/// <summary>The host holds or releases the left mouse button.</summary>
 		public static void SetMouseButton( bool held ) { MouseHeld = held; }
@@ -366,6 +372,8 @@ namespace UnityEngine
 			KeysLastFrame.UnionWith( Keys );
 			Keys.Clear();
 			Keys.UnionWith( KeysSet );
+			inputString = Typed;
+			Typed = "";
 		}
 
 		internal static void Reset()
@@ -379,6 +387,7 @@ namespace UnityEngine
 			deviceOrientation = DeviceOrientation.Portrait;
 			gyro = new Gyroscope();
 			acceleration = Vector3.zero;
+			inputString = Typed = "";
 		}
 
 		public static bool GetMouseButton( int button ) { return button == 0 && MouseNow; }

@@ -276,8 +276,8 @@ namespace UnityEngine
 			return true;
 		}
 
-		/// <summary>There is no keyboard here: the text comes back as it was.</summary>
-		public static string TextField( Rect position, string text ) { return text; }
+		/// <summary>The text with what was typed this frame added.</summary>
+		public static string TextField( Rect position, string text ) { return text + Input.inputString; }
 	}
 
 	/// <summary>The project's quality levels by name (its settings are not here: three plain levels); the chosen one is only remembered.</summary>
