@@ -119,6 +119,10 @@ static partial class Program
 	static partial void BuildFaces( GameObject box );
 	static partial void BuildHud();
 	static partial void BuildMenus();
+	static partial void BuildRotators( GameObject box );
+	static partial void BuildItems( GameObject box );
+	static partial void BuildCogs( GameObject box );
+	static partial void BuildGraphs( GameObject box );
 
 	/// <summary>
 	/// The scene: the touch manager, the camera rig, the box, and the objects found by name.
@@ -143,6 +147,10 @@ static partial class Program
 
 		BuildFaces( box );
 		BuildHud();
+		BuildRotators( box );
+		BuildItems( box );
+		BuildCogs( box );
+		BuildGraphs( box );
 		BuildMenus();
 	}
 }

@@ -41,9 +41,9 @@ public class LevelManager : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Moves the camera to the face at index and focusses it, unfocussing the last one. A locked
-	/// face is not entered. The move is smooth to a face that the last one lists in
-	/// SmoothTransitionFaces, and a cut otherwise.
+	/// Cuts the camera to the face at index and focusses it, unfocussing the last one. A locked
+	/// face is not entered. While a face is focussed the camera controller is off, so the face's
+	/// puzzles take the touches.
 	/// </summary>
 	public void ChangeFace( int index )
 	{
@@ -54,7 +54,6 @@ public class LevelManager : MonoBehaviour
 		}
 
 		Face last = CurrentFace;
-		bool smooth = last != null && last.SmoothTransitionFaces.Contains( next );
 		if( last != null )
 		{
 			last.OnUnFocus();
@@ -65,7 +64,8 @@ public class LevelManager : MonoBehaviour
 		}
 
 		CurrentFace = next;
-		CameraController.Instance.SetTargetCamera( FaceCameras[ index ], !smooth, false );
+		CameraController.Instance.SetTargetCamera( FaceCameras[ index ], true, false );
+		CameraController.Instance.SetEnabled( false );
 		next.OnFocus();
 	}
 
@@ -99,6 +99,7 @@ public class LevelManager : MonoBehaviour
 
 		CameraController.Instance.FocusObject = BoxFocus;
 		ViewWholeBox();
+		CameraController.Instance.SetEnabled( true );
 	}
 
 	/// <summary>

@@ -184,6 +184,7 @@ public class FaceTests : GameTest
 	public void ChangingFaceMovesTheCameraAndMovesTheFocusAndTheBackButtonLeaves()
 	{
 		CameraController camera = MainCamera( false );
+		TouchMan<ControlManagerPC>();
 		Camera boxView = camera.transform.parent.gameObject.AddComponent<Camera>();
 		Face front = MakeFace( "Front", Vector3.zero );
 		Face side = MakeFace( "Side", new Vector3( 5, 0, 0 ) );
@@ -193,12 +194,14 @@ public class FaceTests : GameTest
 		level.ChangeFace( 0 );
 		level.ChangeFace( 1 );
 		Assert.Same( side, level.CurrentFace );
+		Assert.False( camera.enabled );
 		Assert.Equal( new Vector3( 5, 0, -5 ), camera.transform.position );
 
 		side.OnMenuButton();
 		Assert.Null( level.CurrentFace );
 		Assert.Equal( boxView.transform.position, camera.transform.position );
 		Assert.Same( boxView.transform, camera.FocusObject );
+		Assert.True( camera.enabled );
 		Assert.Equal( new[] { "focus Front", "unfocus Front", "focus Side", "unfocus Side" }, Events );
 	}
 
