@@ -92,13 +92,6 @@ static partial class Program
 			return go;
 		}
 
-		Animation Clip( GameObject go, string name, float length )
-		{
-			Animation anim = go.GetComponent<Animation>() ?? go.AddComponent<Animation>();
-			anim.AddClip( new AnimationClip( name, length ), name );
-			return anim;
-		}
-
 		GameObject Telegraph( GameObject go )
 		{
 			Clip( go, "Controls_Telegraph", 0.5f );

@@ -13,8 +13,16 @@ static partial class Program
 	static readonly List<KeyValuePair<string, Func<string>>> Watches = new List<KeyValuePair<string, Func<string>>>();
 	static readonly Dictionary<string, string> Seen = new Dictionary<string, string>();
 
-	static void Main()
+	/// <summary>With "ios", the device is a touch screen: the touch manager is the iOS one, and the
+	/// pointer lines are one finger's touches.</summary>
+	static bool TouchScreen;
+	/// <summary>With "ending", the scene also holds the game-complete screen.</summary>
+	static bool Ending;
+
+	static void Main( string[] args )
 	{
+		TouchScreen = Array.IndexOf( args, "ios" ) >= 0;
+		Ending = Array.IndexOf( args, "ending" ) >= 0;
 		Application.persistentDataPath = Path.Combine( Path.GetTempPath(), "puzzlebox-example" );
 		Directory.CreateDirectory( Application.persistentDataPath );
 		UnityEngine.Random.InitState( 1 );
@@ -41,6 +49,14 @@ static partial class Program
 		case "drag":
 		case "up":
 			Input.mousePosition = new Vector3( F( w[ 1 ] ), F( w[ 2 ] ), 0 );
+			if( TouchScreen )
+			{
+				TouchPhase phase = w[ 0 ] == "down" ? TouchPhase.Began : w[ 0 ] == "up" ? TouchPhase.Ended : TouchPhase.Moved;
+				Input.touches = new[] { new Touch { fingerId = 0, position = Input.mousePosition, phase = phase } };
+				Step();
+				Input.touches = new Touch[ 0 ];
+				return true;
+			}
 			Input.SetMouseButton( w[ 0 ] != "up" );
 			Step();
 			return true;
@@ -107,6 +123,14 @@ static partial class Program
 		return go;
 	}
 
+	/// <summary>Art: a named clip of that length on the object's Animation.</summary>
+	static Animation Clip( GameObject go, string name, float length )
+	{
+		Animation anim = go.GetComponent<Animation>() ?? go.AddComponent<Animation>();
+		anim.AddClip( new AnimationClip( name, length ), name );
+		return anim;
+	}
+
 	static GameObject Box( string name, Vector3 position, Vector3 size, Transform parent = null )
 	{
 		GameObject go = Make( name, position, parent );
@@ -129,7 +153,10 @@ static partial class Program
 	/// </summary>
 	static void BuildScene()
 	{
-		new GameObject( "TouchMan" ).AddComponent<ControlManagerPC>();
+		if( TouchScreen )
+			new GameObject( "TouchMan" ).AddComponent<ControlManagerIOS>();
+		else
+			new GameObject( "TouchMan" ).AddComponent<ControlManagerPC>();
 
 		GameObject rig = Make( "CameraRig", Vector3.zero );
 		GameObject camera = Make( "MainCamera", new Vector3( 0, 0, -10 ), rig.transform );

@@ -9,7 +9,7 @@ public class HudTests : GameTest
 	/// The inventory tests' HUD plus its buttons on the HUD layer (each with its flash, which has
 	/// the Controls_Telegraph clip), the goggles background, the help text and the inventory hint.
 	/// </summary>
-	static HudManager BuildHud()
+	internal static HudManager BuildHud()
 	{
 		HudManager hud = InventoryTests.BuildHud();
 		Transform root = hud.transform;

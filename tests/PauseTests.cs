@@ -54,6 +54,150 @@ public class PauseTests : GameTest
 		Assert.Equal( 1.0f, Time.timeScale );
 	}
 
+	[Fact]
+	public void TheHudsPauseButtonOpensThePauseMenuOnlyWithNoPuzzleInFocus()
+	{
+		HudManager hud = HudTests.BuildHud();
+		new GameObject( "Pause" ).AddComponent<PauseManager>();
+		hud.PausePanel = new GameObject( "PausePanel" ).AddComponent<PauseMenu>();
+		hud.PausePanel.gameObject.SetActive( false );
+		Host.Step();
+
+		LevelManager.Instance.CurrentPuzzle = Box( "Lid", Vector3.zero, Vector3.one ).AddComponent<PuzzleItemDoNothing>();
+		Send( hud, "PauseButtonClicked" );
+		Assert.Equal( 1.0f, Time.timeScale );
+
+		LevelManager.Instance.CurrentPuzzle = null;
+		Send( hud, "PauseButtonClicked" );
+		Assert.Equal( 0.0f, Time.timeScale );
+		Assert.True( hud.PausePanel.gameObject.activeSelf );
+	}
+
+	static void Send( MonoBehaviour target, string method, params object[] args )
+	{
+		target.GetType().GetMethod( method, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic ).Invoke( target, args );
+	}
+
+	// Job 2: game complete
+
+	GameCompleteMenu GameComplete( out AudioSource music )
+	{
+		HudManager hud = HudTests.BuildHud();
+		UnityEngine.Object.Destroy( GameObject.Find( "TouchMan" ) );
+		TouchMan<ControlManagerIOS>();
+		SfxManager.Instance.Music.FinalCredits = new AudioClip( "FinalCredits", 120 );
+		SfxManager.Instance.FoghornLoop = SfxManager.Instance.gameObject.AddComponent<AudioSource>();
+		SfxManager.Instance.FoghornLoop.Play();
+		InventoryManager.Instance.AddItem( InventoryTests.Item( "Key" ) );
+		Make( "GameCompleteCameraDummy", new Vector3( 0, 100, 0 ) );
+
+		GameObject end = Make( "GameCompleteMenu", new Vector3( 0, 100, -10 ) );
+		end.AddComponent<Camera>();
+		end.AddComponent<BoxCollider>();
+		music = end.AddComponent<AudioSource>();
+		music.Play();
+		InventoryTests.Clip( end, "Menu_RollCredits", 30 );
+		InventoryTests.Clip( end, "CompleteMenuAnim", 2 );
+		GameCompleteMenu complete = end.AddComponent<GameCompleteMenu>();
+		complete.GameCompleteScreen = Make( "GameCompleteScreen", Vector3.zero ).AddComponent<UIPanel>();
+		complete.ThanksForPlayingScreen = Make( "ThanksForPlayingScreen", Vector3.zero ).AddComponent<UIPanel>();
+		complete.RateAppButton = Make( "RateAppButton", Vector3.zero );
+		Host.Step();
+		return complete;
+	}
+
+	[Fact]
+	public void TheGameCompleteScreenTakesEveryTouchUntilOneBelowTheLineContinues()
+	{
+		AudioSource music;
+		GameCompleteMenu complete = GameComplete( out music );
+		Animation clips = complete.GetComponent<Animation>();
+		Assert.False( HudManager.Instance.InvPanel.Slots[ 0 ].gameObject.activeSelf );
+		Assert.Equal( 0.5f, clips[ "Menu_RollCredits" ].speed );
+		Assert.True( clips[ "Menu_RollCredits" ].enabled );
+
+		complete.OnGameComplete();
+		Assert.Equal( -1.0f, clips[ "CompleteMenuAnim" ].speed );
+		Assert.False( music.isPlaying );
+		Assert.False( SfxManager.Instance.FoghornLoop.isPlaying );
+
+		// The clip's end event starts the white fade; once it is over, touches are hijacked.
+		Send( complete, "GameCompleteExitFinished" );
+		Host.Run( 1.2f );
+		Assert.Equal( "FinalCredits", music.clip.name );
+		Input.touches = new[] { new Touch { fingerId = 1, phase = TouchPhase.Began, position = new Vector2( 512, 1200 ) } };
+		Host.Step();
+		Assert.Equal( Vector3.zero, complete.GameCompleteScreen.transform.position );
+
+		Input.touches = new[] { new Touch { fingerId = 1, phase = TouchPhase.Began, position = new Vector2( 512, 300 ) } };
+		Host.Step();
+		Assert.Equal( new Vector3( 0, 100, 0 ), complete.GameCompleteScreen.transform.position );
+		Assert.Equal( 0.0f, complete.GameCompleteScreen.alpha );
+	}
+
+	[Fact]
+	public void PressesOutsideTheGameCompleteScreenDoNothing()
+	{
+		AudioSource music;
+		GameCompleteMenu complete = GameComplete( out music );
+		TestFlight.CheckpointReached( "before" );
+
+		Send( complete, "RatePressed" );
+		Send( complete, "FacebookPressed" );
+		Send( complete, "ContinuePressed" );
+
+		Assert.Equal( "checkpoint reached: before", LastCall );
+		Assert.Equal( Vector3.zero, complete.GameCompleteScreen.transform.position );
+	}
+
+	// Job 4: video
+
+	[Fact]
+	public void AMoviePlaysUntilATouchOrItsEndAndThenStops()
+	{
+		MainCamera( false );
+		TouchMan<ControlManagerIOS>();
+		new GameObject( "ScreenSpace" ).AddComponent<TouchInterface>();
+		GameObject go = new GameObject( "Video" );
+		MobileMovieTexture movie = go.AddComponent<MobileMovieTexture>();
+		movie.Duration = 1;
+		VideoManager video = go.AddComponent<VideoManager>();
+		int stops = 0;
+		video.StopEvent += () => ++stops;
+		Host.Step();
+
+		video.PlayMovie( "Zoetrope.mp4" );
+		Host.Run( 1.5f );
+		Assert.Equal( 1, stops );
+		Assert.False( movie.isPlaying );
+
+		video.PlayMovie( "Zoetrope.mp4" );
+		Host.Step();
+		Input.touches = new[] { new Touch { fingerId = 1, phase = TouchPhase.Began, position = new Vector2( 10, 10 ) } };
+		Host.Step();
+		Assert.Equal( 2, stops );
+		Assert.False( movie.isPlaying );
+	}
+
+	[Fact]
+	public void TheDevicesMovieFadesOutPlaysTheNamedMovieAndFadesBackIn()
+	{
+		MainCamera( false );
+		TouchMan<ControlManagerIOS>();
+		new GameObject( "FadeManager" ).AddComponent<FadeManager>();
+		iOSVideoManager video = new GameObject( "Video" ).AddComponent<iOSVideoManager>();
+		int finished = 0;
+		video.VideoFinishedEvent += () => ++finished;
+		Host.Step();
+
+		video.PlayMovie( "Intro.mp4" );
+		Host.Run( 0.4f );
+		Assert.DoesNotContain( "[movie] Intro.mp4", Log );
+		Host.Run( 0.3f );
+		Assert.Contains( "[movie] Intro.mp4", Log );
+		Assert.Equal( 1, finished );
+	}
+
 	// Job 3: native plug-ins, through the stand-in in stubs/ios
 
 	[DllImport( "__Internal" )]
