@@ -74,7 +74,7 @@ static partial class Program
 				if( method == null ) continue;
 				var parameters = method.GetParameters();
 				object arg = parameters.Length == 0 ? null
-				           : parameters[ 0 ].ParameterType == typeof( GameObject ) ? GameObject.Find( w.Length > 3 ? w[ 3 ] : w[ 1 ] ) : (object)w[ 3 ];
+				           : parameters[ 0 ].ParameterType == typeof( GameObject ) ? GameObject.Find( w.Length > 3 ? w[ 3 ] : w[ 1 ] ) : Convert.ChangeType( w[ 3 ], parameters[ 0 ].ParameterType, CultureInfo.InvariantCulture );
 				method.Invoke( mb, parameters.Length == 0 ? null : new[] { arg } );
 			}
 			Step();
@@ -86,6 +86,11 @@ static partial class Program
 		case "fingers":
 			// That many fingers held on the screen from this frame on ("fingers 0" lifts them).
 			Input.touches = new Touch[ int.Parse( w[ 1 ] ) ];
+			Step();
+			return true;
+		case "tilt":
+			// The device's attitude, read by the gyro: Euler angles in degrees.
+			Input.gyro.attitude = Quaternion.Euler( F( w[ 1 ] ), F( w[ 2 ] ), F( w[ 3 ] ) );
 			Step();
 			return true;
 		case "wait":

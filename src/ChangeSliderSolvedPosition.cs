@@ -5,7 +5,7 @@ using UnityEngine;
 /// </summary>
 public class ChangeSliderSolvedPosition : uScriptLogic
 {
-    public void In(GameObject[] Target, float newPosition, out bool Out)
+    public bool In(GameObject[] Target, float newPosition)
     {
         if (Target != null)
         {
@@ -18,7 +18,12 @@ public class ChangeSliderSolvedPosition : uScriptLogic
                     slider.SolvedPosition = newPosition;
             }
         }
-        Out = true;
+        return true;
+    }
+
+    public void In(GameObject[] Target, float newPosition, out bool Out)
+    {
+        Out = In(Target, newPosition);
     }
 
     public void Update()

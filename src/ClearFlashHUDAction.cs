@@ -1,11 +1,14 @@
 /// <summary>
-/// Graph node: stops every HUD flash.
+/// Graph node: stops the HUD flashes that FlashHUDAction turns on.
 /// </summary>
 public class ClearFlashHUDAction : uScriptLogic
 {
     public bool In()
     {
-        // To do: clear every HUD flash (HudManager).
+        HudManager hud = HudManager.Instance;
+        hud.SetControlButtonFlash(false);
+        hud.SetFlashInventoryBackButton(false);
+        hud.SetGogglesButtonFlash(false);
         return true;
     }
 

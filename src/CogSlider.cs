@@ -25,15 +25,45 @@ public partial class CogSlider : ICogDriven
     // Called by Unity
     public void Start()
     {
+        // The scene's pose is position 0, the bottom of the slide.
+        MoveTo(StartPosition);
     }
 
+    /// <summary>
+    /// The part of the turn that the slider can take before it reaches the end it moves towards.
+    /// </summary>
     public override float GetRotationLimit(float numTeeth)
     {
-        return numTeeth;
+        if (!CogEnabled)
+            return numTeeth;
+
+        float room = ((numTeeth > 0 ? MoveDistance : 0) - CurrentPosition) * NumTeeth / MoveDistance;
+        return numTeeth > 0 ? Mathf.Min(numTeeth, room) : Mathf.Max(numTeeth, room);
     }
 
+    /// <summary>
+    /// NumTeeth teeth move the slider its whole MoveDistance, up along its own y axis for a
+    /// positive turn. Each limit is reported as the slider comes to it, so once however far the
+    /// turn pushes on.
+    /// </summary>
     public override void ParentRotated(float numTeeth)
     {
+        float position = Mathf.Clamp(CurrentPosition + numTeeth * MoveDistance / NumTeeth, 0, MoveDistance);
+
+        if (!CogEnabled || position == CurrentPosition)
+            return;
+
+        MoveTo(position);
+        if (position >= MoveDistance && OnHitTopLimit != null)
+            OnHitTopLimit(this, EventArgs.Empty);
+        if (position <= 0 && OnHitBottomLimit != null)
+            OnHitBottomLimit(this, EventArgs.Empty);
+    }
+
+    private void MoveTo(float position)
+    {
+        transform.position += transform.up * (position - CurrentPosition);
+        CurrentPosition = position;
     }
 
     protected override void SaveData(ComponentSaveBase baseData)
@@ -49,7 +79,7 @@ public partial class CogSlider : ICogDriven
         base.LoadData(baseData, version);
         PuzzleItemCogSliderSaveData data = (PuzzleItemCogSliderSaveData)baseData;
 
-        CurrentPosition = data.CurrentPosition;
+        MoveTo(data.CurrentPosition);
     }
 
     /// <summary>

@@ -16,8 +16,13 @@ public class CompareInventoryItemAndState : uScriptLogic
     {
         if (InvObject == null || InvObject != CorrectObject)
             return Cases.WrongObject;
-        // WrongState: when State is not empty, it is to be compared with the state of the
-        // object's InventoryItem.
+        // An empty State accepts the object in any state.
+        if (!string.IsNullOrEmpty(State))
+        {
+            InventoryItem item = InvObject.GetComponent<InventoryItem>();
+            if (item == null || item.State != State)
+                return Cases.WrongState;
+        }
         return Cases.AllOK;
     }
 

@@ -19,6 +19,16 @@ public class ControlAudioSource : uScriptLogic
         return true;
     }
 
+    public void Play(AudioSource Source, out bool Out)
+    {
+        Out = Play(Source);
+    }
+
+    public void Stop(AudioSource Source, out bool Out)
+    {
+        Out = Stop(Source);
+    }
+
     public void Update()
     {
     }

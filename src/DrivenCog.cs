@@ -26,24 +26,74 @@ public partial class DrivenCog : ICogDriven
     // Called by Unity
     private void Start()
     {
+        // The scene's pose is rotation 0; the cog starts StartToothOffset teeth from it.
+        if (StartToothOffset != 0)
+            Turn(StartToothOffset * 360.0f / NumTeeth);
     }
 
     // Called by Unity
     private void Update()
     {
+        if (CogToAlign == null)
+            return;
+
+        // The nearest rotation at which this cog's teeth line up with those of CogToAlign.
+        float teeth = CogToAlign.TotalRotation * CogToAlign.NumTeeth / 360.0f - TotalRotation * NumTeeth / 360.0f;
+        float target = TotalRotation + (teeth - Mathf.Round(teeth)) * 360.0f / NumTeeth;
+
+        Turn(Mathf.MoveTowards(TotalRotation, target, AlignSpeed * Time.deltaTime));
+        if (TotalRotation == target)
+            CogToAlign = null;
     }
 
+    /// <summary>
+    /// A cog turns freely, so only what it drives limits the turn.
+    /// </summary>
     public override float GetRotationLimit(float numTeeth)
     {
+        if (CogEnabled)
+            foreach (ICogDriven driven in DrivenObjects)
+                numTeeth = driven.GetRotationLimit(numTeeth);
         return numTeeth;
     }
 
+    /// <summary>
+    /// Turns the cog by that many of its teeth and passes the turn on; coming back to rotation 0
+    /// (within HitZeroTolerance degrees, in any whole turn) raises OnHitZero.
+    /// </summary>
     public override void ParentRotated(float numTeeth)
     {
+        if (!CogEnabled)
+            return;
+
+        bool wasAtZero = Mathf.Abs(Mathf.DeltaAngle(0, TotalRotation)) <= HitZeroTolerance;
+        Turn(TotalRotation + numTeeth * 360.0f / NumTeeth);
+        foreach (ICogDriven driven in DrivenObjects)
+            driven.ParentRotated(numTeeth);
+
+        if (!wasAtZero && Mathf.Abs(Mathf.DeltaAngle(0, TotalRotation)) <= HitZeroTolerance && OnHitZero != null)
+            OnHitZero(this, EventArgs.Empty);
     }
 
+    /// <summary>
+    /// Update turns this cog, a tooth a second, until its teeth line up with the cog's.
+    /// </summary>
     public void AlignToCog(DrivenCog cog)
     {
+        CogToAlign = cog;
+        AlignSpeed = 360.0f / NumTeeth;
+    }
+
+    /// <summary>
+    /// Sets TotalRotation and turns the transform about its own z axis to match. The shown angle
+    /// wobbles by WobbleScale degrees once per tooth.
+    /// </summary>
+    private void Turn(float rotation)
+    {
+        float wobble = WobbleScale * (Mathf.Sin(rotation * NumTeeth * Mathf.Deg2Rad) - Mathf.Sin(TotalRotation * NumTeeth * Mathf.Deg2Rad));
+
+        transform.Rotate(Vector3.forward, rotation - TotalRotation + wobble);
+        TotalRotation = rotation;
     }
 
     protected override void SaveData(ComponentSaveBase baseData)
@@ -59,7 +109,7 @@ public partial class DrivenCog : ICogDriven
         base.LoadData(baseData, version);
         PuzzleItemDrivenCogSaveData data = (PuzzleItemDrivenCogSaveData)baseData;
 
-        TotalRotation = data.CurrentRotation;
+        Turn(data.CurrentRotation);
     }
 
     /// <summary>

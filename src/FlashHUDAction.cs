@@ -1,12 +1,23 @@
 /// <summary>
-/// Graph node: flashes HUD elements to draw the player's eye.
+/// Graph node: flashes HUD elements to draw the player's eye: the action (control) button, an
+/// inventory item, the inventory back button, the goggles button, and the inventory item named by
+/// Lens. Only the elements asked for are flashed; ClearFlashHUDAction stops them.
 /// </summary>
 public class FlashHUDAction : uScriptLogic
 {
     public bool In(bool Action, InventoryItem InvItem, bool InvBack, bool GogglesToggle, string Lens)
     {
-        // To do: flash the action button, InvItem, the inventory back button, the goggles button
-        // and Lens as asked (HudManager).
+        HudManager hud = HudManager.Instance;
+        if (Action)
+            hud.SetControlButtonFlash(true);
+        if (InvItem != null)
+            hud.FlashInventoryItem(InvItem.name);
+        if (InvBack)
+            hud.SetFlashInventoryBackButton(true);
+        if (GogglesToggle)
+            hud.SetGogglesButtonFlash(true);
+        if (!string.IsNullOrEmpty(Lens))
+            hud.FlashInventoryItem(Lens);
         return true;
     }
 

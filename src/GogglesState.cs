@@ -3,9 +3,17 @@
 /// </summary>
 public class GogglesState : uScriptLogic
 {
+    /// <summary>
+    /// True when the goggles are on (the GogglesOn output).
+    /// </summary>
+    public bool In()
+    {
+        return GogglesManager.Instance != null && GogglesManager.Instance.Active;
+    }
+
     public void In(out bool GogglesOn, out bool GogglesOff)
     {
-        GogglesOn = GogglesManager.Instance != null && GogglesManager.Instance.Active;
+        GogglesOn = In();
         GogglesOff = !GogglesOn;
     }
 

@@ -1,11 +1,15 @@
+using UnityEngine;
+
 /// <summary>
-/// Graph node: ends the level.
+/// Graph node: ends the level through the scene's game-complete menu.
 /// </summary>
 public class LevelCompleteAction : uScriptLogic
 {
     public bool In()
     {
-        // To do: end the level (LevelManager).
+        GameCompleteMenu menu = (GameCompleteMenu)Object.FindObjectOfType(typeof(GameCompleteMenu));
+        if (menu != null)
+            menu.OnGameComplete();
         return true;
     }
 

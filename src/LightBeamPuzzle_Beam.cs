@@ -15,16 +15,23 @@ public class LightBeamPuzzle_Beam : MonoBehaviour
 
     private VisibilitySaver visSaver;
     /// <summary>
-    /// Private and unserialized, so every beam starts with Lit false.
+    /// Internal (the puzzle reads it) and unserialized, so every beam starts with Lit false.
     /// </summary>
-    private bool Lit;
+    internal bool Lit;
 
     // Called by Unity
     private void Start()
     {
+        visSaver = GetComponent<VisibilitySaver>();
+        SetLit(false);
     }
 
-    private void SetLit(bool lit)
+    /// <summary>
+    /// A lit beam is seen, an unlit one is not.
+    /// </summary>
+    internal void SetLit(bool lit)
     {
+        Lit = lit;
+        visSaver.SetVisible(lit);
     }
 }

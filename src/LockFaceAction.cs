@@ -21,6 +21,11 @@ public class LockFaceAction : uScriptLogic
         return true;
     }
 
+    public void In(GameObject[] Target, out bool Out)
+    {
+        Out = In(Target);
+    }
+
     public void Update()
     {
     }

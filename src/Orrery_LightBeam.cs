@@ -755,13 +755,17 @@ public class Orrery_LightBeam : uScriptLogic
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         add
         {
+            lightfieldOnHandlers += value;
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         remove
         {
+            lightfieldOnHandlers -= value;
         }
     }
+    // The subscribers of LightfieldOn; nothing in this graph raises it.
+    private uScriptEventHandler lightfieldOnHandlers;
     private void SyncUnityHooks()
     {
     }
@@ -1011,11 +1015,72 @@ public class Orrery_LightBeam : uScriptLogic
         logic_uScriptAct_Delay_uScriptAct_Delay_187.SetParent(g);
     }
     /// <summary>
-    /// Awake does nothing and all subscriptions are made in Start. Events that the listeners raise
-    /// before Start runs are not received.
+    /// Awake hooks the nodes' own events to their handlers, once; the listeners on scene objects are
+    /// subscribed in Start, so events that they raise before Start runs are not received.
     /// </summary>
     public void Awake()
     {
+        logic_ToggleVisibility_ToggleVisibility_5.OnOut += ToggleVisibility_OnOut_5;
+        logic_ToggleVisibility_ToggleVisibility_5.OffOut += ToggleVisibility_OffOut_5;
+        logic_ToggleVisibility_ToggleVisibility_5.ToggleOut += ToggleVisibility_ToggleOut_5;
+        logic_ToggleVisibility_ToggleVisibility_16.OnOut += ToggleVisibility_OnOut_16;
+        logic_ToggleVisibility_ToggleVisibility_16.OffOut += ToggleVisibility_OffOut_16;
+        logic_ToggleVisibility_ToggleVisibility_16.ToggleOut += ToggleVisibility_ToggleOut_16;
+        logic_ToggleVisibility_ToggleVisibility_17.OnOut += ToggleVisibility_OnOut_17;
+        logic_ToggleVisibility_ToggleVisibility_17.OffOut += ToggleVisibility_OffOut_17;
+        logic_ToggleVisibility_ToggleVisibility_17.ToggleOut += ToggleVisibility_ToggleOut_17;
+        logic_PlaySavedAnimationAction_PlaySavedAnimationAction_20.Finished += PlaySavedAnimationAction_Finished_20;
+        logic_PlaySavedAnimationAction_PlaySavedAnimationAction_27.Finished += PlaySavedAnimationAction_Finished_27;
+        logic_ToggleVisibility_ToggleVisibility_28.OnOut += ToggleVisibility_OnOut_28;
+        logic_ToggleVisibility_ToggleVisibility_28.OffOut += ToggleVisibility_OffOut_28;
+        logic_ToggleVisibility_ToggleVisibility_28.ToggleOut += ToggleVisibility_ToggleOut_28;
+        logic_PlaySavedAnimationAction_PlaySavedAnimationAction_31.Finished += PlaySavedAnimationAction_Finished_31;
+        logic_ToggleVisibility_ToggleVisibility_34.OnOut += ToggleVisibility_OnOut_34;
+        logic_ToggleVisibility_ToggleVisibility_34.OffOut += ToggleVisibility_OffOut_34;
+        logic_ToggleVisibility_ToggleVisibility_34.ToggleOut += ToggleVisibility_ToggleOut_34;
+        logic_PlaySavedAnimationAction_PlaySavedAnimationAction_56.Finished += PlaySavedAnimationAction_Finished_56;
+        logic_ToggleVisibility_ToggleVisibility_70.OnOut += ToggleVisibility_OnOut_70;
+        logic_ToggleVisibility_ToggleVisibility_70.OffOut += ToggleVisibility_OffOut_70;
+        logic_ToggleVisibility_ToggleVisibility_70.ToggleOut += ToggleVisibility_ToggleOut_70;
+        logic_ToggleVisibility_ToggleVisibility_85.OnOut += ToggleVisibility_OnOut_85;
+        logic_ToggleVisibility_ToggleVisibility_85.OffOut += ToggleVisibility_OffOut_85;
+        logic_ToggleVisibility_ToggleVisibility_85.ToggleOut += ToggleVisibility_ToggleOut_85;
+        logic_PlaySavedAnimationAction_PlaySavedAnimationAction_118.Finished += PlaySavedAnimationAction_Finished_118;
+        logic_PlaySavedAnimationAction_PlaySavedAnimationAction_119.Finished += PlaySavedAnimationAction_Finished_119;
+        logic_ToggleVisibility_ToggleVisibility_120.OnOut += ToggleVisibility_OnOut_120;
+        logic_ToggleVisibility_ToggleVisibility_120.OffOut += ToggleVisibility_OffOut_120;
+        logic_ToggleVisibility_ToggleVisibility_120.ToggleOut += ToggleVisibility_ToggleOut_120;
+        logic_ToggleVisibility_ToggleVisibility_121.OnOut += ToggleVisibility_OnOut_121;
+        logic_ToggleVisibility_ToggleVisibility_121.OffOut += ToggleVisibility_OffOut_121;
+        logic_ToggleVisibility_ToggleVisibility_121.ToggleOut += ToggleVisibility_ToggleOut_121;
+        logic_PlaySavedAnimationAction_PlaySavedAnimationAction_128.Finished += PlaySavedAnimationAction_Finished_128;
+        logic_PlaySavedAnimationAction_PlaySavedAnimationAction_130.Finished += PlaySavedAnimationAction_Finished_130;
+        logic_PlaySavedAnimationAction_PlaySavedAnimationAction_131.Finished += PlaySavedAnimationAction_Finished_131;
+        logic_PlaySavedAnimationAction_PlaySavedAnimationAction_133.Finished += PlaySavedAnimationAction_Finished_133;
+        logic_PlaySavedAnimationAction_PlaySavedAnimationAction_135.Finished += PlaySavedAnimationAction_Finished_135;
+        logic_PlaySavedAnimationAction_PlaySavedAnimationAction_136.Finished += PlaySavedAnimationAction_Finished_136;
+        logic_PlaySavedAnimationAction_PlaySavedAnimationAction_139.Finished += PlaySavedAnimationAction_Finished_139;
+        logic_PlaySavedAnimationAction_PlaySavedAnimationAction_143.Finished += PlaySavedAnimationAction_Finished_143;
+        logic_PlaySavedAnimationAction_PlaySavedAnimationAction_144.Finished += PlaySavedAnimationAction_Finished_144;
+        logic_ToggleVisibility_ToggleVisibility_145.OnOut += ToggleVisibility_OnOut_145;
+        logic_ToggleVisibility_ToggleVisibility_145.OffOut += ToggleVisibility_OffOut_145;
+        logic_ToggleVisibility_ToggleVisibility_145.ToggleOut += ToggleVisibility_ToggleOut_145;
+        logic_PlaySavedAnimationAction_PlaySavedAnimationAction_162.Finished += PlaySavedAnimationAction_Finished_162;
+        logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_164.OnOut += uScriptAct_ToggleComponent_OnOut_164;
+        logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_164.OffOut += uScriptAct_ToggleComponent_OffOut_164;
+        logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_164.ToggleOut += uScriptAct_ToggleComponent_ToggleOut_164;
+        logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_165.OnOut += uScriptAct_ToggleComponent_OnOut_165;
+        logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_165.OffOut += uScriptAct_ToggleComponent_OffOut_165;
+        logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_165.ToggleOut += uScriptAct_ToggleComponent_ToggleOut_165;
+        logic_PlaySavedAnimationAction_PlaySavedAnimationAction_167.Finished += PlaySavedAnimationAction_Finished_167;
+        logic_PlaySavedAnimationAction_PlaySavedAnimationAction_170.Finished += PlaySavedAnimationAction_Finished_170;
+        logic_PlaySavedAnimationAction_PlaySavedAnimationAction_171.Finished += PlaySavedAnimationAction_Finished_171;
+        logic_PlaySavedAnimationAction_PlaySavedAnimationAction_175.Finished += PlaySavedAnimationAction_Finished_175;
+        logic_PlaySavedAnimationAction_PlaySavedAnimationAction_176.Finished += PlaySavedAnimationAction_Finished_176;
+        logic_PlaySavedAnimationAction_PlaySavedAnimationAction_178.Finished += PlaySavedAnimationAction_Finished_178;
+        logic_PlaySavedAnimationAction_PlaySavedAnimationAction_181.Finished += PlaySavedAnimationAction_Finished_181;
+        logic_PlaySavedAnimationAction_PlaySavedAnimationAction_182.Finished += PlaySavedAnimationAction_Finished_182;
+        logic_PlaySavedAnimationAction_PlaySavedAnimationAction_188.Finished += PlaySavedAnimationAction_Finished_188;
     }
     /// <summary>
     /// Start wires each listener component to its handler. The objects must already be set when
@@ -1226,8 +1291,77 @@ public class Orrery_LightBeam : uScriptLogic
             }
         }
     }
+    /// <summary>
+    /// Ticks the nodes that act over time: a delay that has run out goes on through its
+    /// Relay_DrivenDelay_N, and an animation that has ended raises Finished. The other nodes act
+    /// within their entries. The timer sub-graph is ticked too.
+    /// </summary>
     public void Update()
     {
+        logic_uScriptAct_Delay_uScriptAct_Delay_43.Update();
+        if (logic_uScriptAct_Delay_uScriptAct_Delay_43.DrivenDelay)
+        {
+            Relay_DrivenDelay_43();
+        }
+        logic_uScriptAct_Delay_uScriptAct_Delay_49.Update();
+        if (logic_uScriptAct_Delay_uScriptAct_Delay_49.DrivenDelay)
+        {
+            Relay_DrivenDelay_49();
+        }
+        logic_uScriptAct_Delay_uScriptAct_Delay_55.Update();
+        if (logic_uScriptAct_Delay_uScriptAct_Delay_55.DrivenDelay)
+        {
+            Relay_DrivenDelay_55();
+        }
+        logic_uScriptAct_Delay_uScriptAct_Delay_158.Update();
+        if (logic_uScriptAct_Delay_uScriptAct_Delay_158.DrivenDelay)
+        {
+            Relay_DrivenDelay_158();
+        }
+        logic_uScriptAct_Delay_uScriptAct_Delay_159.Update();
+        if (logic_uScriptAct_Delay_uScriptAct_Delay_159.DrivenDelay)
+        {
+            Relay_DrivenDelay_159();
+        }
+        logic_uScriptAct_Delay_uScriptAct_Delay_180.Update();
+        if (logic_uScriptAct_Delay_uScriptAct_Delay_180.DrivenDelay)
+        {
+            Relay_DrivenDelay_180();
+        }
+        logic_uScriptAct_Delay_uScriptAct_Delay_187.Update();
+        if (logic_uScriptAct_Delay_uScriptAct_Delay_187.DrivenDelay)
+        {
+            Relay_DrivenDelay_187();
+        }
+        logic_PlaySavedAnimationAction_PlaySavedAnimationAction_20.Update();
+        logic_PlaySavedAnimationAction_PlaySavedAnimationAction_27.Update();
+        logic_PlaySavedAnimationAction_PlaySavedAnimationAction_31.Update();
+        logic_PlaySavedAnimationAction_PlaySavedAnimationAction_56.Update();
+        logic_PlaySavedAnimationAction_PlaySavedAnimationAction_118.Update();
+        logic_PlaySavedAnimationAction_PlaySavedAnimationAction_119.Update();
+        logic_PlaySavedAnimationAction_PlaySavedAnimationAction_128.Update();
+        logic_PlaySavedAnimationAction_PlaySavedAnimationAction_130.Update();
+        logic_PlaySavedAnimationAction_PlaySavedAnimationAction_131.Update();
+        logic_PlaySavedAnimationAction_PlaySavedAnimationAction_133.Update();
+        logic_PlaySavedAnimationAction_PlaySavedAnimationAction_135.Update();
+        logic_PlaySavedAnimationAction_PlaySavedAnimationAction_136.Update();
+        logic_PlaySavedAnimationAction_PlaySavedAnimationAction_139.Update();
+        logic_PlaySavedAnimationAction_PlaySavedAnimationAction_143.Update();
+        logic_PlaySavedAnimationAction_PlaySavedAnimationAction_144.Update();
+        logic_PlaySavedAnimationAction_PlaySavedAnimationAction_162.Update();
+        logic_PlaySavedAnimationAction_PlaySavedAnimationAction_167.Update();
+        logic_PlaySavedAnimationAction_PlaySavedAnimationAction_170.Update();
+        logic_PlaySavedAnimationAction_PlaySavedAnimationAction_171.Update();
+        logic_PlaySavedAnimationAction_PlaySavedAnimationAction_175.Update();
+        logic_PlaySavedAnimationAction_PlaySavedAnimationAction_176.Update();
+        logic_PlaySavedAnimationAction_PlaySavedAnimationAction_178.Update();
+        logic_PlaySavedAnimationAction_PlaySavedAnimationAction_181.Update();
+        logic_PlaySavedAnimationAction_PlaySavedAnimationAction_182.Update();
+        logic_PlaySavedAnimationAction_PlaySavedAnimationAction_188.Update();
+        if (null != Orrery_Timer)
+        {
+            Orrery_Timer.Update();
+        }
     }
     public void OnDestroy()
     {
@@ -1648,14 +1782,26 @@ public class Orrery_LightBeam : uScriptLogic
     {
         logic_SetPuzzleStateAction_Out_9 = logic_SetPuzzleStateAction_SetPuzzleStateAction_9.In(logic_SetPuzzleStateAction_Target_9, logic_SetPuzzleStateAction_State_9);
     }
+    /// <summary>
+    /// Comparison 10's own entry; its outputs lead where Relay_Connection_0 sends them.
+    /// </summary>
     private void Relay_In_10()
     {
+        switch ( logic_CompareInventoryItemAndState_CompareInventoryItemAndState_10.In(logic_CompareInventoryItemAndState_InvObject_10, logic_CompareInventoryItemAndState_CorrectObject_10, logic_CompareInventoryItemAndState_State_10) )
+        {
+            case CompareInventoryItemAndState.Cases.AllOK:
+            Relay_True_1();
+            break;
+            default:
+            Relay_False_1();
+            break;
+        }
     }
     private void Relay_ItemDroppedEventList_11()
     {
-        // The dropped item is stored as the object to compare, but the comparison itself runs in
-        // Relay_Connection_0. That means EnableLight checks whichever item was last dropped on the
-        // receiver on local_13. If nothing has been dropped yet, it checks null.
+        // The dropped item is stored as the object to compare, and comparison 10 runs on it at
+        // once. EnableLight (Relay_Connection_0) checks whichever item was last dropped on the
+        // receiver on local_13 again. If nothing has been dropped yet, it checks null.
         logic_CompareInventoryItemAndState_InvObject_10 = event_UnityEngine_GameObject_Item_11;
         Relay_In_10();
     }
@@ -2236,6 +2382,15 @@ public class Orrery_LightBeam : uScriptLogic
     }
     private void Relay_FocusOnFace_156()
     {
+        // The method is called on the LevelManager of the Instance object.
+        if (null != method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Instance_156)
+        {
+            LevelManager component = method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Instance_156.GetComponent<LevelManager>();
+            if (null != component)
+            {
+                method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Return_156 = component.FocusOnFace(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_faceObject_156);
+            }
+        }
     }
     private void Relay_In_158()
     {
@@ -2384,6 +2539,15 @@ public class Orrery_LightBeam : uScriptLogic
     }
     private void Relay_FocusOnFace_185()
     {
+        // The method is called on the LevelManager of the Instance object.
+        if (null != method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Instance_185)
+        {
+            LevelManager component = method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Instance_185.GetComponent<LevelManager>();
+            if (null != component)
+            {
+                method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Return_185 = component.FocusOnFace(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_faceObject_185);
+            }
+        }
     }
     private void Relay_In_187()
     {

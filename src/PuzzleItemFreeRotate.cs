@@ -13,5 +13,10 @@ public class PuzzleItemFreeRotate : PuzzleItemRotateBase
 
     protected override void UpdateVelocity()
     {
+        if (IsTouched)
+            return;
+        Velocity *= Mathf.Max(0, 1 - Damping * Time.deltaTime);
+        if (Gravity)
+            Velocity += GravityAcceleration(Com.position) * GravScale * Time.deltaTime;
     }
 }

@@ -26,12 +26,26 @@ public class PuzzleItemJournalEntry : PuzzleItemBase
     // Editor
     public Renderer ViewerRenderer;
 
+    // Called by Unity
+    protected override void Start()
+    {
+        base.Start();
+        GetComponent<TouchInterface>().DoWorkOnStart = TouchStart;
+    }
+
     private void TouchStart(ControlManagerBase.TouchInfo touch)
     {
+        if (AcceptTouch())
+            GetComponent<TouchInterface>().DoWorkOnEnd = TouchEnd;
     }
     
+    /// <summary>
+    /// Shows the entry's found text and image; dismissing the dialog raises On Message Dismissed.
+    /// </summary>
     private void TouchEnd(ControlManagerBase.TouchInfo touch)
     {
+        InventoryItem entry = GetComponent<InventoryItem>();
+        HudManager.Instance.ShowFoundItemDialog(entry.FoundText, entry.FoundImage, OnInventoryDismissed);
     }
   
     /// <summary>

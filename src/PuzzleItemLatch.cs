@@ -14,13 +14,24 @@ public class PuzzleItemLatch : PuzzleItemRotateBase
     // Called by Unity
     public override void Update()
     {
+        base.Update();
+
+        if (LastRotation < MaxAngle && Rotation >= MaxAngle)
+            ItemSolved();
     }
 
     protected override void UpdateVelocity()
     {
+        if (!IsTouched)
+        {
+            Velocity *= Mathf.Max(0, 1 - Damping * Time.deltaTime);
+            ApplyGravity();
+        }
+        ApplyLimits(0, MaxAngle);
     }
 
     private void ApplyGravity()
     {
+        Velocity += GravityAcceleration(CenterOfMass.position) * GravityScale * Time.deltaTime;
     }
 }

@@ -14,9 +14,24 @@ public class PuzzleItemLid : PuzzleItemRotateBase
     // Called by Unity
     public override void Update()
     {
+        base.Update();
+
+        float halfWay = OpenAngle * 0.5f;
+        if ((LastRotation < halfWay) != (Rotation < halfWay) && SfxManager.Instance != null)
+            SfxManager.Instance.PlayOneShotClip(CrossHalfWayClip, transform.position, false, 1.0f);
+
+        float solvedAngle = OpenAngle - OpenTolerance;
+        if (LastRotation < solvedAngle && Rotation >= solvedAngle)
+            ItemSolved();
     }
 
+    /// <summary>
+    /// Let go, the lid falls open past half way and shut before it.
+    /// </summary>
     protected override void UpdateVelocity()
     {
+        if (!IsTouched)
+            Velocity += (Rotation >= OpenAngle * 0.5f ? Acceleration : -Acceleration) * Time.deltaTime;
+        ApplyLimits(0, OpenAngle);
     }
 }

@@ -30,35 +30,127 @@ public class PuzzleItemMultiSlider : PuzzleItemBase
     /// </summary>
     private bool AllSolved;
     private bool ReturningToStart;
+    /// <summary>
+    /// Where the slider is on its travel, from 0 (where the scene placed it) to 1 (SlideLimit
+    /// along its right axis), and how fast it moves, in travels per second. InitialPosition,
+    /// SolvedPosition, SolvedTolerance, AutoMoveSpeed and SpeedForMaxAudio use the same measure.
+    /// </summary>
+    private float Position;
+    private float Velocity;
+    private bool Dragging;
 
     // Called by Unity
     protected override void Start()
     {
+        base.Start();
+        TouchInter = GetComponent<TouchInterface>();
+        TouchInter.DoWorkOnStart = TouchStart;
+        TouchInter.DoWorkOnMove = TouchMove;
+
+        SlideSource = gameObject.AddComponent<AudioSource>();
+        SlideSource.clip = SlidingClip;
+        SlideSource.loop = true;
+        SlideSource.volume = 0.0f;
+        SlideSource.Play();
+
+        SetPosition(InitialPosition);
     }
 
+    /// <summary>
+    /// Once let go, the slider returns to InitialPosition after ReturnToStart, or with
+    /// AlwaysMoveToLimit goes to its nearer end, speeding up to AutoMoveSpeed over
+    /// AutoMoveFullSpeedTime; otherwise it glides on, slowed by Damping. It is solved once it
+    /// and all the OtherSliders are within their SolvedTolerance of their SolvedPosition.
+    /// </summary>
     // Called by Unity
     private void Update()
     {
+        if (!Dragging && (ReturningToStart || AlwaysMoveToLimit))
+        {
+            float target = ReturningToStart ? InitialPosition : Mathf.Round(Position);
+            float direction = Mathf.Sign(target - Position);
+            float speed = Mathf.Clamp(Velocity * direction + AutoMoveSpeed * Time.deltaTime / AutoMoveFullSpeedTime, 0.0f, AutoMoveSpeed);
+            Velocity = direction * speed;
+            SetPosition(Mathf.MoveTowards(Position, target, speed * Time.deltaTime));
+            if (Position == target)
+            {
+                Velocity = 0.0f;
+                ReturningToStart = false;
+            }
+        }
+        else if (!Dragging)
+        {
+            Velocity *= Mathf.Clamp01(1.0f - Damping * Time.deltaTime);
+            SetPosition(Position + Velocity * Time.deltaTime);
+            if (Position == 0.0f || Position == 1.0f)
+                Velocity = 0.0f;
+        }
+        SlideSource.volume = Mathf.Clamp01(Mathf.Abs(Velocity) / SpeedForMaxAudio);
+
+        bool solved = Mathf.Abs(Position - SolvedPosition) <= SolvedTolerance;
+        foreach (PuzzleItemMultiSlider other in OtherSliders)
+            solved = solved && Mathf.Abs(other.Position - other.SolvedPosition) <= other.SolvedTolerance;
+        if (solved != AllSolved)
+        {
+            AllSolved = solved;
+            if (solved)
+                ItemSolved();
+        }
     }
 
     public void ReturnToStart()
     {
+        ReturningToStart = true;
     }
 
+    /// <summary>
+    /// Moves the slider to a point of its travel, from 0 to 1 (ForceSliderMoveAction's measure).
+    /// </summary>
+    public void SetPosition(float position)
+    {
+        position = Mathf.Clamp01(position);
+        transform.position += transform.right * ((position - Position) * SlideLimit);
+        Position = position;
+    }
+
+    /// <summary>
+    /// A state that takes no touches lets go of the slider.
+    /// </summary>
     protected override void OnSetState(PuzzleStates state)
     {
+        if (state != PuzzleStates.Active && state != PuzzleStates.Unsolved && state != PuzzleStates.On && state != PuzzleStates.Partial)
+            Dragging = false;
     }
 
     private void TouchStart(ControlManagerBase.TouchInfo touch)
     {
+        if (!AcceptTouch())
+            return;
+        TouchInter.DoWorkOnEnd = TouchEnd;
+        Dragging = true;
     }
 
     private void TouchEnd(ControlManagerBase.TouchInfo touch)
     {
+        Dragging = false;
     }
 
+    /// <summary>
+    /// The slider follows the touch along its right axis, on the plane of its face.
+    /// </summary>
     private void TouchMove(ControlManagerBase.TouchInfo touch)
     {
+        Vector2 position;
+        float enter;
+        if (!Dragging || !ControlManagerBase.Instance.GetTouchPosition(touch.inputID, out position))
+            return;
+        Ray ray = CameraController.Instance.GetComponent<Camera>().ScreenPointToRay(position);
+        if (!new Plane(transform.forward, transform.position).Raycast(ray, out enter))
+            return;
+
+        float last = Position;
+        SetPosition(Position + Vector3.Dot(ray.GetPoint(enter) - transform.position, transform.right) / SlideLimit);
+        Velocity = (Position - last) / Time.deltaTime;
     }
 
     protected override void SaveData(ComponentSaveBase baseData)
@@ -79,6 +171,9 @@ public class PuzzleItemMultiSlider : PuzzleItemBase
         SolvedPosition = data.SolvedPosition;
         AllSolved = data.AllSolved;
         ReturningToStart = data.ReturningToStart;
+        // Only a solved slider's place is known from the save.
+        if (AllSolved)
+            SetPosition(SolvedPosition);
     }
 
     /// <summary>

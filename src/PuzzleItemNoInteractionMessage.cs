@@ -16,13 +16,22 @@ public class PuzzleItemNoInteractionMessage : PuzzleItemBase
     // Called by Unity
     protected override void Start()
     {
+        base.Start();
+        GetComponent<TouchInterface>().DoWorkOnStart = TouchStart;
     }
 
     private void TouchStart(ControlManagerBase.TouchInfo touch)
     {
+        if (AcceptTouch())
+            GetComponent<TouchInterface>().DoWorkOnEnd = TouchEnd;
     }
 
+    /// <summary>
+    /// Shown once the touch is released, so the box's hijack starts after this touch has ended
+    /// and the next touch dismisses it.
+    /// </summary>
     private void TouchEnd(ControlManagerBase.TouchInfo touch)
     {
+        MessageBox.Instance.Show(Message, Position, null);
     }
 }

@@ -5,8 +5,13 @@ public class SaveProgressAction : uScriptLogic
 {
     public bool In()
     {
-        // To do: save the game's progress.
+        SaveableComponent.Save(SaveableComponent.ProgressSaveName);
         return true;
+    }
+
+    public void In(out bool Out)
+    {
+        Out = In();
     }
 
     public void Update()

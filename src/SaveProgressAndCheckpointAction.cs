@@ -6,8 +6,14 @@ public class SaveProgressAndCheckpointAction : uScriptLogic
 {
     public bool In(string Checkpoint)
     {
-        // To do: save the game's progress and record Checkpoint (TestFlight.CheckpointReached).
+        SaveableComponent.Save(SaveableComponent.ProgressSaveName);
+        TestFlight.CheckpointReached(Checkpoint);
         return true;
+    }
+
+    public void In(string Checkpoint, out bool Out)
+    {
+        Out = In(Checkpoint);
     }
 
     public void Update()

@@ -24,6 +24,11 @@ public class SetHintAvailableAction : uScriptLogic
         return true;
     }
 
+    public void In(GameObject[] Targets, bool Available, out bool Out)
+    {
+        Out = In(Targets, Available);
+    }
+
     public void Update()
     {
     }

@@ -7,7 +7,17 @@ public class SetInventoryItemStateAction : uScriptLogic
 {
     public bool In(GameObject[] Target, string newState)
     {
-        // To do: set the state of each target's InventoryItem to newState.
+        if (Target != null)
+        {
+            foreach (GameObject go in Target)
+            {
+                if (go == null)
+                    continue;
+                InventoryItem item = go.GetComponent<InventoryItem>();
+                if (item != null)
+                    item.State = newState;
+            }
+        }
         return true;
     }
 

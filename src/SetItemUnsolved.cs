@@ -5,7 +5,7 @@ using UnityEngine;
 /// </summary>
 public class SetItemUnsolved : uScriptLogic
 {
-    public void In(GameObject[] Target, out bool Out)
+    public bool In(GameObject[] Target)
     {
         if (Target != null)
         {
@@ -18,7 +18,12 @@ public class SetItemUnsolved : uScriptLogic
                     item.ResetToUnsolved();
             }
         }
-        Out = true;
+        return true;
+    }
+
+    public void In(GameObject[] Target, out bool Out)
+    {
+        Out = In(Target);
     }
 
     public void Update()

@@ -27,6 +27,11 @@ public class ShakeTrigger : MonoBehaviour
         /// </summary>
         public bool IsActive;
         public float TimeRemaining;
+        /// <summary>
+        /// The displacement that the last frame gave the target, taken off again before the next.
+        /// </summary>
+        [NonSerialized]
+        public Vector3 Offset;
     }
 
     // Called by Unity
@@ -36,10 +41,28 @@ public class ShakeTrigger : MonoBehaviour
 
     public void TriggerShake(int index)
     {
+        Shakes[index].IsActive = true;
+        Shakes[index].TimeRemaining = Shakes[index].ShakeTime;
     }
 
+    /// <summary>
+    /// Each active shake moves its target by up to MaxDisplacement on each axis, fading to nothing
+    /// over ShakeTime.
+    /// </summary>
     // Called by Unity
     private void LateUpdate()
     {
+        foreach (ShakeDetail shake in Shakes)
+        {
+            if (!shake.IsActive)
+                continue;
+            shake.TimeRemaining -= Time.deltaTime;
+            shake.IsActive = shake.TimeRemaining > 0;
+
+            float size = shake.IsActive ? shake.MaxDisplacement * shake.TimeRemaining / shake.ShakeTime : 0;
+            Vector3 offset = new Vector3(UnityEngine.Random.Range(-size, size), UnityEngine.Random.Range(-size, size), UnityEngine.Random.Range(-size, size));
+            shake.Target.localPosition += offset - shake.Offset;
+            shake.Offset = offset;
+        }
     }
 }

@@ -34,6 +34,21 @@ public class ToggleVisibility : uScriptLogic
         return true;
     }
 
+    public void TurnOn(GameObject[] Target, out bool Out)
+    {
+        Out = TurnOn(Target);
+    }
+
+    public void TurnOff(GameObject[] Target, out bool Out)
+    {
+        Out = TurnOff(Target);
+    }
+
+    public void Toggle(GameObject[] Target, out bool Out)
+    {
+        Out = Toggle(Target);
+    }
+
     public void Update()
     {
     }
@@ -46,12 +61,12 @@ public class ToggleVisibility : uScriptLogic
         {
             if (go == null)
                 continue;
-            // Through the object's VisibilitySaver the new visibility is kept, so a load restores it.
+            // Through the object's VisibilitySaver (added when it has none) the new visibility is
+            // kept, so a load restores it.
             VisibilitySaver saver = go.GetComponent<VisibilitySaver>();
-            if (saver != null)
-                saver.SetVisible(toggle ? !saver.Visible : visible);
-            else
-                go.SetActive(toggle ? !go.activeSelf : visible);
+            if (saver == null)
+                saver = go.AddComponent<VisibilitySaver>();
+            saver.SetVisible(toggle ? !saver.Visible : visible);
         }
     }
 }
