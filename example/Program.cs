@@ -67,6 +67,7 @@ static partial class Program
 			return true;
 		case "send":
 			// A UI button's message: the named method on the named object's components.
+			if( GameObject.Find( w[ 1 ] ) == null ) return false;
 			foreach( MonoBehaviour mb in GameObject.Find( w[ 1 ] ).GetComponents<MonoBehaviour>() )
 			{
 				var method = mb.GetType().GetMethod( w[ 2 ], System.Reflection.BindingFlags.Instance

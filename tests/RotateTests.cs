@@ -241,10 +241,16 @@ public class RotateTests : GameTest
 		Assert.Equal( Quaternion.AngleAxis( 120, Vector3.back ), clock.HourHand.localRotation );
 		Assert.DoesNotContain( "solved", Events );
 
+		// With Damping the hands trail the knob and catch up.
+		clock.Damping = 0.5f;
 		clock.SetHasSolution( true );
 		Drag( new Vector3( 0, 0.8f, 0 ), new Vector3( -0.8f, 0, 0 ), 4 );
 		Drag( new Vector3( -0.8f, 0, 0 ), new Vector3( 0, 0.8f, 0 ), 4 );
 		Assert.Contains( "solved", Events );
+		Assert.InRange( Quaternion.Angle( Quaternion.AngleAxis( 120, Vector3.back ), clock.HourHand.localRotation ), 2, 90 );
+		Release();
+		Frames( 150 );
+		Assert.Equal( Quaternion.AngleAxis( 120, Vector3.back ), clock.HourHand.localRotation );
 	}
 
 	[Fact]
