@@ -16,11 +16,8 @@ namespace UnityEngine
 		/// <summary>Runs one frame of dt seconds, scaled by Time.timeScale.</summary>
 		public static void Step( float dt = DefaultFrameTime )
 		{
-			Time.unscaledDeltaTime = dt;
-			Time.realtimeSinceStartup += dt;
 			Time.deltaTime = dt * Time.timeScale;
 			Time.time += Time.deltaTime;
-			Time.frameCount++;
 			Input.BeginFrame();
 
 			foreach( MonoBehaviour mb in Scene.Live() )
@@ -67,7 +64,6 @@ namespace UnityEngine
 			Time.time = 0;
 			Time.deltaTime = 0;
 			Time.timeScale = 1;
-			Time.frameCount = 0;
 			Input.Reset();
 			Screen.SetResolution( 1024, 768, true );
 			AudioListener.volume = 1;
@@ -253,9 +249,6 @@ namespace UnityEngine
 	{
 		public static float time { get; internal set; }
 		public static float deltaTime { get; internal set; }
-		public static float unscaledDeltaTime { get; internal set; }
-		public static float realtimeSinceStartup { get; internal set; }
-		public static int frameCount { get; internal set; }
 		public static float timeScale { get; set; } = 1;
 	}
 
@@ -333,14 +326,12 @@ namespace UnityEngine
 	{
 		public bool enabled { get; set; }
 		public Quaternion attitude { get; set; } = Quaternion.identity;
-		public Vector3 rotationRate { get; set; }
 	}
 
 	public static class Input
 	{
 		static bool MouseHeld, MouseWasHeld;
 		static readonly HashSet<KeyCode> Keys = new HashSet<KeyCode>();
-		static readonly HashSet<KeyCode> KeysLastFrame = new HashSet<KeyCode>();
 		static readonly HashSet<KeyCode> KeysSet = new HashSet<KeyCode>();
 
 		public static Vector3 mousePosition { get; set; }
@@ -348,7 +339,6 @@ namespace UnityEngine
 		public static int touchCount { get { return touches.Length; } }
 		public static DeviceOrientation deviceOrientation { get; set; } = DeviceOrientation.Portrait;
 		public static Gyroscope gyro { get; private set; } = new Gyroscope();
-		public static Vector3 acceleration { get; set; }
 		/// <summary>What was typed this frame.</summary>
 		public static string inputString { get; private set; } = "";
 
@@ -368,8 +358,6 @@ namespace UnityEngine
 			MouseBefore = MouseWasHeld;
 			MouseNow = MouseHeld;
 			MouseWasHeld = MouseHeld;
-			KeysLastFrame.Clear();
-			KeysLastFrame.UnionWith( Keys );
 			Keys.Clear();
 			Keys.UnionWith( KeysSet );
 			inputString = Typed;
@@ -380,13 +368,11 @@ namespace UnityEngine
 		{
 			MouseHeld = MouseWasHeld = MouseNow = MouseBefore = false;
 			Keys.Clear();
-			KeysLastFrame.Clear();
 			KeysSet.Clear();
 			mousePosition = Vector3.zero;
 			touches = new Touch[ 0 ];
 			deviceOrientation = DeviceOrientation.Portrait;
 			gyro = new Gyroscope();
-			acceleration = Vector3.zero;
 			inputString = Typed = "";
 		}
 
@@ -394,7 +380,5 @@ namespace UnityEngine
 		public static bool GetMouseButtonDown( int button ) { return button == 0 && MouseNow && !MouseBefore; }
 		public static bool GetMouseButtonUp( int button ) { return button == 0 && !MouseNow && MouseBefore; }
 		public static bool GetKey( KeyCode key ) { return Keys.Contains( key ); }
-		public static bool GetKeyDown( KeyCode key ) { return Keys.Contains( key ) && !KeysLastFrame.Contains( key ); }
-		public static bool GetKeyUp( KeyCode key ) { return !Keys.Contains( key ) && KeysLastFrame.Contains( key ); }
 	}
 }

@@ -81,12 +81,6 @@ namespace UnityEngine
 			t = Mathf.Clamp01( t );
 			return a + ( b - a ) * t;
 		}
-		public static Vector3 Project( Vector3 v, Vector3 onNormal )
-		{
-			float sq = Dot( onNormal, onNormal );
-			return sq < 1e-10f ? zero : onNormal * ( Dot( v, onNormal ) / sq );
-		}
-		public static Vector3 ProjectOnPlane( Vector3 v, Vector3 planeNormal ) { return v - Project( v, planeNormal ); }
 		public static float Angle( Vector3 a, Vector3 b )
 		{
 			float d = (float)Math.Sqrt( a.sqrMagnitude * b.sqrMagnitude );
@@ -181,7 +175,6 @@ namespace UnityEngine
 			if( Dot( a, b ) < 0 ) b = new Quaternion( -b.x, -b.y, -b.z, -b.w );
 			return Norm( new Quaternion( a.x + ( b.x - a.x ) * t, a.y + ( b.y - a.y ) * t, a.z + ( b.z - a.z ) * t, a.w + ( b.w - a.w ) * t ) );
 		}
-		public static Quaternion Slerp( Quaternion a, Quaternion b, float t ) { return Lerp( a, b, t ); }
 
 		public static Quaternion LookRotation( Vector3 forward, Vector3 up )
 		{
@@ -332,11 +325,9 @@ namespace UnityEngine
 		public static int Min( int a, int b ) { return a < b ? a : b; }
 		public static int Max( int a, int b ) { return a > b ? a : b; }
 		public static float Sign( float v ) { return v >= 0 ? 1 : -1; }
-		public static float Sqrt( float v ) { return (float)Math.Sqrt( v ); }
 		public static float Sin( float v ) { return (float)Math.Sin( v ); }
 		public static float Cos( float v ) { return (float)Math.Cos( v ); }
 		public static float Atan2( float y, float x ) { return (float)Math.Atan2( y, x ); }
-		public static float Pow( float v, float p ) { return (float)Math.Pow( v, p ); }
 		public static float Floor( float v ) { return (float)Math.Floor( v ); }
 		public static int FloorToInt( float v ) { return (int)Math.Floor( v ); }
 		public static int RoundToInt( float v ) { return (int)Math.Round( v, MidpointRounding.ToEven ); }
@@ -351,7 +342,6 @@ namespace UnityEngine
 			float d = Repeat( target - current, 360 );
 			return d > 180 ? d - 360 : d;
 		}
-		public static bool Approximately( float a, float b ) { return Math.Abs( a - b ) < 1e-5f; }
 	}
 
 	public static class Random

@@ -31,11 +31,6 @@ namespace UnityEngine
 		public float weight { get; set; } = 1;
 		public float length { get { return Clip.length; } }
 		public AnimationClip clip { get { return Clip; } }
-		public float normalizedTime
-		{
-			get { return length > 0 ? time / length : 0; }
-			set { time = value * length; }
-		}
 
 		/// <summary>Once and Default stop and rewind at the end, ClampForever holds there, Loop and PingPong go on.</summary>
 		internal void Advance( float dt )
@@ -73,8 +68,6 @@ namespace UnityEngine
 		}
 
 		public void RemoveClip( string clipName ) { States.RemoveAll( s => s.name == clipName ); }
-
-		public int GetClipCount() { return States.Count; }
 
 		/// <summary>null for a clip this animation does not hold.</summary>
 		public AnimationState this[ string name ]
@@ -165,7 +158,6 @@ namespace UnityEngine
 		}
 
 		public void Pause() { if( Playing ) Paused = true; }
-		public void UnPause() { Paused = false; }
 
 		public void Stop()
 		{
@@ -173,8 +165,6 @@ namespace UnityEngine
 			Paused = false;
 			time = 0;
 		}
-
-		public void PlayOneShot( AudioClip clip, float volumeScale = 1 ) { }
 
 		/// <summary>A "One shot audio" object at the point plays the clip and is destroyed when it ends.</summary>
 		public static void PlayClipAtPoint( AudioClip clip, Vector3 position, float volume = 1 )
@@ -221,13 +211,11 @@ namespace UnityEngine
 		}
 
 		public void SetPixel( int x, int y, Color color ) { Pixels[ y * width + x ] = color; }
-		public Color GetPixel( int x, int y ) { return Pixels[ y * width + x ]; }
 		public void Apply() { }
 	}
 
 	public class Material : Object
 	{
-		public Texture mainTexture { get; set; }
 		public Color color { get; set; } = Color.white;
 	}
 
@@ -241,12 +229,11 @@ namespace UnityEngine
 	public class ParticleSystem : Component
 	{
 		public bool isPlaying { get; private set; }
-		public int particleCount { get; private set; }
 
 		public void Play() { isPlaying = true; }
 		public void Stop() { isPlaying = false; }
-		public void Clear() { particleCount = 0; }
-		public void Emit( int count ) { particleCount += count; }
+		/// <summary>No particles are simulated, so there are none to remove.</summary>
+		public void Clear() { }
 	}
 
 	/// <summary>Nothing is drawn: there is no renderer. A button reports a click inside its rect.</summary>

@@ -50,8 +50,6 @@ namespace UnityEngine
 			obj.destroyed = true;
 		}
 
-		public static void DontDestroyOnLoad( Object obj ) { }
-
 		/// <summary>Every live component of that type on an active object, in an array of that type.</summary>
 		public static Object[] FindObjectsOfType( Type type )
 		{
@@ -116,7 +114,6 @@ namespace UnityEngine
 		bool m_Enabled = true;
 
 		public bool enabled { get { return m_Enabled; } set { m_Enabled = value; } }
-		public bool isActiveAndEnabled { get { return m_Enabled && m_GameObject != null && m_GameObject.activeInHierarchy; } }
 	}
 
 	public class MonoBehaviour : Behaviour
@@ -127,11 +124,6 @@ namespace UnityEngine
 		public Coroutine StartCoroutine( IEnumerator routine )
 		{
 			return Scene.StartCoroutine( this, routine );
-		}
-
-		public void StopAllCoroutines()
-		{
-			Scene.StopCoroutines( this );
 		}
 	}
 
@@ -304,7 +296,6 @@ namespace UnityEngine
 
 		public Transform root { get { return m_Parent == null ? this : m_Parent.root; } }
 		public int childCount { get { return Children.Count; } }
-		public Transform GetChild( int index ) { return Children[ index ]; }
 		public IEnumerator GetEnumerator() { return Children.ToArray().GetEnumerator(); }
 
 		/// <summary>A direct child by name, or a "child/grandchild" path; null when none.</summary>
@@ -355,7 +346,6 @@ namespace UnityEngine
 			return new Vector3( s.x == 0 ? 0 : l.x / s.x, s.y == 0 ? 0 : l.y / s.y, s.z == 0 ? 0 : l.z / s.z );
 		}
 		public Vector3 TransformDirection( Vector3 d ) { return rotation * d; }
-		public Vector3 InverseTransformDirection( Vector3 d ) { return Quaternion.Inverse( rotation ) * d; }
 
 		public void LookAt( Vector3 worldPosition ) { LookAt( worldPosition, Vector3.up ); }
 		public void LookAt( Vector3 worldPosition, Vector3 worldUp )
@@ -368,13 +358,6 @@ namespace UnityEngine
 		public void Rotate( Vector3 axis, float angle ) { localRotation = localRotation * Quaternion.AngleAxis( angle, axis ); }
 		public void Rotate( Vector3 eulers ) { localRotation = localRotation * Quaternion.Euler( eulers ); }
 		public void Rotate( float x, float y, float z ) { Rotate( new Vector3( x, y, z ) ); }
-		public void RotateAround( Vector3 point, Vector3 axis, float angle )
-		{
-			Quaternion q = Quaternion.AngleAxis( angle, axis );
-			position = point + q * ( position - point );
-			rotation = q * rotation;
-		}
-		public void Translate( Vector3 t ) { position = position + rotation * t; }
 	}
 
 	//--------------------------------------------------------------------------------------------

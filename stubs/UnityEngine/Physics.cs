@@ -12,7 +12,6 @@ namespace UnityEngine
 
 		public float fieldOfView { get; set; } = 60.0f;
 		public float nearClipPlane { get; set; } = 0.3f;
-		public float farClipPlane { get; set; } = 1000.0f;
 		/// <summary>The screen's width over height until set.</summary>
 		public float aspect
 		{
