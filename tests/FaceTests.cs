@@ -5,17 +5,6 @@ using Xunit;
 
 public class FaceTests : GameTest
 {
-	/// <summary>
-	/// A puzzle item as a subclass makes one: it is solved by its own rule (here, on request) and
-	/// keeps the focus it is told of.
-	/// </summary>
-	class Solvable : PuzzleItemBase
-	{
-		public bool FaceHasFocus;
-		public void Solve() { ItemSolved(); }
-		public override void SetFaceHasFocus( bool hasFocus ) { FaceHasFocus = hasFocus; }
-	}
-
 	readonly List<string> Events = new List<string>();
 
 	public FaceTests()
@@ -65,6 +54,14 @@ public class FaceTests : GameTest
 		Click( 150, Screen.height - ( 50 * row + 25 ) );
 	}
 
+	/// <summary>The device turned that many degrees about y, for one frame; how far the gyro has turned.</summary>
+	static float Turn( PuzzleItemGyro gyro, float degrees )
+	{
+		Input.gyro.attitude = Quaternion.AngleAxis( degrees, Vector3.up );
+		Host.Step();
+		return Quaternion.Angle( gyro.transform.localRotation, Quaternion.identity );
+	}
+
 	static void FourFingers()
 	{
 		Input.touches = new Touch[ 4 ];
@@ -80,18 +77,20 @@ public class FaceTests : GameTest
 	{
 		Face front = MakeFace( "Front", Vector3.zero );
 		Face side = MakeFace( "Side", new Vector3( 5, 0, 0 ) );
-		Solvable dial = Item<Solvable>( "Dial", Vector3.zero, front.transform, PuzzleItemBase.PuzzleStates.Active );
+		// A gyro turns with the device only while its face has the focus.
+		PuzzleItemGyro dial = Item<PuzzleItemGyro>( "Dial", Vector3.zero, front.transform, PuzzleItemBase.PuzzleStates.Active );
+		dial.RotateScale = 1;
 		front.ClickableFaces.Add( side.transform );
 		front.InteractiveObjects.Add( dial.transform );
 		Host.Step();
 		Assert.False( side.GetComponent<Collider>().enabled );
 
 		front.OnFocus();
-		Assert.True( dial.FaceHasFocus );
+		Assert.Equal( 30, Turn( dial, 30 ), 1 );
 		Assert.True( side.GetComponent<Collider>().enabled );
 
 		front.OnUnFocus();
-		Assert.False( dial.FaceHasFocus );
+		Assert.Equal( 30, Turn( dial, 60 ), 1 );
 		Assert.False( side.GetComponent<Collider>().enabled );
 		Assert.Equal( new[] { "focus Front", "unfocus Front" }, Events );
 	}
@@ -157,13 +156,15 @@ public class FaceTests : GameTest
 	[Fact]
 	public void SolvingMarksSolvedHidesWhenAskedAndAResetBringsTheItemBack()
 	{
-		Solvable lid = Item<Solvable>( "Lid", Vector3.zero, null, PuzzleItemBase.PuzzleStates.Active );
+		MainCamera( false );
+		TouchMan<ControlManagerPC>();
+		PuzzleItemButton lid = Item<PuzzleItemButton>( "Lid", Vector3.zero, null, PuzzleItemBase.PuzzleStates.Active );
 		lid.SetHiddenOnSolved = true;
 		lid.SolvedEventHandler += ( o, e ) => Events.Add( "solved" );
 		lid.UnSolvedEventHandler += ( o, e ) => Events.Add( "unsolved" );
 		Host.Step();
 
-		lid.Solve();
+		Click( 512, 384 );   // a press and release of the button solves it
 		Assert.Equal( PuzzleItemBase.PuzzleStates.Hidden, lid.PuzzleState );
 		SaveableComponent.Save( "slot" );
 		Assert.Contains( "\"Solved\": true", File.ReadAllText( SaveableComponent.GetSavePath( "slot" ) ) );
@@ -235,7 +236,7 @@ public class FaceTests : GameTest
 		front.SetHintAvailable( true );
 		front.HintSpeed = HintManager.eHintSpeed.Fast;
 		front.AllObjectsInteractive = true;
-		Solvable dial = Item<Solvable>( "Dial", Vector3.zero, front.transform, PuzzleItemBase.PuzzleStates.Active );
+		PuzzleItemDoNothing dial = Item<PuzzleItemDoNothing>( "Dial", Vector3.zero, front.transform, PuzzleItemBase.PuzzleStates.Active );
 		dial.Hints.Add( "Turn the dial" );
 		dial.ExtraHintSets.Add( new PuzzleItemBase.ExtraHintSet { Hints = new List<string> { "Turn it back" } } );
 		dial.SetHintAvailable( true );
@@ -269,7 +270,7 @@ public class FaceTests : GameTest
 		front.Hints.Add( "Look closer" );
 		front.SetHintAvailable( true );
 		front.AllObjectsInteractive = true;
-		Solvable dial = Item<Solvable>( "Dial", Vector3.zero, front.transform, PuzzleItemBase.PuzzleStates.Active );
+		PuzzleItemDoNothing dial = Item<PuzzleItemDoNothing>( "Dial", Vector3.zero, front.transform, PuzzleItemBase.PuzzleStates.Active );
 		LevelManager level = Level( front );
 		Host.Step();
 		level.ChangeFace( 0 );

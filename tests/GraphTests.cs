@@ -8,12 +8,6 @@ using Xunit;
 
 public class GraphTests : GameTest
 {
-	/// <summary>A puzzle item as a subclass makes one: it is solved by its own rule (here, on request).</summary>
-	class Solvable : PuzzleItemDoNothing
-	{
-		public void Solve() { ItemSolved(); }
-	}
-
 	readonly List<string> Events = new List<string>();
 
 	public GraphTests()
@@ -26,11 +20,12 @@ public class GraphTests : GameTest
 	[DllImport( "__Internal" )]
 	static extern IntPtr stub_LastCall();
 
-	static Solvable Item( string name, Vector3 position, PuzzleItemBase.PuzzleStates state )
+	/// <summary>A button: a press and release solves it.</summary>
+	static PuzzleItemButton Item( string name, Vector3 position, PuzzleItemBase.PuzzleStates state )
 	{
 		GameObject go = Box( name, position, Vector3.one );
 		go.AddComponent<Renderer>();
-		Solvable item = go.AddComponent<Solvable>();
+		PuzzleItemButton item = go.AddComponent<PuzzleItemButton>();
 		item.PuzzleState = state;
 		return item;
 	}
@@ -84,7 +79,7 @@ public class GraphTests : GameTest
 	[Fact]
 	public void PuzzleNodesSetTheStateOfEachTargetInBothCallingForms()
 	{
-		Solvable lid = Item( "Lid", Vector3.zero, PuzzleItemBase.PuzzleStates.Active );
+		PuzzleItemButton lid = Item( "Lid", Vector3.zero, PuzzleItemBase.PuzzleStates.Active );
 		lid.UnSolvedEventHandler += ( o, e ) => Events.Add( "unsolved" );
 		Host.Step();
 		GameObject[] targets = { null, lid.gameObject };
@@ -105,7 +100,7 @@ public class GraphTests : GameTest
 	public void ASavedAnimationStopsTheOthersBlocksTouchesWhileItPlaysAndThenRaisesFinished()
 	{
 		TouchScene();
-		Solvable lid = Item( "Lid", Vector3.zero, PuzzleItemBase.PuzzleStates.Inactive );
+		PuzzleItemButton lid = Item( "Lid", Vector3.zero, PuzzleItemBase.PuzzleStates.Inactive );
 		lid.LockedTouchEventHandler += ( o, e ) => Events.Add( "locked" );
 		Animation anim = InventoryTests.Clip( lid.gameObject, "Open", 1 );
 		InventoryTests.Clip( lid.gameObject, "Idle", 1 );
@@ -358,7 +353,7 @@ public class GraphTests : GameTest
 	public void TheListenersPassOnTheSolvedAndLockedTouchEventsOfTheirPuzzleItem()
 	{
 		TouchScene();
-		Solvable lid = Item( "Lid", Vector3.zero, PuzzleItemBase.PuzzleStates.Inactive );
+		PuzzleItemButton lid = Item( "Lid", Vector3.zero, PuzzleItemBase.PuzzleStates.Inactive );
 		uScriptEvent_UnityEngine_GameObject events = lid.gameObject.AddComponent<uScriptEvent_UnityEngine_GameObject>();
 		events.SolvedEventList += ( o, e ) => Events.Add( "solved " + ( (uScriptEventData)e ).Sender.name );
 		events.LockedTouchEventList += ( o, e ) => Events.Add( "locked " + ( (GameObject)o ).name );
@@ -368,7 +363,8 @@ public class GraphTests : GameTest
 		Host.Step();
 
 		Click( 512, 384 );
-		lid.Solve();
+		lid.SetState( PuzzleItemBase.PuzzleStates.Active );
+		Click( 512, 384 );
 		Assert.Equal( new[] { "locked Lid", "solved Lid", "orrery solved", "distributor solved" }, Events );
 	}
 
@@ -424,20 +420,22 @@ public class GraphTests : GameTest
 	[Fact]
 	public void TheGraphListensFromStartUntilItsObjectIsDestroyed()
 	{
-		Solvable ring = Item( "Ring", Vector3.zero, PuzzleItemBase.PuzzleStates.Active );
+		TouchScene();
+		PuzzleItemButton ring = Item( "Ring", Vector3.zero, PuzzleItemBase.PuzzleStates.Active );
 		ring.gameObject.AddComponent<Detox_GameEventsListener>();
-		Solvable light = Item( "Light", Vector3.zero, PuzzleItemBase.PuzzleStates.Active );
+		PuzzleItemButton light = Item( "Light", new Vector3( 3, 0, 0 ), PuzzleItemBase.PuzzleStates.Active );
 		Orrery_LightBeam_Component component = Make( "Orrery", Vector3.zero ).AddComponent<Orrery_LightBeam_Component>();
 		Set( component.uScript, "local_12_UnityEngine_GameObject", ring.gameObject );
 		Set( component.uScript, "logic_SetPuzzleStateAction_Target_9", new[] { light.gameObject } );
 		Host.Step();
 
-		ring.Solve();
+		Click( 512, 384 );
 		Assert.Equal( PuzzleItemBase.PuzzleStates.Solved, light.PuzzleState );
 
+		ring.SetState( PuzzleItemBase.PuzzleStates.Active );
 		light.SetState( PuzzleItemBase.PuzzleStates.Active );
 		UnityEngine.Object.Destroy( component.gameObject );
-		ring.Solve();
+		Click( 512, 384 );
 		Assert.Equal( PuzzleItemBase.PuzzleStates.Active, light.PuzzleState );
 	}
 

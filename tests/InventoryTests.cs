@@ -5,13 +5,6 @@ using Xunit;
 
 public class InventoryTests : GameTest
 {
-	/// <summary>A receiver that records what it is handed; the game's own receivers (CogReceiver) override the same method.</summary>
-	class RecordingReceiver : PuzzleItemReceiveInventory
-	{
-		public List<InventoryItem> Received = new List<InventoryItem>();
-		public override void ReceiveItem( InventoryItem item ) { Received.Add( item ); }
-	}
-
 	/// <summary>
 	/// The scene the HUD lives in: touch manager, main camera, level/menu/goggles/inventory/sfx
 	/// managers, and the HUD under its own camera: the panel with two slots on the HUD layer, the
@@ -200,16 +193,17 @@ public class InventoryTests : GameTest
 	// Job 2: drag and drop
 	//-----------------------------------------------------------------------------------------
 
-	/// <summary>A receiver box right of the origin, in front of the main camera.</summary>
-	static RecordingReceiver Receiver( PuzzleItemBase.PuzzleStates state, List<string> events )
+	/// <summary>A cog receiver box right of the origin, in front of the main camera, that takes the item.</summary>
+	static CogReceiver Receiver( PuzzleItemBase.PuzzleStates state, InventoryItem valid, List<string> events )
 	{
 		GameObject go = Box( "Keyhole", new Vector3( 2, 0, 0 ), Vector3.one );
-		go.AddComponent<TouchInterface>();
 		InventoryDroppedOnReceiverEvent drop = go.AddComponent<InventoryDroppedOnReceiverEvent>();
 		drop.ItemDroppedEventList += ( o, e ) => events.Add( "dropped " + e.Item.name + " on " + e.Target.name );
 		drop.ItemDroppedInactiveEventList += ( o, e ) => events.Add( "inactive " + e.Item.name + " on " + e.Target.name );
-		RecordingReceiver receiver = go.AddComponent<RecordingReceiver>();
+		CogReceiver receiver = go.AddComponent<CogReceiver>();
 		receiver.PuzzleState = state;
+		receiver.ValidCogs.Add( valid );
+		receiver.CogPlaced += () => events.Add( "placed" );
 		return receiver;
 	}
 
@@ -218,9 +212,9 @@ public class InventoryTests : GameTest
 	{
 		HudManager hud = BuildHud();
 		List<string> events = new List<string>();
-		RecordingReceiver receiver = Receiver( PuzzleItemBase.PuzzleStates.Active, events );
-		Host.Step();
 		InventoryItem key = Item( "Key" );
+		CogReceiver receiver = Receiver( PuzzleItemBase.PuzzleStates.Active, key, events );
+		Host.Step();
 		InventoryManager.Instance.AddItem( key );
 		GameObject slot0 = hud.InvPanel.Slots[ 0 ].gameObject;
 		Vector3 slot = OnScreen( hud.HudCam, slot0 );
@@ -241,10 +235,10 @@ public class InventoryTests : GameTest
 		Mouse( target.x + 2, target.y, false );
 		hud.InvPanel.InvItemDragEnd( slot0 );
 
-		Assert.Equal( new[] { "dropped Key on Keyhole" }, events );
-		Assert.Equal( new[] { key }, receiver.Received );
+		// Handed the item, the receiver places it and takes it out of the inventory.
+		Assert.Equal( new[] { "dropped Key on Keyhole", "placed" }, events );
 		Assert.False( hud.InvPanel.DragSprite.gameObject.activeSelf );
-		Assert.True( InventoryManager.Instance.HasItem( key ) );
+		Assert.False( InventoryManager.Instance.HasItem( key ) );
 	}
 
 	[Fact]
@@ -252,9 +246,10 @@ public class InventoryTests : GameTest
 	{
 		HudManager hud = BuildHud();
 		List<string> events = new List<string>();
-		RecordingReceiver receiver = Receiver( PuzzleItemBase.PuzzleStates.Inactive, events );
+		InventoryItem key = Item( "Key" );
+		CogReceiver receiver = Receiver( PuzzleItemBase.PuzzleStates.Inactive, key, events );
 		Host.Step();
-		InventoryManager.Instance.AddItem( Item( "Key" ) );
+		InventoryManager.Instance.AddItem( key );
 		Vector3 target = OnScreen( CameraController.Instance.GetComponent<Camera>(), receiver.gameObject );
 
 		hud.InvPanel.InvItemDragStart( hud.InvPanel.Slots[ 0 ].gameObject );
@@ -269,10 +264,10 @@ public class InventoryTests : GameTest
 	{
 		HudManager hud = BuildHud();
 		List<string> events = new List<string>();
-		RecordingReceiver receiver = Receiver( PuzzleItemBase.PuzzleStates.Active, events );
+		InventoryItem key = Item( "Key" );
+		Receiver( PuzzleItemBase.PuzzleStates.Active, key, events );
 		Box( "Lid", new Vector3( -2, 0, 0 ), Vector3.one );
 		Host.Step();
-		InventoryItem key = Item( "Key" );
 		InventoryManager.Instance.AddItem( key );
 		Vector3 lid = OnScreen( CameraController.Instance.GetComponent<Camera>(), GameObject.Find( "Lid" ) );
 		GameObject slot0 = hud.InvPanel.Slots[ 0 ].gameObject;
@@ -288,7 +283,6 @@ public class InventoryTests : GameTest
 		hud.InvPanel.InvItemDragStart( hud.InvPanel.Slots[ 1 ].gameObject );
 
 		Assert.Empty( events );
-		Assert.Empty( receiver.Received );
 		Assert.Empty( Playing( hud.InvPanel.DraggedItemValidClip ) );
 		Assert.False( hud.InvPanel.DragSprite.gameObject.activeSelf );
 		Assert.True( InventoryManager.Instance.HasItem( key ) );

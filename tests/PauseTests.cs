@@ -125,6 +125,8 @@ public class PauseTests : GameTest
 		Send( complete, "GameCompleteExitFinished" );
 		Host.Run( 1.2f );
 		Assert.Equal( "FinalCredits", music.clip.name );
+		Send( complete, "RatePressed" );
+		Assert.True( Native( typeof( AppStoreRating ), "_HasRatedApp" ) );
 		Input.touches = new[] { new Touch { fingerId = 1, phase = TouchPhase.Began, position = new Vector2( 512, 1200 ) } };
 		Host.Step();
 		Assert.Equal( Vector3.zero, complete.GameCompleteScreen.transform.position );
