@@ -122,15 +122,6 @@ public class HudManager : MonoBehaviour
 	{
 		HintButton.SetActive( visible );
 	}
-
-	/// <summary>
-	/// Hidden hides the button; a new hint shows it with its flash object, an old one without.
-	/// </summary>
-	public void SetHintButtonState( eHintButtonState state )
-	{
-		SetHintButtonVisible( state != eHintButtonState.Hidden );
-		HintButtonFlash.SetActive( state == eHintButtonState.NewHint );
-	}
 	
 	void InventoryBackPressed()
 	{

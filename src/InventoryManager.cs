@@ -47,11 +47,6 @@ public class InventoryManager : MonoBehaviour
 		}
 	}
 
-	public bool HasItem( InventoryItem item )
-	{
-		return Items.Contains( item );
-	}
-
 	/// <summary>
 	/// The carried item of that name, or null.
 	/// </summary>

@@ -266,13 +266,13 @@ public class CogTests : GameTest
 
 		Drop( hud, 0, receiver );
 		Assert.True( Shown( receiver ) );
-		Assert.False( InventoryManager.Instance.HasItem( gear ) );
+		Assert.Null( InventoryManager.Instance.FindItem( gear.name ) );
 		Assert.True( cog.CogEnabled );
 		Assert.Equal( new[] { "placed" }, Events );
 
 		Tap( receiver );
 		Assert.False( Shown( receiver ) );
-		Assert.True( InventoryManager.Instance.HasItem( gear ) );
+		Assert.Same( gear, InventoryManager.Instance.FindItem( gear.name ) );
 		Assert.False( cog.CogEnabled );
 		Assert.Single( InventoryTests.Playing( receiver.CogRemovedAudio ) );
 		Assert.Equal( new[] { "placed", "removed" }, Events );
@@ -291,7 +291,7 @@ public class CogTests : GameTest
 
 		Drop( hud, 0, receiver );
 		Assert.Empty( Events );
-		Assert.True( InventoryManager.Instance.HasItem( key ) );
+		Assert.Same( key, InventoryManager.Instance.FindItem( key.name ) );
 
 		// The new state shows the item, but not the cog that it has not got.
 		receiver.SetState( PuzzleItemBase.PuzzleStates.Inactive );
@@ -306,7 +306,7 @@ public class CogTests : GameTest
 		InventoryManager.Instance.AddItem( spare );
 		Drop( hud, 1, receiver );
 		Assert.Equal( new[] { "locked", "placed" }, Events );
-		Assert.True( InventoryManager.Instance.HasItem( spare ) );
+		Assert.Same( spare, InventoryManager.Instance.FindItem( spare.name ) );
 	}
 
 	[Fact]
@@ -324,11 +324,11 @@ public class CogTests : GameTest
 
 		SaveableComponent.Load( "placed" );
 		Assert.True( Shown( receiver ) );
-		Assert.False( InventoryManager.Instance.HasItem( gear ) );
+		Assert.Null( InventoryManager.Instance.FindItem( gear.name ) );
 
 		SaveableComponent.Load( "empty" );
 		Assert.False( Shown( receiver ) );
 		Assert.True( receiver.GetComponent<Collider>().enabled );
-		Assert.True( InventoryManager.Instance.HasItem( gear ) );
+		Assert.Same( gear, InventoryManager.Instance.FindItem( gear.name ) );
 	}
 }

@@ -58,6 +58,12 @@ public abstract class GameTest : IDisposable
 		return new GameObject( "TouchMan" ).AddComponent<T>();
 	}
 
+	/// <summary>Whether the player carries the item.</summary>
+	protected static bool Carried( InventoryItem item )
+	{
+		return InventoryManager.Instance.FindItem( item.name ) == item;
+	}
+
 	/// <summary>The left mouse button at a screen point, for one frame.</summary>
 	protected static void Mouse( float x, float y, bool held )
 	{

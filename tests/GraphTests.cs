@@ -198,7 +198,7 @@ public class GraphTests : GameTest
 
 		bool done;
 		node.In( new[] { key.gameObject, lens.gameObject }, false, out done );
-		Assert.True( InventoryManager.Instance.HasItem( key ) && InventoryManager.Instance.HasItem( lens ) );
+		Assert.True( Carried( key ) && Carried( lens ) );
 		Assert.Equal( "A key", hud.ItemCollectedHud.MainText.text );
 		Host.Run( 1.1f );
 		Click( 100, 100 );
@@ -211,10 +211,10 @@ public class GraphTests : GameTest
 		// Suppressed, the item is added with no dialog; then it and the key are taken away.
 		Assert.True( node.In( new[] { gem.gameObject }, true ) );
 		Assert.False( hud.ItemCollectedHud.gameObject.activeSelf );
-		Assert.True( InventoryManager.Instance.HasItem( gem ) );
+		Assert.True( Carried( gem ) );
 		new RemoveFromInventoryAction().In( new[] { gem.gameObject, key.gameObject }, out done );
-		Assert.False( InventoryManager.Instance.HasItem( gem ) || InventoryManager.Instance.HasItem( key ) );
-		Assert.True( InventoryManager.Instance.HasItem( lens ) );
+		Assert.False( Carried( gem ) || Carried( key ) );
+		Assert.True( Carried( lens ) );
 	}
 
 	[Fact]

@@ -143,14 +143,6 @@ public class HudTests : GameTest
 
 		hud.SetHintButtonVisible( false );
 		Assert.False( hud.HintButton.activeSelf );
-		hud.SetHintButtonState( HudManager.eHintButtonState.NewHint );
-		Assert.True( hud.HintButton.activeSelf );
-		Assert.True( hud.HintButtonFlash.activeSelf );
-		hud.SetHintButtonState( HudManager.eHintButtonState.OldHint );
-		Assert.True( hud.HintButton.activeSelf );
-		Assert.False( hud.HintButtonFlash.activeSelf );
-		hud.SetHintButtonState( HudManager.eHintButtonState.Hidden );
-		Assert.False( hud.HintButton.activeSelf );
 	}
 
 	[Fact]

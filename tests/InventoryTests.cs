@@ -101,11 +101,11 @@ public class InventoryTests : GameTest
 
 		InventoryManager.Instance.AddItem( key );
 		Assert.Equal( new[] { "KeyIcon", "-" }, Icons( hud.InvPanel ) );
-		Assert.True( InventoryManager.Instance.HasItem( key ) );
+		Assert.True( Carried( key ) );
 
 		InventoryManager.Instance.RemoveItem( key );
 		Assert.Equal( new[] { "-", "-" }, Icons( hud.InvPanel ) );
-		Assert.False( InventoryManager.Instance.HasItem( key ) );
+		Assert.False( Carried( key ) );
 	}
 
 	[Fact]
@@ -238,7 +238,7 @@ public class InventoryTests : GameTest
 		// Handed the item, the receiver places it and takes it out of the inventory.
 		Assert.Equal( new[] { "dropped Key on Keyhole", "placed" }, events );
 		Assert.False( hud.InvPanel.DragSprite.gameObject.activeSelf );
-		Assert.False( InventoryManager.Instance.HasItem( key ) );
+		Assert.False( Carried( key ) );
 	}
 
 	[Fact]
@@ -285,7 +285,7 @@ public class InventoryTests : GameTest
 		Assert.Empty( events );
 		Assert.Empty( Playing( hud.InvPanel.DraggedItemValidClip ) );
 		Assert.False( hud.InvPanel.DragSprite.gameObject.activeSelf );
-		Assert.True( InventoryManager.Instance.HasItem( key ) );
+		Assert.True( Carried( key ) );
 		Assert.Equal( new[] { "KeyIcon", "-" }, Icons( hud.InvPanel ) );
 	}
 
