@@ -163,6 +163,10 @@ public abstract partial class ControlManagerBase : MonoBehaviour {
 		
 		//Flush array for safety
 		mTouchArray.Clear();
+
+		// Touches given to no new owner are dropped, and their kept positions with them.
+		if( newOwner == null )
+			TouchPositions.Clear();
 	}
 
 

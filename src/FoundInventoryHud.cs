@@ -55,9 +55,13 @@ public class FoundInventoryHud : MonoBehaviour
 	// Called by Unity
 	void Update()
 	{
-		// After ContinueTime, "tap to continue" shows and the next touch goes to TouchCallback.
+		// After ContinueTime, "tap to continue" shows and the next touch goes to TouchCallback; the
+		// touches are taken again each frame, as a pause drops the hijack.
 		if( ContinueText.gameObject.activeSelf )
+		{
+			ControlManagerBase.Instance.SetHijack( TouchCallback );
 			return;
+		}
 
 		TapToContinueTimer -= Time.deltaTime;
 

@@ -10,7 +10,8 @@ public class MenuManager : MonoBehaviour
 
 	public enum eMenuScreen
 	{
-		None
+		None,
+		Pause
 	}
 
 	public eMenuScreen CurrentScreen;

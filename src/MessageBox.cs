@@ -32,11 +32,25 @@ public class MessageBox : MonoBehaviour
 	/// dismiss it, the next one does.
 	/// </summary>
 	bool TouchReleased;
+	/// <summary>
+	/// True while the box is up and waiting for its touch.
+	/// </summary>
+	bool Waiting;
 
 	// Called by Unity
 	void Awake()
 	{
 		Instance = this;
+	}
+
+	// Called by Unity
+	void Update()
+	{
+		// While waiting, the box takes the touches again each frame, as a pause drops the hijack.
+		if( Waiting )
+		{
+			ControlManagerBase.Instance.SetHijack( TouchCallback );
+		}
 	}
 
 	public void Show( string text, BoxPosition position, DismissedDelegate dismissedCallback )
@@ -57,6 +71,7 @@ public class MessageBox : MonoBehaviour
 
 		DismissedCallback = dismissedCallback;
 		TouchReleased = !TouchHeld();
+		Waiting = true;
 		ControlManagerBase.Instance.SetHijack( TouchCallback );
 	}
 
@@ -69,6 +84,7 @@ public class MessageBox : MonoBehaviour
 		}
 
 		ControlManagerBase.Instance.ClearHijack();
+		Waiting = false;
 		if( Label != null )
 		{
 			Label.text = "";

@@ -9,6 +9,7 @@ public class PauseMenu : MonoBehaviour
 	public void Open()
 	{
 		PauseManager.Instance.SetPaused( true, true );
+		MenuManager.Instance.CurrentScreen = MenuManager.eMenuScreen.Pause;
 		gameObject.SetActive( true );
 	}
 
@@ -18,6 +19,7 @@ public class PauseMenu : MonoBehaviour
 	public void Close()
 	{
 		gameObject.SetActive( false );
+		MenuManager.Instance.CurrentScreen = MenuManager.eMenuScreen.None;
 		PauseManager.Instance.SetPaused( false, true );
 	}
 }

@@ -41,7 +41,7 @@ public class PauseTests : GameTest
 	[Fact]
 	public void ThePauseMenuPausesWhileItIsOpen()
 	{
-		new GameObject( "Pause" ).AddComponent<PauseManager>();
+		new GameObject( "Pause" ).AddComponent<PauseManager>().gameObject.AddComponent<MenuManager>();
 		PauseMenu menu = new GameObject( "PausePanel" ).AddComponent<PauseMenu>();
 		menu.gameObject.SetActive( false );
 
@@ -71,6 +71,76 @@ public class PauseTests : GameTest
 		Send( hud, "PauseButtonClicked" );
 		Assert.Equal( 0.0f, Time.timeScale );
 		Assert.True( hud.PausePanel.gameObject.activeSelf );
+	}
+
+	[Fact]
+	public void WhileThePauseMenuIsOpenTheHudsButtonsDoNothing()
+	{
+		HudManager hud = HudTests.BuildHud();
+		new GameObject( "Pause" ).AddComponent<PauseManager>();
+		hud.PausePanel = new GameObject( "PausePanel" ).AddComponent<PauseMenu>();
+		hud.PausePanel.gameObject.SetActive( false );
+		Host.Step();
+
+		Send( hud, "PauseButtonClicked" );
+		Send( hud, "GogglesButtonClicked" );
+		Assert.False( GogglesManager.Instance.Active );
+
+		hud.PausePanel.Close();
+		Send( hud, "GogglesButtonClicked" );
+		Assert.True( GogglesManager.Instance.Active );
+	}
+
+	[Fact]
+	public void AfterAPauseTheFoundItemDialogAndAMessageBoxStillTakeTheirTouch()
+	{
+		HudManager hud = HudTests.BuildHud();
+		PauseManager pause = new GameObject( "Pause" ).AddComponent<PauseManager>();
+		MessageBox box = new GameObject( "MessageBox" ).AddComponent<MessageBox>();
+		int dismissed = 0;
+		Host.Step();
+
+		hud.ShowFoundItemDialog( "You found a key", "KeyImage", () => ++dismissed );
+		Host.Run( 1.1f );
+		pause.SetPaused( true, true );
+		pause.SetPaused( false, true );
+		Host.Step();
+		Mouse( 560, 384, true );
+		Mouse( 560, 384, false );
+		Assert.Equal( 1, dismissed );
+
+		box.Show( "It is locked", MessageBox.BoxPosition.Bottom, () => ++dismissed );
+		pause.SetPaused( true, true );
+		pause.SetPaused( false, true );
+		Host.Step();
+		Mouse( 560, 384, true );
+		Assert.Equal( 2, dismissed );
+	}
+
+	[Fact]
+	public void ATouchHeldIntoAPauseEndsThereAndDoesNotComeBackAfterIt()
+	{
+		TouchMan<ControlManagerPC>();
+		Box( "Box", Vector3.zero, new Vector3( 3, 3, 3 ) ).AddComponent<TouchInterface>();
+		CameraController controller = MainCamera( true );
+		controller.SetTargetCamera( controller.GetComponent<Camera>(), true, false );
+		controller.PanTiltSpeed = 0.2f;
+		controller.PanTiltDamping = 0.5f;
+		PauseManager pause = new GameObject( "Pause" ).AddComponent<PauseManager>();
+		Transform rig = controller.transform.parent;
+		Host.Step();
+
+		Mouse( 512, 384, true );
+		Mouse( 562, 384, true );
+		float yaw = rig.eulerAngles.y;
+		pause.SetPaused( true, true );
+		Mouse( 562, 384, true );
+		Mouse( 562, 384, false );
+		Assert.Equal( yaw, rig.eulerAngles.y );
+
+		pause.SetPaused( false, true );
+		Mouse( 512, 384, true );
+		Assert.Equal( yaw, rig.eulerAngles.y );
 	}
 
 	static void Send( MonoBehaviour target, string method, params object[] args )
