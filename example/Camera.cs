@@ -31,6 +31,7 @@ static partial class Program
 
 		Watch( "view (pitch, yaw)", () => "(" + Mathf.RoundToInt( Mathf.DeltaAngle( 0, rig.transform.eulerAngles.x ) ) + ", "
 		                                  + Mathf.RoundToInt( Mathf.DeltaAngle( 0, rig.transform.eulerAngles.y ) ) + ")" );
+		Watch( "field of view", () => Mathf.RoundToInt( camera.GetComponent<Camera>().fieldOfView ).ToString() );
 		Watch( "volume", () => AudioListener.volume.ToString( "0.00", System.Globalization.CultureInfo.InvariantCulture ) );
 	}
 }

@@ -14,7 +14,7 @@ static partial class Program
 	static readonly Dictionary<string, string> Seen = new Dictionary<string, string>();
 
 	/// <summary>With "ios", the device is a touch screen: the touch manager is the iOS one, and the
-	/// pointer lines are one finger's touches.</summary>
+	/// pointer lines are the touches of one finger or two.</summary>
 	static bool TouchScreen;
 	/// <summary>With "ending", the scene also holds the game-complete screen.</summary>
 	static bool Ending;
@@ -51,8 +51,12 @@ static partial class Program
 			Input.mousePosition = new Vector3( F( w[ 1 ] ), F( w[ 2 ] ), 0 );
 			if( TouchScreen )
 			{
+				// Finger 0, and finger 1 when a second X Y follows.
 				TouchPhase phase = w[ 0 ] == "down" ? TouchPhase.Began : w[ 0 ] == "up" ? TouchPhase.Ended : TouchPhase.Moved;
-				Input.touches = new[] { new Touch { fingerId = 0, position = Input.mousePosition, phase = phase } };
+				Touch[] touches = new Touch[ w.Length >= 5 ? 2 : 1 ];
+				for( int f = 0; f < touches.Length; ++f )
+					touches[ f ] = new Touch { fingerId = f, position = new Vector2( F( w[ 1 + 2 * f ] ), F( w[ 2 + 2 * f ] ) ), phase = phase };
+				Input.touches = touches;
 				Step();
 				Input.touches = new Touch[ 0 ];
 				return true;

@@ -407,6 +407,9 @@ public partial class CameraController : MonoBehaviour
 			CurrentLimits.ZoomPct = 1.0f - ( GetComponent<Camera>().fieldOfView / DefaultFOV );
 			
 			CurrentLimits.Apply( transform, theCamera == CurrentTarget );
+			// Once applied, the limits component is on again: Update reapplies them only after
+			// the next change.
+			CurrentLimits.enabled = true;
 			
 			if( FocusObject != null )
 				CurrentFocus = FocusObject;

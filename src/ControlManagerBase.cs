@@ -340,7 +340,9 @@ public abstract partial class ControlManagerBase : MonoBehaviour {
 	protected void MoveTouch( Vector2 position, int inputID )
 	{
 		TouchInfo matchingInfo = new TouchInfo();
-		TouchPositions[ inputID ] = position;
+		// Only a live touch moves: one that has ended or was dropped is not brought back.
+		if( TouchPositions.ContainsKey( inputID ) )
+			TouchPositions[ inputID ] = position;
 		
 		if( TouchHijacker != null )
 		{
@@ -489,8 +491,8 @@ public abstract partial class ControlManagerBase : MonoBehaviour {
 	HijackTouchesDelegate TouchHijacker;
 
 	/// <summary>
-	/// Where each held input is on screen, by input ID; an ID is dropped when it ends, even once no
-	/// interface is told about it.
+	/// Where each held input is on screen, by input ID; an ID is dropped when it ends or its touch is
+	/// dropped, even once no interface is told about it.
 	/// </summary>
 	Dictionary<int, Vector2> TouchPositions = new Dictionary<int, Vector2>();
 

@@ -39,6 +39,7 @@ public class PuzzleItemHingedDrawerHandle : PuzzleItemBase
     private float TotalLinearMovement;
     private AudioSource RotateAudio;
     private AudioSource SlideAudio;
+    private ControlManagerBase.TouchInfo HeldTouch;
 
     // Called by Unity
     protected override void Start()
@@ -69,6 +70,10 @@ public class PuzzleItemHingedDrawerHandle : PuzzleItemBase
     // Called by Unity
     private void Update()
     {
+        // A finger held still raises no move, yet it holds the handle: the touch that this handle
+        // still owns pulls it every frame.
+        if (HeldTouch != null && HeldTouch.target == TouchInt)
+            TouchMove(HeldTouch);
         UpdateSleeping();
         if (SleepTimer >= SleepTime)
             return;
@@ -133,6 +138,14 @@ public class PuzzleItemHingedDrawerHandle : PuzzleItemBase
         }
         TouchPlane = new Plane(transform.right, transform.position);
         SleepTimer = 0.0f;
+        HeldTouch = touch;
+        TouchInt.DoWorkOnEnd = TouchEnd;
+    }
+
+    private void TouchEnd(ControlManagerBase.TouchInfo touch)
+    {
+        if (touch == HeldTouch)
+            HeldTouch = null;
     }
 
     /// <summary>

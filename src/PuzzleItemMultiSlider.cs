@@ -38,6 +38,7 @@ public class PuzzleItemMultiSlider : PuzzleItemBase
     private float Position;
     private float Velocity;
     private bool Dragging;
+    private bool Moved;
 
     // Called by Unity
     protected override void Start()
@@ -65,6 +66,11 @@ public class PuzzleItemMultiSlider : PuzzleItemBase
     // Called by Unity
     private void Update()
     {
+        // A finger held still raises no move: the slider held by it has no speed.
+        if (Dragging && !Moved)
+            Velocity = 0.0f;
+        Moved = false;
+
         if (!Dragging && (ReturningToStart || AlwaysMoveToLimit))
         {
             float target = ReturningToStart ? InitialPosition : Mathf.Round(Position);
@@ -151,6 +157,7 @@ public class PuzzleItemMultiSlider : PuzzleItemBase
         float last = Position;
         SetPosition(Position + Vector3.Dot(ray.GetPoint(enter) - transform.position, transform.right) / SlideLimit);
         Velocity = (Position - last) / Time.deltaTime;
+        Moved = true;
     }
 
     protected override void SaveData(ComponentSaveBase baseData)

@@ -161,6 +161,26 @@ public class CameraTests : GameTest
 	}
 
 	[Fact]
+	public void APinchOnTheViewWithLimitsStaysUntilTheNextDragAppliesThemAgain()
+	{
+		CameraController controller = RigCamera<ControlManagerIOS>( typeof( CameraLimitsFixed ) );
+		controller.ZoomMult = 1;
+		Camera camera = controller.GetComponent<Camera>();
+		Host.Step();
+
+		Touches( T( 1, TouchPhase.Began, 487 ), T( 2, TouchPhase.Began, 537 ) );
+		Touches( T( 1, TouchPhase.Moved, 462 ), T( 2, TouchPhase.Moved, 562 ) );
+		Touches( T( 1, TouchPhase.Ended, 462 ), T( 2, TouchPhase.Ended, 562 ) );
+		Input.touches = new Touch[ 0 ];
+		Frames( 5 );
+		Assert.Equal( 30.0f, camera.fieldOfView, 3 );
+
+		Touches( T( 3, TouchPhase.Began, 512 ) );
+		Touches( T( 3, TouchPhase.Moved, 530 ) );
+		Assert.Equal( 60.0f, camera.fieldOfView, 3 );
+	}
+
+	[Fact]
 	public void AFocusOverrideKeepsTheRadiusFromItAndDrivesZoomPctAndTheDepthOfField()
 	{
 		CameraController controller = RigCamera<ControlManagerIOS>( typeof( CameraLimitsFixed ) );
@@ -175,6 +195,9 @@ public class CameraTests : GameTest
 
 		Touches( T( 1, TouchPhase.Began, 487 ), T( 2, TouchPhase.Began, 537 ) );
 		Touches( T( 1, TouchPhase.Moved, 462 ), T( 2, TouchPhase.Moved, 562 ) );
+		// The finger left drags on, which applies the limits.
+		Touches( T( 1, TouchPhase.Stationary, 462 ), T( 2, TouchPhase.Ended, 562 ) );
+		Touches( T( 1, TouchPhase.Stationary, 462 ) );
 
 		Assert.Equal( 10.0f, Vector3.Distance( keyhole.position, controller.transform.position ), 3 );
 		Assert.Equal( 0.5f, limits.ZoomPct, 3 );
@@ -203,6 +226,25 @@ public class CameraTests : GameTest
 		Mouse( 512, 384, false );
 
 		Assert.Equal( new[] { 66, 66 }, doubleTaps );
+	}
+
+	[Fact]
+	public void ReleasingLeftControlMidDragEndsTheDrag()
+	{
+		CameraController controller = OwnCamera<ControlManagerPC>();
+		controller.PanTiltSpeed = 0.2f;
+		Transform rig = controller.transform.parent;
+		Host.Step();
+
+		Input.SetKey( KeyCode.LeftControl, true );
+		Mouse( 512, 384, true );
+		Mouse( 540, 384, true );
+		Input.SetKey( KeyCode.LeftControl, false );
+		Mouse( 540, 384, true );
+		float yaw = rig.eulerAngles.y;
+		Mouse( 600, 384, true );
+
+		Assert.Equal( yaw, rig.eulerAngles.y );
 	}
 
 	[Fact]

@@ -526,6 +526,36 @@ public class PuzzleItemTests : GameTest
 		Assert.Equal( 0, InventoryTests.Playing( handle.SlideAudioClip ).Single().volume );
 	}
 
+	static void Finger( TouchPhase phase, Vector3 world, float seconds = 0 )
+	{
+		Input.touches = new[] { new Touch { fingerId = 0, phase = phase, position = Pixel( world ) } };
+		for( float t = 0; t == 0 || t < seconds; t += Host.DefaultFrameTime )
+			Host.Step();
+	}
+
+	[Fact]
+	public void OnATouchScreenAFingerHeldStillHoldsTheHandleAndLetsGoOfASliderWithoutAFlick()
+	{
+		PuzzleItemHingedDrawerHandle handle = Drawer();
+		PuzzleItemMultiSlider slider = Slider( "Slider", 1, 0.75f );
+		slider.Damping = 1;
+		UnityEngine.Object.Destroy( GameObject.Find( "TouchMan" ) );
+		TouchMan<ControlManagerIOS>();
+		Host.Step();
+
+		Finger( TouchPhase.Began, new Vector3( 2, -0.3f, -0.6f ) );
+		Finger( TouchPhase.Moved, new Vector3( 2, 0, -0.9f ) );
+		Finger( TouchPhase.Stationary, new Vector3( 2, 0, -0.9f ), 0.5f );
+		Assert.InRange( Angle( handle ), 85, 95 );
+		Finger( TouchPhase.Ended, new Vector3( 2, 0, -0.9f ) );
+
+		Finger( TouchPhase.Began, new Vector3( -1, 1, 0 ) );
+		Finger( TouchPhase.Moved, new Vector3( 0, 1, 0 ) );
+		Finger( TouchPhase.Stationary, new Vector3( 0, 1, 0 ) );
+		Finger( TouchPhase.Ended, new Vector3( 0, 1, 0 ), 0.5f );
+		Assert.Equal( 0, slider.transform.position.x, 3 );
+	}
+
 	[Fact]
 	public void ALoadedDrawerIsBackWhereItWasAndStaysMoveable()
 	{
