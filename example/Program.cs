@@ -27,7 +27,10 @@ static partial class Program
 		Directory.CreateDirectory( Application.persistentDataPath );
 		UnityEngine.Random.InitState( 1 );
 
-		BuildScene();
+		// The level is built by the scene's code, again each time it is loaded; the watches come with
+		// it, and are read once its objects have started.
+		Host.SetLevel( "Box", () => { Watches.Clear(); BuildScene(); Loaded = true; } );
+		Loaded = false;
 		Step();
 
 		string line;
@@ -105,9 +108,16 @@ static partial class Program
 		return false;
 	}
 
+	static bool Loaded;
+
 	static void Step()
 	{
 		Host.Step();
+		if( Loaded )
+		{
+			Loaded = false;
+			return;
+		}
 		foreach( var watch in Watches )
 		{
 			string value = watch.Value();

@@ -341,6 +341,22 @@ public class FaceTests : GameTest
 	}
 
 	[Fact]
+	public void TheDebugMenusRestartBuildsTheLevelAfreshAtTheEndOfTheFrame()
+	{
+		Host.SetLevel( "Box", () => { DebugMenu.CreateGameObject(); MakeFace( "Front", Vector3.zero ); } );
+		Face front = GameObject.Find( "Front" ).GetComponent<Face>();
+		front.Lock();
+		FourFingers();
+
+		MenuButton( 3 );   // Load Level
+		MenuButton( 0 );   // Restart Box
+
+		Assert.True( front == null );
+		Assert.False( GameObject.Find( "Front" ).GetComponent<Face>().Locked );
+		Assert.Equal( "Box", Application.loadedLevelName );
+	}
+
+	[Fact]
 	public void TheDebugMenuUtilsSetTheQualityAndAccelerateHints()
 	{
 		DebugMenu.CreateGameObject();

@@ -1,6 +1,7 @@
 // Stand-in for the Unity engine's run loop and globals (Time, Screen, Application, Debug, Input,
 // coroutines) and the frame loop that a host program drives: Host.Step runs one frame, calling
-// Start, Update, LateUpdate and OnGUI by name on the live components. No real engine is here.
+// Start, Update, LateUpdate and OnGUI by name on the live components, and the host's level, built
+// again by its code when it is loaded. No real engine is here.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -47,6 +48,36 @@ namespace UnityEngine
 			GUI.BeginFrame();
 			foreach( MonoBehaviour mb in Scene.Live() )
 				if( mb.started && mb.enabled && mb.gameObject.activeInHierarchy ) Scene.Send( mb, "OnGUI" );
+
+			// A level loaded during the frame replaces the scene at its end.
+			if( PendingLevel != null )
+			{
+				Application.loadedLevelName = PendingLevel;
+				PendingLevel = null;
+				ClearScene();
+				if( Application.loadedLevelName == LevelName && BuildLevel != null ) BuildLevel();
+			}
+		}
+
+		static string LevelName;
+		static Action BuildLevel;
+		internal static string PendingLevel;
+
+		/// <summary>The host's level: its name, and the code that builds its scene, run now and
+		/// again each time the level is loaded.</summary>
+		public static void SetLevel( string name, Action build )
+		{
+			Application.loadedLevelName = LevelName = name;
+			BuildLevel = build;
+			build();
+		}
+
+		static void ClearScene()
+		{
+			foreach( GameObject go in Scene.Objects.ToArray() )
+				if( go.transform.parent == null ) Object.Destroy( go );
+			Scene.Objects.Clear();
+			Scene.Coroutines.Clear();
 		}
 
 		public static void Run( float seconds, float dt = DefaultFrameTime )
@@ -57,10 +88,10 @@ namespace UnityEngine
 		/// <summary>Destroys every object and puts the globals back to their start values.</summary>
 		public static void Reset()
 		{
-			foreach( GameObject go in Scene.Objects.ToArray() )
-				if( go.transform.parent == null ) Object.Destroy( go );
-			Scene.Objects.Clear();
-			Scene.Coroutines.Clear();
+			ClearScene();
+			Application.loadedLevelName = "";
+			LevelName = PendingLevel = null;
+			BuildLevel = null;
 			Time.time = 0;
 			Time.deltaTime = 0;
 			Time.timeScale = 1;
@@ -276,13 +307,13 @@ namespace UnityEngine
 		public static bool isPlaying { get { return true; } }
 		/// <summary>Where saves are kept; the host points it at a folder of its own.</summary>
 		public static string persistentDataPath { get; set; } = System.IO.Path.GetTempPath();
-		public static string loadedLevelName { get; private set; } = "";
+		public static string loadedLevelName { get; internal set; } = "";
 
-		/// <summary>There are no scene files here: the level's objects are cleared and its name kept.</summary>
+		/// <summary>At the end of this frame the scene's objects are destroyed and the level is built
+		/// afresh by the host's code (there are no scene files here).</summary>
 		public static void LoadLevel( string name )
 		{
-			loadedLevelName = name;
-			Host.Reset();
+			Host.PendingLevel = name;
 		}
 	}
 

@@ -245,11 +245,18 @@ namespace UnityEngine
 		static bool Clicked;
 		static Vector2 ClickPoint;
 
-		/// <summary>A press this frame, in GUI space (y from the top).</summary>
+		/// <summary>A press this frame, in GUI space (y from the top): of the mouse, or on a touch
+		/// screen of a single touch, which the GUI takes as the mouse.</summary>
 		internal static void BeginFrame()
 		{
+			Vector2 point = Input.mousePosition;
 			Clicked = Input.GetMouseButtonDown( 0 );
-			ClickPoint = new Vector2( Input.mousePosition.x, Screen.height - Input.mousePosition.y );
+			if( Input.touchCount == 1 && Input.touches[ 0 ].phase == TouchPhase.Began )
+			{
+				Clicked = true;
+				point = Input.touches[ 0 ].position;
+			}
+			ClickPoint = new Vector2( point.x, Screen.height - point.y );
 		}
 
 		public static void DrawTexture( Rect position, Texture image ) { }
