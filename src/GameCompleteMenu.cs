@@ -18,6 +18,9 @@ public class GameCompleteMenu : MonoBehaviour
 	
 	bool WaitingForFacebookLogin;
 
+	// What the Twitter and Facebook buttons send.
+	const string c_completedMessage = "I have solved every puzzle of the box!";
+
 	void Start ()
 	{
 		HudManager.Instance.ControlButtonFlash.SetActive( false );
@@ -165,11 +168,15 @@ public class GameCompleteMenu : MonoBehaviour
 			return;
 		}
 
-		// Without a session, the press starts the login.
+		// Without a session, the press starts the login, and Update posts once it has finished.
 		if( !FacebookUnityPlugin.FacebookIsSessionValid() )
 		{
 			FacebookUnityPlugin.FacebookLogin();
 			WaitingForFacebookLogin = true;
+		}
+		else
+		{
+			FacebookUnityPlugin.FacebookPostMessage( c_completedMessage );
 		}
 	}
 
@@ -180,6 +187,7 @@ public class GameCompleteMenu : MonoBehaviour
 			return;
 		}
 
+		Twitter.SendTweet( c_completedMessage );
 	}
 
 	void RatePressed()
@@ -201,6 +209,17 @@ public class GameCompleteMenu : MonoBehaviour
 
 	void Update()
 	{
+		// The wait ends with the login, and the message is posted only if it gave a session.
+		if( WaitingForFacebookLogin && !FacebookUnityPlugin.IsLoggingIn() )
+		{
+			WaitingForFacebookLogin = false;
+
+			if( FacebookUnityPlugin.FacebookIsSessionValid() )
+			{
+				FacebookUnityPlugin.FacebookPostMessage( c_completedMessage );
+			}
+		}
+
 		if( ScreenState == eScreenState.GameComplete )
 		{
 			if( !GetComponent<Animation>().isPlaying )

@@ -208,6 +208,28 @@ public class PauseTests : GameTest
 	}
 
 	[Fact]
+	public void TwitterSendsTheLineAndFacebookLogsInFirstThenPostsItOnce()
+	{
+		AudioSource music;
+		GameCompleteMenu complete = GameComplete( out music );
+		complete.OnGameComplete();
+		Send( complete, "GameCompleteExitFinished" );
+		Host.Run( 1.2f );
+		FacebookUnityPlugin.FacebookLogout();
+
+		Send( complete, "TwitterPressed" );
+		string line = LastCall.Substring( "tweet: ".Length );
+		Send( complete, "FacebookPressed" );
+		Assert.Equal( "Facebook login", LastCall );
+		Host.Step();
+		Assert.Equal( "Facebook post message: " + line, LastCall );
+
+		TestFlight.CheckpointReached( "after" );
+		Host.Step();
+		Assert.Equal( "checkpoint reached: after", LastCall );
+	}
+
+	[Fact]
 	public void PressesOutsideTheGameCompleteScreenDoNothing()
 	{
 		AudioSource music;
