@@ -54,14 +54,21 @@ public class PauseTests : GameTest
 		Assert.Equal( 1.0f, Time.timeScale );
 	}
 
-	[Fact]
-	public void TheHudsPauseButtonOpensThePauseMenuOnlyWithNoPuzzleInFocus()
+	/// <summary>The HUD with its pause menu, closed.</summary>
+	static HudManager HudWithPauseMenu()
 	{
 		HudManager hud = HudTests.BuildHud();
 		new GameObject( "Pause" ).AddComponent<PauseManager>();
 		hud.PausePanel = new GameObject( "PausePanel" ).AddComponent<PauseMenu>();
 		hud.PausePanel.gameObject.SetActive( false );
 		Host.Step();
+		return hud;
+	}
+
+	[Fact]
+	public void TheHudsPauseButtonOpensThePauseMenuOnlyWithNoPuzzleInFocus()
+	{
+		HudManager hud = HudWithPauseMenu();
 
 		LevelManager.Instance.CurrentPuzzle = Box( "Lid", Vector3.zero, Vector3.one ).AddComponent<PuzzleItemDoNothing>();
 		Send( hud, "PauseButtonClicked" );
@@ -76,11 +83,7 @@ public class PauseTests : GameTest
 	[Fact]
 	public void WhileThePauseMenuIsOpenTheHudsButtonsDoNothing()
 	{
-		HudManager hud = HudTests.BuildHud();
-		new GameObject( "Pause" ).AddComponent<PauseManager>();
-		hud.PausePanel = new GameObject( "PausePanel" ).AddComponent<PauseMenu>();
-		hud.PausePanel.gameObject.SetActive( false );
-		Host.Step();
+		HudManager hud = HudWithPauseMenu();
 
 		Send( hud, "PauseButtonClicked" );
 		Send( hud, "GogglesButtonClicked" );
