@@ -121,7 +121,7 @@ public class GameCompleteMenu : MonoBehaviour
 		ControlManagerIOS ctrlManangerIOS = GameObject.Find( "TouchMan" ).GetComponent<ControlManagerIOS>();
 
 		// Every touch now goes to ControlHijackCallback until ContinuePressed clears it. SetHijack
-		// is ignored while paused.
+		// is ignored while paused and a pause drops it, so Update takes it again each frame.
 		if( ctrlManangerIOS != null )
 			ctrlManangerIOS.SetHijack( ControlHijackCallback );
 		
@@ -222,6 +222,11 @@ public class GameCompleteMenu : MonoBehaviour
 
 		if( ScreenState == eScreenState.GameComplete )
 		{
+			ControlManagerIOS ctrlManangerIOS = GameObject.Find( "TouchMan" ).GetComponent<ControlManagerIOS>();
+
+			if( ctrlManangerIOS != null )
+				ctrlManangerIOS.SetHijack( ControlHijackCallback );
+
 			if( !GetComponent<Animation>().isPlaying )
 			{
 				// Disabled once all clips stop, which leaves the final pose.

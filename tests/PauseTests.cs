@@ -211,6 +211,24 @@ public class PauseTests : GameTest
 	}
 
 	[Fact]
+	public void AfterAPauseOnTheGameCompleteScreenATouchStillContinues()
+	{
+		AudioSource music;
+		GameCompleteMenu complete = GameComplete( out music );
+		PauseManager pause = new GameObject( "Pause" ).AddComponent<PauseManager>();
+		complete.OnGameComplete();
+		Send( complete, "GameCompleteExitFinished" );
+		Host.Run( 1.2f );
+
+		pause.SetPaused( true, true );
+		pause.SetPaused( false, true );
+		Host.Step();
+		Input.touches = new[] { new Touch { fingerId = 1, phase = TouchPhase.Began, position = new Vector2( 512, 300 ) } };
+		Host.Step();
+		Assert.Equal( new Vector3( 0, 100, 0 ), complete.GameCompleteScreen.transform.position );
+	}
+
+	[Fact]
 	public void TwitterSendsTheLineAndFacebookLogsInFirstThenPostsItOnce()
 	{
 		AudioSource music;
