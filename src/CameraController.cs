@@ -117,9 +117,9 @@ public partial class CameraController : MonoBehaviour
 		// this checks if they are equal ignoring the global delta rotation, so letterboxing is ok
 		if( CurrentTarget == null || Quaternion.Angle( transform.rotation, CurrentTarget.transform.rotation ) < 0.001f )
 		{
-			// While disabled with no target, or already aligned with it, the camera aims at
-			// FocusObject and becomes its own target.
-			if( !enabled )
+			// While disabled with no target or aligned with it, or on with no target, the camera
+			// aims at FocusObject and becomes its own target.
+			if( !enabled || CurrentTarget == null )
 			{
 				transform.LookAt( FocusObject.position );
 				CurrentTarget = GetComponent<Camera>();
@@ -175,11 +175,10 @@ public partial class CameraController : MonoBehaviour
 	void Update()
 	{
 		// Order matters: the transition and cinematic write the pose first, then touches are
-		// routed, and limits are reapplied last.
+		// routed, and limits are reapplied last. The letterbox eases and draws in OnGUI.
 		UpdateZoom();
 		UpdateTransition();
 		UpdateCinematic();
-		UpdateLetterbox();
 		
 		if( enabled && TouchInter != null )
 		{
@@ -210,6 +209,11 @@ public partial class CameraController : MonoBehaviour
 	
 	}
 	
+	void OnGUI()
+	{
+		UpdateLetterbox();
+	}
+
 	//--------------------------------------------------------------------------------------------
 	// SubUpdaters
 	//--------------------------------------------------------------------------------------------
@@ -255,11 +259,11 @@ public partial class CameraController : MonoBehaviour
 			{
 				transform.position = Vector3.Lerp( CurrentTarget.transform.position,
 				                                   NextTargetCam.transform.position,
-				                                   LerpFactor * Time.deltaTime );
+				                                   LerpFactor * TimeInTransition );
 				
 				transform.rotation = Quaternion.Lerp( CurrentTarget.transform.rotation,
 				                                      NextTargetCam.transform.rotation,
-				                                      LerpFactor * Time.deltaTime );
+				                                      LerpFactor * TimeInTransition );
 				
 				GetComponent<Camera>().fieldOfView = CurrentTarget.fieldOfView;
 				GetComponent<Camera>().aspect = CurrentTarget.aspect;
@@ -273,7 +277,7 @@ public partial class CameraController : MonoBehaviour
 			                                                     : NextTargetCam.transform.forward * CameraRadius + NextTargetCam.transform.position;
 					
 					// The blend factor LerpFactor*TimeInTransition clamps at 1. With LerpFactor 2,
-					// the focus reaches the next target after 0.5 s.
+					// the view and its focus reach the next target after 0.5 s.
 					Vector3 focus = Vector3.Lerp( currfocus, nextfocus, LerpFactor * TimeInTransition );
 					
 					
@@ -281,6 +285,10 @@ public partial class CameraController : MonoBehaviour
 					// where the camera points.
 					transform.LookAt( focus );
 				}
+
+				// Once the blend is complete, the next camera becomes the target.
+				if( LerpFactor * TimeInTransition >= 1.0f )
+					SetTargetCamera( NextTargetCam, true, false );
 			}
 			break;
 			
@@ -382,10 +390,10 @@ public partial class CameraController : MonoBehaviour
 		if( CurrentLimits != null )
 		{
 			// Rebuilds the rig: the camera sits CameraRadius behind the parent along local -Z, the
-			// parent sits at the focus, and the FOV is reset. This is skipped when the focus is
-			// the limits' own override.
-			if( FocusObject == null || CurrentLimits.FocusOverride == null ||
-			    FocusObject != CurrentLimits.FocusOverride )
+			// parent sits at the focus, and the FOV is reset. This is skipped with no focus, or when
+			// the focus is the limits' own override.
+			if( FocusObject != null && ( CurrentLimits.FocusOverride == null ||
+			    FocusObject != CurrentLimits.FocusOverride ) )
 			{
 				transform.localPosition = new Vector3( 0, 0, -CameraRadius );
 				transform.parent.position = FocusObject.position;

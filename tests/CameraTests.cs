@@ -90,6 +90,24 @@ public class CameraTests : GameTest
 		Assert.Equal( -20.0f, Pitch( rig ), 3 );
 	}
 
+	[Fact]
+	public void WithNoFocusObjectTheLimitsStillHoldTheView()
+	{
+		CameraController controller = RigCamera<ControlManagerPC>( typeof( CameraLimitsPitch ) );
+		CameraLimitsPitch limits = controller.transform.parent.GetComponent<CameraLimitsPitch>();
+		limits.MinAngle = -20;
+		limits.MaxAngle = 20;
+		limits.AbsoluteLimit = true;
+		controller.FocusObject = null;
+		Host.Step();
+
+		Mouse( 512, 384, true );
+		Mouse( 512, 684, true );
+		Mouse( 512, 684, false );
+		Assert.Equal( -20.0f, Pitch( controller.transform.parent ), 3 );
+		Assert.DoesNotContain( Log, line => line.StartsWith( "Exception" ) );
+	}
+
 	[Theory]
 	[InlineData( typeof( CameraLimitsFixed ), 60.0f )]
 	[InlineData( typeof( CameraLimitsRadial ), 30.0f )]
@@ -265,9 +283,31 @@ public class CameraTests : GameTest
 		Host.Run( 2.0f );
 		Assert.InRange( Vector3.Distance( face.transform.position, controller.transform.position ), 0.0f, 0.05f );
 
-		controller.SetTargetCamera( lid, true, false );
+		controller.SetTargetCamera( lid, false, false );
+		Host.Run( 0.2f );
+		Assert.InRange( Vector3.Distance( lid.transform.position, controller.transform.position ), 1.0f, 5.0f );
+		Host.Run( 0.2f );
 		Assert.Equal( lid.transform.position, controller.transform.position );
 		Assert.Equal( 35.0f, controller.GetComponent<Camera>().fieldOfView );
+
+		controller.SetTargetCamera( face, true, false );
+		Assert.Equal( face.transform.position, controller.transform.position );
+		Assert.Equal( 60.0f, controller.GetComponent<Camera>().fieldOfView );
+	}
+
+	[Fact]
+	public void AControllerStartedOnWithNoTargetBecomesItsOwnTargetAndEasesItsZoomBack()
+	{
+		TouchMan<ControlManagerPC>();
+		CameraController controller = MainCamera( true );
+		controller.ZoomOutSpeed = 30;
+		Host.Step();
+		Camera camera = controller.GetComponent<Camera>();
+		camera.fieldOfView = 30;
+
+		Frames( 30 );
+		Assert.Equal( 60.0f, camera.fieldOfView, 3 );
+		Assert.DoesNotContain( Log, line => line.StartsWith( "Exception" ) );
 	}
 
 	[Fact]
@@ -302,6 +342,7 @@ public class CameraTests : GameTest
 		Frames( 30 );
 		Assert.Equal( face.transform.position, controller.transform.position );
 		Assert.Equal( 40.0f, controller.GetComponent<Camera>().fieldOfView );
+		Assert.DoesNotContain( Log, line => line.StartsWith( "Exception" ) );
 	}
 
 	[Fact]

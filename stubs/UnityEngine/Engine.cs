@@ -46,8 +46,10 @@ namespace UnityEngine
 			foreach( MonoBehaviour mb in Scene.Live() )
 				if( mb.started && mb.enabled && mb.gameObject.activeInHierarchy ) Scene.Send( mb, "LateUpdate" );
 			GUI.BeginFrame();
+			GUI.InOnGUI = true;
 			foreach( MonoBehaviour mb in Scene.Live() )
 				if( mb.started && mb.enabled && mb.gameObject.activeInHierarchy ) Scene.Send( mb, "OnGUI" );
+			GUI.InOnGUI = false;
 
 			// A level loaded during the frame replaces the scene at its end.
 			if( PendingLevel != null )

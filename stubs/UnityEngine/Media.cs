@@ -259,19 +259,28 @@ namespace UnityEngine
 			ClickPoint = new Vector2( point.x, Screen.height - point.y );
 		}
 
-		public static void DrawTexture( Rect position, Texture image ) { }
-		public static void Label( Rect position, string text ) { }
-		public static void Box( Rect position, string text ) { }
+		/// <summary>True while the frame's OnGUI calls run: the GUI's functions throw outside them.</summary>
+		internal static bool InOnGUI;
+
+		static void CheckInOnGUI()
+		{
+			if( !InOnGUI ) throw new ArgumentException( "GUI functions can be called only from inside OnGUI." );
+		}
+
+		public static void DrawTexture( Rect position, Texture image ) { CheckInOnGUI(); }
+		public static void Label( Rect position, string text ) { CheckInOnGUI(); }
+		public static void Box( Rect position, string text ) { CheckInOnGUI(); }
 
 		public static bool Button( Rect position, string text )
 		{
+			CheckInOnGUI();
 			if( !Clicked || !position.Contains( ClickPoint ) ) return false;
 			Clicked = false;
 			return true;
 		}
 
 		/// <summary>The text with what was typed this frame added.</summary>
-		public static string TextField( Rect position, string text ) { return text + Input.inputString; }
+		public static string TextField( Rect position, string text ) { CheckInOnGUI(); return text + Input.inputString; }
 	}
 
 	/// <summary>The project's quality levels by name (its settings are not here: three plain levels); the chosen one is only remembered.</summary>
