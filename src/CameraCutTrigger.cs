@@ -23,6 +23,7 @@ public class CameraCutTrigger : MonoBehaviour {
 	public void Cut( float fadeTime )
 	{
 		FadeTime = fadeTime;
+		EventName = "";
 		FadeManager.Instance.FadeOut(Color.black, fadeTime*0.5f, OnFadedOut, true);
 	}
 
@@ -47,6 +48,9 @@ public class CameraCutTrigger : MonoBehaviour {
 
 		if (CutEvent != null)
 			CutEvent();
+		// A cut with an event name also sends it, as a message, to this object's scripts.
+		if (EventName != "")
+			SendMessage(EventName);
 		
 		yield return new WaitForSeconds(0.1f);
 

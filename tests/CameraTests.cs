@@ -520,6 +520,24 @@ public class CameraTests : GameTest
 		Assert.Single( volumeAtCut );
 	}
 
+	[Fact]
+	public void ACutWithAnEventNameSendsItToTheScriptsOfItsObjectWhileBlack()
+	{
+		CameraController controller = OwnCamera<ControlManagerPC>();
+		FadeManager.CreateInstance();
+		CameraCutTrigger cutter = controller.gameObject.AddComponent<CameraCutTrigger>();
+		Camera face = Cam( "FaceCam", new Vector3( 0, 5, -5 ) );
+		Host.Step();
+		// With no lerp factor the view waits on its old pose until the cut.
+		controller.SetTargetCamera( face, false, false );
+
+		cutter.CutWithEvent( "PerformCut" );
+		Frames( 2 );
+		Assert.NotEqual( face.transform.position, controller.transform.position );
+		Frames( 3 );
+		Assert.Equal( face.transform.position, controller.transform.position );
+	}
+
 	//--------------------------------------------------------------------------------------------
 	// Job 4: animation helpers
 	//--------------------------------------------------------------------------------------------

@@ -107,6 +107,13 @@ namespace UnityEngine
 		{
 			return m_GameObject == null ? new T[ 0 ] : m_GameObject.GetComponentsInChildren<T>( includeInactive );
 		}
+
+		/// <summary>Calls the named method, taking no arguments, on each script of this object that has it.</summary>
+		public void SendMessage( string methodName )
+		{
+			foreach( MonoBehaviour mb in GetComponents<MonoBehaviour>() )
+				if( !mb.destroyed ) Scene.Send( mb, methodName );
+		}
 	}
 
 	public class Behaviour : Component
