@@ -16,7 +16,6 @@ static partial class Program
 		root.AddComponent<SfxManager>();
 		if( MenuManager.Instance == null ) root.AddComponent<MenuManager>();
 		if( FadeManager.Instance == null ) root.AddComponent<FadeManager>();
-		Clip( Make( "Flash", root.transform.position, root.transform ), "Flash", 0.5f );
 
 		// Buttons: each world unit here is about 66 pixels from the middle of the screen.
 		hud.PauseButton = HudBox( "PauseButton", new Vector3( 6, 55, 0 ), root );
@@ -48,7 +47,10 @@ static partial class Program
 		panel.DraggedItemValidClip = new AudioClip( "ItemValid", 0.5f );
 		panel.HUDCam = hudCam;
 		for( int c = 0; c < 2; ++c )
+		{
 			panel.Slots.Add( HudBox( "Slot" + c, new Vector3( -3 + 1.5f * c, 47, 0 ), panel.gameObject ).AddComponent<UISprite>() );
+			Clip( Make( "Flash", panel.Slots[ c ].transform.position, panel.Slots[ c ].transform ), "Flash", 0.5f );
+		}
 		panel.DragSprite = Make( "DragSprite", root.transform.position, root.transform ).AddComponent<UISprite>();
 		panel.DragSprite.gameObject.SetActive( false );
 		hud.InvPanel = panel;

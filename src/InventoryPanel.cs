@@ -226,9 +226,8 @@ public class InventoryPanel : MonoBehaviour
 			
 			if( index != -1 )
 			{
-				// Slots must line up with Items by index. The Flash object is searched from the
-				// slot's root.
-				GameObject flashObj = Slots[ index ].transform.root.FindChild( "Flash" ).gameObject;
+				// Slots must line up with Items by index. The Flash object is the slot's own child.
+				GameObject flashObj = Slots[ index ].transform.FindChild( "Flash" ).gameObject;
 				flashObj.GetComponent<Animation>().Play();
 			}
 		}

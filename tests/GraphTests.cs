@@ -279,7 +279,7 @@ public class GraphTests : GameTest
 		new FlashHUDAction().In( true, null, false, true, "Lens" );
 		Assert.True( Flashing( hud.ControlButtonFlash ) && Flashing( hud.GogglesButtonFlash ) );
 		Assert.False( Flashing( hud.InventoryBackButtonFlash ) );
-		Assert.True( GameObject.Find( "Hud/Flash" ).GetComponent<Animation>().isPlaying );
+		Assert.True( GameObject.Find( "Hud/InvPanel/Slot0/Flash" ).GetComponent<Animation>().isPlaying );
 		Assert.False( GogglesManager.Instance.Enabled );
 
 		bool done;

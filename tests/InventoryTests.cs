@@ -27,7 +27,6 @@ public class InventoryTests : GameTest
 		GameObject root = Make( "Hud", new Vector3( 0, 50, 0 ) );
 		HudManager hud = root.AddComponent<HudManager>();
 		hud.HudCam = hudCam;
-		Clip( Make( "Flash", new Vector3( 0, 50, 0 ), root.transform ), "Flash", 1 );
 
 		InventoryPanel panel = Make( "InvPanel", new Vector3( 0, 47, 0 ), root.transform ).AddComponent<InventoryPanel>();
 		panel.InventoryPanelAnim = Clip( panel.gameObject, "Inv_Intro", 0.5f );
@@ -39,6 +38,7 @@ public class InventoryTests : GameTest
 			GameObject slot = Box( "Slot" + c, new Vector3( -3 + 1.5f * c, 47, 0 ), Vector3.one, panel.transform );
 			slot.layer = Utils.HUDLayer;
 			panel.Slots.Add( slot.AddComponent<UISprite>() );
+			Clip( Make( "Flash", slot.transform.position, slot.transform ), "Flash", 1 );
 		}
 		panel.DragSprite = Make( "DragSprite", new Vector3( 0, 50, 0 ), root.transform ).AddComponent<UISprite>();
 		panel.DragSprite.gameObject.SetActive( false );
@@ -160,13 +160,16 @@ public class InventoryTests : GameTest
 		HudManager hud = BuildHud();
 		Host.Step();
 		InventoryManager.Instance.AddItem( Item( "Key" ) );
-		Animation flash = GameObject.Find( "Hud/Flash" ).GetComponent<Animation>();
+		InventoryManager.Instance.AddItem( Item( "Lens" ) );
+		Animation key = GameObject.Find( "Hud/InvPanel/Slot0/Flash" ).GetComponent<Animation>();
+		Animation lens = GameObject.Find( "Hud/InvPanel/Slot1/Flash" ).GetComponent<Animation>();
+
+		hud.FlashInventoryItem( "Goggles" );
+		Assert.False( key.isPlaying || lens.isPlaying );
 
 		hud.FlashInventoryItem( "Lens" );
-		Assert.False( flash.isPlaying );
-
-		hud.FlashInventoryItem( "Key" );
-		Assert.True( flash.isPlaying );
+		Assert.True( lens.isPlaying );
+		Assert.False( key.isPlaying );
 	}
 
 	[Fact]
