@@ -18,8 +18,8 @@ public class Orrery_LightBeam : uScriptLogic
     private UnityEngine.GameObject local_4_UnityEngine_GameObject = default(UnityEngine.GameObject);
     private UnityEngine.GameObject local_4_UnityEngine_GameObject_previous = null;
     /// <summary>
-    /// EnableLight and Relay_Connection_110 both set this field to false. It is public, so other
-    /// components can read it.
+    /// EnableLight and Relay_Connection_110 both set this field to false, and Relay_True_1 sets it
+    /// to true. It is public, so other components can read it.
     /// </summary>
     public bool LightEnabled = (bool)false;
     private UnityEngine.GameObject local_12_UnityEngine_GameObject = default(UnityEngine.GameObject);
@@ -1714,8 +1714,8 @@ public class Orrery_LightBeam : uScriptLogic
     private void Relay_Connection_0()
     {
         // Only the AllOK case counts as a match. WrongState, WrongObject and any other result take
-        // the False path. Both paths finish in Relay_Connection_110, so the comparison only
-        // decides whether node 1 receives true before the reset.
+        // the False path. Both paths go through the reset in Relay_Connection_110, and a match
+        // then gives node 1 and LightEnabled true.
         switch ( logic_CompareInventoryItemAndState_CompareInventoryItemAndState_10.In(logic_CompareInventoryItemAndState_InvObject_10, logic_CompareInventoryItemAndState_CorrectObject_10, logic_CompareInventoryItemAndState_State_10) )
         {
             case CompareInventoryItemAndState.Cases.AllOK:
@@ -1728,12 +1728,12 @@ public class Orrery_LightBeam : uScriptLogic
     }
     private void Relay_True_1()
     {
-        // True is written here and passed to node 1, then Relay_Connection_110 overwrites the same
-        // target with false. When this method returns, true is never the value left stored in the
-        // node's target.
+        // The reset comes first, so the true written after it is what node 1 and LightEnabled
+        // keep.
+        Relay_Connection_110();
         logic_uScriptAct_SetBool_Target_1 = true;
         logic_uScriptAct_SetBool_Out_1 = logic_uScriptAct_SetBool_uScriptAct_SetBool_1.In(logic_uScriptAct_SetBool_Target_1);
-        Relay_Connection_110();
+        LightEnabled = logic_uScriptAct_SetBool_Target_1;
     }
     private void Relay_False_1()
     {
@@ -2186,15 +2186,12 @@ public class Orrery_LightBeam : uScriptLogic
         logic_SaveProgressAndCheckpointAction_Out_109 = logic_SaveProgressAndCheckpointAction_SaveProgressAndCheckpointAction_109.In(logic_SaveProgressAndCheckpointAction_Checkpoint_109);
     }
     /// <summary>
-    /// Every path that EnableLight starts ends here, whether comparison 10 matched or not, and
-    /// Relay_Close_100 ends here too. So after any of them returns, LightEnabled is false and the
-    /// last value given to SetBool node 1 is false.
+    /// Every path that EnableLight starts goes through this reset, whether comparison 10 matched or
+    /// not, and Relay_Close_100 ends here. It gives SetBool node 1 and LightEnabled false; only a
+    /// match writes true after it.
     /// </summary>
     private void Relay_Connection_110()
     {
-        // This write to the SetBool target comes after the true written in Relay_True_1, so on the
-        // matching path node 1 gets true and then false within the same call. Reordering these
-        // steps would leave a different value behind.
         logic_uScriptAct_SetBool_Target_1 = false;
         logic_uScriptAct_SetBool_Out_1 = logic_uScriptAct_SetBool_uScriptAct_SetBool_1.In(logic_uScriptAct_SetBool_Target_1);
         LightEnabled = false;

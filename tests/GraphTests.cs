@@ -456,7 +456,7 @@ public class GraphTests : GameTest
 	}
 
 	[Fact]
-	public void ADropOnTheReceiverRunsComparison10AndResetsTheLight()
+	public void ADropOnTheReceiverRunsComparison10AndEnableLightLightsOnlyTheRightItem()
 	{
 		GameObject keyhole = Box( "Keyhole", Vector3.zero, Vector3.one );
 		InventoryDroppedOnReceiverEvent receiver = keyhole.AddComponent<InventoryDroppedOnReceiverEvent>();
@@ -464,10 +464,15 @@ public class GraphTests : GameTest
 		Orrery_LightBeam_Component component = Make( "Orrery", Vector3.zero ).AddComponent<Orrery_LightBeam_Component>();
 		Set( component.uScript, "local_13_UnityEngine_GameObject", keyhole );
 		Set( component.uScript, "logic_CompareInventoryItemAndState_CorrectObject_10", lens.gameObject );
-		component.LightEnabled = true;
 		Host.Step();
 
 		receiver.ItemDropped( lens );
+		component.uScript.EnableLight();
+		Assert.True( component.uScript.LightEnabled );
+
+		receiver.ItemDropped( InventoryTests.Item( "Key" ) );
+		Assert.False( component.uScript.LightEnabled );
+		component.uScript.EnableLight();
 		Assert.False( component.uScript.LightEnabled );
 	}
 
