@@ -119,15 +119,16 @@ public partial class TouchInterface : MonoBehaviour {
 
 	void OnDestroy()
 	{
+		// Marked before they end, because OnTouchEnd removes them from TouchArray.
+		foreach( var touch in TouchArray )
+		{
+			touch.invalid = true;
+		}
+
 		// Iterates backwards because OnTouchEnd removes from TouchArray.
 		for( int t = TouchArray.Count - 1 ; t >= 0 ; --t )
 		{
 			OnTouchEnd( TouchArray[ t ] );
-		}
-
-		foreach( var touch in TouchArray )
-		{
-			touch.invalid = true;
 		}
 	}
 }

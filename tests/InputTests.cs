@@ -140,6 +140,24 @@ public class InputTests : GameTest
 	}
 
 	[Fact]
+	public void TheTouchesOfADestroyedInterfaceMakeRoomForANewOne()
+	{
+		MainCamera( false );
+		TouchMan<ControlManagerIOS>();
+		TouchInterface lid = Touchable( "Lid", Vector3.zero );
+		Touchable( "Drawer", new Vector3( 3, 0, 0 ) );
+		Touch[] held = { T( 1, TouchPhase.Began ), T( 2, TouchPhase.Began ), T( 3, TouchPhase.Began ), T( 4, TouchPhase.Began ), T( 5, TouchPhase.Began ) };
+		Touches( held );
+
+		Object.Destroy( lid );
+		for( int c = 0; c < 5; ++c ) held[ c ].phase = TouchPhase.Stationary;
+		Touches( held[ 0 ], held[ 1 ], held[ 2 ], held[ 3 ], held[ 4 ], T( 6, TouchPhase.Began, 711 ) );
+		Touches( held[ 0 ], held[ 1 ], held[ 2 ], held[ 3 ], held[ 4 ], T( 6, TouchPhase.Moved, 720 ) );
+
+		Assert.Equal( new[] { "Drawer start 6", "Drawer move 6" }, Calls.FindAll( call => call.StartsWith( "Drawer" ) ) );
+	}
+
+	[Fact]
 	public void AHijackTakesEveryPositionUntilPauseDropsItAndTheTouches()
 	{
 		MainCamera( false );
