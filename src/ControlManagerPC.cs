@@ -64,8 +64,10 @@ public class ControlManagerPC : ControlManagerBase
 		{
 			Vector2 position = Input.mousePosition;
 
-			// ID 66 ends at the cursor and ID 67 at the top-left offset.
-			EndTouch( position, 66 );
+			// ID 66 ends at the cursor; in a fake pinch, at the top-left offset, and 67 at the
+			// bottom-right.
+			if( !FakingMultiTouch )
+				EndTouch( position, 66 );
 			
 			if( FakingMultiTouch )
 			{
@@ -79,7 +81,8 @@ public class ControlManagerPC : ControlManagerBase
 				Vector2 bottomRight = new Vector2( position.x + offset / Denominator,
 												   position.y - offset / Denominator );
 				
-				EndTouch( topLeft, 67 );
+				EndTouch( topLeft, 66 );
+				EndTouch( bottomRight, 67 );
 			}
 		}
 		else if( Input.GetMouseButton( 0 ) )

@@ -2429,12 +2429,11 @@ public class WhiteBoxMain : uScriptLogic
             {
                 return;
             }
-            // A wrong object shows both text actions 102 and 109.
+            // A wrong object shows text action 102.
             if (true == logic_CompareInventoryItemAndState_WrongObject_99)
             {
                 {
                     Relay_In_102();
-                    Relay_In_109();
                 }
                 return;
             }
