@@ -205,7 +205,8 @@ public class InventoryPanel : MonoBehaviour
 	}
 	
 	/// <summary>
-	/// Flashes the first item with this name; unknown names do nothing.
+	/// Flashes the slot of the first item with this name; unknown names and items out of view do
+	/// nothing.
 	/// </summary>
 	public void FlashItem(string name)
 	{
@@ -224,10 +225,11 @@ public class InventoryPanel : MonoBehaviour
 				}
 			}
 			
-			if( index != -1 )
+			// Only an item in view has a slot, at its place from TopItemIndex. The Flash object is
+			// the slot's own child.
+			if( index >= TopItemIndex && index < TopItemIndex + Slots.Count )
 			{
-				// Slots must line up with Items by index. The Flash object is the slot's own child.
-				GameObject flashObj = Slots[ index ].transform.FindChild( "Flash" ).gameObject;
+				GameObject flashObj = Slots[ index - TopItemIndex ].transform.FindChild( "Flash" ).gameObject;
 				flashObj.GetComponent<Animation>().Play();
 			}
 		}

@@ -155,21 +155,24 @@ public class InventoryTests : GameTest
 	}
 
 	[Fact]
-	public void FlashingAnItemPlaysTheFlashAndAnUnknownNameDoesNothing()
+	public void FlashingAnItemPlaysItsSlotsFlashAndAnUnknownNameOrAnItemOutOfViewDoesNothing()
 	{
 		HudManager hud = BuildHud();
 		Host.Step();
 		InventoryManager.Instance.AddItem( Item( "Key" ) );
 		InventoryManager.Instance.AddItem( Item( "Lens" ) );
-		Animation key = GameObject.Find( "Hud/InvPanel/Slot0/Flash" ).GetComponent<Animation>();
-		Animation lens = GameObject.Find( "Hud/InvPanel/Slot1/Flash" ).GetComponent<Animation>();
+		InventoryManager.Instance.AddItem( Item( "Goggles" ) );
+		Animation first = GameObject.Find( "Hud/InvPanel/Slot0/Flash" ).GetComponent<Animation>();
+		Animation second = GameObject.Find( "Hud/InvPanel/Slot1/Flash" ).GetComponent<Animation>();
 
+		hud.FlashInventoryItem( "Stone" );
 		hud.FlashInventoryItem( "Goggles" );
-		Assert.False( key.isPlaying || lens.isPlaying );
+		Assert.False( first.isPlaying || second.isPlaying );
 
+		hud.InvPanel.InvDownPressed( null );
 		hud.FlashInventoryItem( "Lens" );
-		Assert.True( lens.isPlaying );
-		Assert.False( key.isPlaying );
+		Assert.True( first.isPlaying );
+		Assert.False( second.isPlaying );
 	}
 
 	[Fact]
