@@ -21,7 +21,7 @@ public class Orrery_LightBeam : uScriptLogic
     /// EnableLight and Relay_Connection_110 both set this field to false, and Relay_True_1 sets it
     /// to true. It is public, so other components can read it.
     /// </summary>
-    public bool LightEnabled = (bool)false;
+    public bool LightEnabled = false;
     private UnityEngine.GameObject local_12_UnityEngine_GameObject = default(UnityEngine.GameObject);
     private UnityEngine.GameObject local_12_UnityEngine_GameObject_previous = null;
     private UnityEngine.GameObject local_13_UnityEngine_GameObject = default(UnityEngine.GameObject);
@@ -187,16 +187,16 @@ public class Orrery_LightBeam : uScriptLogic
     /// These are the target and result of SetBool node 1. Relay_True_1 and Relay_Connection_110
     /// both write the target.
     /// </summary>
-    private bool logic_uScriptAct_SetBool_Target_1 = (bool)false;
-    private bool logic_uScriptAct_SetBool_Out_1 = (bool)false;
+    private bool logic_uScriptAct_SetBool_Target_1 = false;
+    private bool logic_uScriptAct_SetBool_Out_1 = false;
     // pointer to script instanced logic
     private ToggleVisibility logic_ToggleVisibility_ToggleVisibility_5 = new ToggleVisibility();
     private UnityEngine.GameObject[] logic_ToggleVisibility_Target_5 = new UnityEngine.GameObject[] {};
-    private bool logic_ToggleVisibility_Out_5 = (bool)false;
+    private bool logic_ToggleVisibility_Out_5 = false;
     // pointer to script instanced logic
     private RemoveFromInventoryAction logic_RemoveFromInventoryAction_RemoveFromInventoryAction_8 = new RemoveFromInventoryAction();
     private UnityEngine.GameObject[] logic_RemoveFromInventoryAction_Target_8 = new UnityEngine.GameObject[] {};
-    private bool logic_RemoveFromInventoryAction_Out_8 = (bool)false;
+    private bool logic_RemoveFromInventoryAction_Out_8 = false;
     // pointer to script instanced logic
     private SetPuzzleStateAction logic_SetPuzzleStateAction_SetPuzzleStateAction_9 = new SetPuzzleStateAction();
     private UnityEngine.GameObject[] logic_SetPuzzleStateAction_Target_9 = new UnityEngine.GameObject[] {};
@@ -205,7 +205,7 @@ public class Orrery_LightBeam : uScriptLogic
     /// 111; On for 114.
     /// </summary>
     private PuzzleItemBase.PuzzleStates logic_SetPuzzleStateAction_State_9 = PuzzleItemBase.PuzzleStates.Solved;
-    private bool logic_SetPuzzleStateAction_Out_9 = (bool)false;
+    private bool logic_SetPuzzleStateAction_Out_9 = false;
     // pointer to script instanced logic
     private CompareInventoryItemAndState logic_CompareInventoryItemAndState_CompareInventoryItemAndState_10 = new CompareInventoryItemAndState();
     /// <summary>
@@ -215,100 +215,100 @@ public class Orrery_LightBeam : uScriptLogic
     private UnityEngine.GameObject logic_CompareInventoryItemAndState_InvObject_10 = default(UnityEngine.GameObject);
     private UnityEngine.GameObject logic_CompareInventoryItemAndState_CorrectObject_10 = default(UnityEngine.GameObject);
     private string logic_CompareInventoryItemAndState_State_10 = @"";
-    private bool logic_CompareInventoryItemAndState_AllOK_10 = (bool)false;
-    private bool logic_CompareInventoryItemAndState_WrongState_10 = (bool)false;
-    private bool logic_CompareInventoryItemAndState_WrongObject_10 = (bool)false;
+    private bool logic_CompareInventoryItemAndState_AllOK_10 = false;
+    private bool logic_CompareInventoryItemAndState_WrongState_10 = false;
+    private bool logic_CompareInventoryItemAndState_WrongObject_10 = false;
     // pointer to script instanced logic
     private ToggleVisibility logic_ToggleVisibility_ToggleVisibility_16 = new ToggleVisibility();
     private UnityEngine.GameObject[] logic_ToggleVisibility_Target_16 = new UnityEngine.GameObject[] {};
-    private bool logic_ToggleVisibility_Out_16 = (bool)false;
+    private bool logic_ToggleVisibility_Out_16 = false;
     // pointer to script instanced logic
     private ToggleVisibility logic_ToggleVisibility_ToggleVisibility_17 = new ToggleVisibility();
     private UnityEngine.GameObject[] logic_ToggleVisibility_Target_17 = new UnityEngine.GameObject[] {};
-    private bool logic_ToggleVisibility_Out_17 = (bool)false;
+    private bool logic_ToggleVisibility_Out_17 = false;
     // pointer to script instanced logic
     private PlaySavedAnimationAction logic_PlaySavedAnimationAction_PlaySavedAnimationAction_20 = new PlaySavedAnimationAction();
     private UnityEngine.GameObject[] logic_PlaySavedAnimationAction_Target_20 = new UnityEngine.GameObject[] {};
     private string logic_PlaySavedAnimationAction_Animation_20 = @"";
     private float logic_PlaySavedAnimationAction_SpeedFactor_20 = (float)1.0;
     private UnityEngine.WrapMode logic_PlaySavedAnimationAction_AnimWrapMode_20 = WrapMode.Loop;
-    private bool logic_PlaySavedAnimationAction_StopOtherAnimations_20 = (bool)false;
+    private bool logic_PlaySavedAnimationAction_StopOtherAnimations_20 = false;
     /// <summary>
     /// BlockInput is true only for animation nodes 20, 27 and 31. Every other animation node leaves
     /// input unblocked.
     /// </summary>
-    private bool logic_PlaySavedAnimationAction_BlockInput_20 = (bool)true;
-    private bool logic_PlaySavedAnimationAction_Out_20 = (bool)false;
+    private bool logic_PlaySavedAnimationAction_BlockInput_20 = true;
+    private bool logic_PlaySavedAnimationAction_Out_20 = false;
     // pointer to script instanced logic
     private SetPuzzleStateAction logic_SetPuzzleStateAction_SetPuzzleStateAction_22 = new SetPuzzleStateAction();
     private UnityEngine.GameObject[] logic_SetPuzzleStateAction_Target_22 = new UnityEngine.GameObject[] {};
     private PuzzleItemBase.PuzzleStates logic_SetPuzzleStateAction_State_22 = PuzzleItemBase.PuzzleStates.Off;
-    private bool logic_SetPuzzleStateAction_Out_22 = (bool)false;
+    private bool logic_SetPuzzleStateAction_Out_22 = false;
     // pointer to script instanced logic
     private PlaySavedAnimationAction logic_PlaySavedAnimationAction_PlaySavedAnimationAction_27 = new PlaySavedAnimationAction();
     private UnityEngine.GameObject[] logic_PlaySavedAnimationAction_Target_27 = new UnityEngine.GameObject[] {};
     private string logic_PlaySavedAnimationAction_Animation_27 = @"";
     private float logic_PlaySavedAnimationAction_SpeedFactor_27 = (float)1.0;
     private UnityEngine.WrapMode logic_PlaySavedAnimationAction_AnimWrapMode_27 = WrapMode.Loop;
-    private bool logic_PlaySavedAnimationAction_StopOtherAnimations_27 = (bool)false;
-    private bool logic_PlaySavedAnimationAction_BlockInput_27 = (bool)true;
-    private bool logic_PlaySavedAnimationAction_Out_27 = (bool)false;
+    private bool logic_PlaySavedAnimationAction_StopOtherAnimations_27 = false;
+    private bool logic_PlaySavedAnimationAction_BlockInput_27 = true;
+    private bool logic_PlaySavedAnimationAction_Out_27 = false;
     // pointer to script instanced logic
     private ToggleVisibility logic_ToggleVisibility_ToggleVisibility_28 = new ToggleVisibility();
     private UnityEngine.GameObject[] logic_ToggleVisibility_Target_28 = new UnityEngine.GameObject[] {};
-    private bool logic_ToggleVisibility_Out_28 = (bool)false;
+    private bool logic_ToggleVisibility_Out_28 = false;
     // pointer to script instanced logic
     private PlaySavedAnimationAction logic_PlaySavedAnimationAction_PlaySavedAnimationAction_31 = new PlaySavedAnimationAction();
     private UnityEngine.GameObject[] logic_PlaySavedAnimationAction_Target_31 = new UnityEngine.GameObject[] {};
     private string logic_PlaySavedAnimationAction_Animation_31 = @"";
     private float logic_PlaySavedAnimationAction_SpeedFactor_31 = (float)1.0;
     private UnityEngine.WrapMode logic_PlaySavedAnimationAction_AnimWrapMode_31 = WrapMode.Loop;
-    private bool logic_PlaySavedAnimationAction_StopOtherAnimations_31 = (bool)false;
-    private bool logic_PlaySavedAnimationAction_BlockInput_31 = (bool)true;
-    private bool logic_PlaySavedAnimationAction_Out_31 = (bool)false;
+    private bool logic_PlaySavedAnimationAction_StopOtherAnimations_31 = false;
+    private bool logic_PlaySavedAnimationAction_BlockInput_31 = true;
+    private bool logic_PlaySavedAnimationAction_Out_31 = false;
     // pointer to script instanced logic
     private ToggleVisibility logic_ToggleVisibility_ToggleVisibility_34 = new ToggleVisibility();
     private UnityEngine.GameObject[] logic_ToggleVisibility_Target_34 = new UnityEngine.GameObject[] {};
-    private bool logic_ToggleVisibility_Out_34 = (bool)false;
+    private bool logic_ToggleVisibility_Out_34 = false;
     // pointer to script instanced logic
     private SetPuzzleStateAction logic_SetPuzzleStateAction_SetPuzzleStateAction_35 = new SetPuzzleStateAction();
     private UnityEngine.GameObject[] logic_SetPuzzleStateAction_Target_35 = new UnityEngine.GameObject[] {};
     private PuzzleItemBase.PuzzleStates logic_SetPuzzleStateAction_State_35 = PuzzleItemBase.PuzzleStates.Solved;
-    private bool logic_SetPuzzleStateAction_Out_35 = (bool)false;
+    private bool logic_SetPuzzleStateAction_Out_35 = false;
     //set to persist field for FriendlyName = "", in order to expose it to Unity-Editor
     public Orrery_Timer Orrery_Timer = default(Orrery_Timer);
     // pointer to script instanced logic
-    private bool logic_Orrery_Timer_DrivenDelay_38_37 = (bool)false;
+    private bool logic_Orrery_Timer_DrivenDelay_38_37 = false;
     // pointer to script instanced logic
     private SetPuzzleStateAction logic_SetPuzzleStateAction_SetPuzzleStateAction_42 = new SetPuzzleStateAction();
     private UnityEngine.GameObject[] logic_SetPuzzleStateAction_Target_42 = new UnityEngine.GameObject[] {};
     private PuzzleItemBase.PuzzleStates logic_SetPuzzleStateAction_State_42 = PuzzleItemBase.PuzzleStates.Off;
-    private bool logic_SetPuzzleStateAction_Out_42 = (bool)false;
+    private bool logic_SetPuzzleStateAction_Out_42 = false;
     // pointer to script instanced logic
     private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_43 = new uScriptAct_Delay( );
     /// <summary>
     /// Delay durations in seconds: 43 is 1.8; 49, 158, 180 and 187 are 2.0; 55 and 159 are 0.2.
     /// </summary>
     private float logic_uScriptAct_Delay_Duration_43 = (float)1.8;
-    private bool logic_uScriptAct_Delay_Immediate_43 = (bool)false;
-    private bool logic_uScriptAct_Delay_AfterDelay_43 = (bool)false;
-    private bool logic_uScriptAct_Delay_DrivenDelay_43 = (bool)false;
+    private bool logic_uScriptAct_Delay_Immediate_43 = false;
+    private bool logic_uScriptAct_Delay_AfterDelay_43 = false;
+    private bool logic_uScriptAct_Delay_DrivenDelay_43 = false;
     // pointer to script instanced logic
     private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_49 = new uScriptAct_Delay( );
     private float logic_uScriptAct_Delay_Duration_49 = (float)2.0;
-    private bool logic_uScriptAct_Delay_Immediate_49 = (bool)false;
-    private bool logic_uScriptAct_Delay_AfterDelay_49 = (bool)false;
-    private bool logic_uScriptAct_Delay_DrivenDelay_49 = (bool)false;
+    private bool logic_uScriptAct_Delay_Immediate_49 = false;
+    private bool logic_uScriptAct_Delay_AfterDelay_49 = false;
+    private bool logic_uScriptAct_Delay_DrivenDelay_49 = false;
     // pointer to script instanced logic
     private UnlockFaceAction logic_UnlockFaceAction_UnlockFaceAction_50 = new UnlockFaceAction();
     private UnityEngine.GameObject[] logic_UnlockFaceAction_Target_50 = new UnityEngine.GameObject[] {};
-    private bool logic_UnlockFaceAction_Out_50 = (bool)false;
+    private bool logic_UnlockFaceAction_Out_50 = false;
     // pointer to script instanced logic
     private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_55 = new uScriptAct_Delay( );
     private float logic_uScriptAct_Delay_Duration_55 = (float)0.2;
-    private bool logic_uScriptAct_Delay_Immediate_55 = (bool)false;
-    private bool logic_uScriptAct_Delay_AfterDelay_55 = (bool)false;
-    private bool logic_uScriptAct_Delay_DrivenDelay_55 = (bool)false;
+    private bool logic_uScriptAct_Delay_Immediate_55 = false;
+    private bool logic_uScriptAct_Delay_AfterDelay_55 = false;
+    private bool logic_uScriptAct_Delay_DrivenDelay_55 = false;
     // pointer to script instanced logic
     private PlaySavedAnimationAction logic_PlaySavedAnimationAction_PlaySavedAnimationAction_56 = new PlaySavedAnimationAction();
     private UnityEngine.GameObject[] logic_PlaySavedAnimationAction_Target_56 = new UnityEngine.GameObject[] {};
@@ -319,13 +319,13 @@ public class Orrery_LightBeam : uScriptLogic
     /// </summary>
     private float logic_PlaySavedAnimationAction_SpeedFactor_56 = (float)1.8;
     private UnityEngine.WrapMode logic_PlaySavedAnimationAction_AnimWrapMode_56 = WrapMode.Default;
-    private bool logic_PlaySavedAnimationAction_StopOtherAnimations_56 = (bool)false;
-    private bool logic_PlaySavedAnimationAction_BlockInput_56 = (bool)false;
-    private bool logic_PlaySavedAnimationAction_Out_56 = (bool)false;
+    private bool logic_PlaySavedAnimationAction_StopOtherAnimations_56 = false;
+    private bool logic_PlaySavedAnimationAction_BlockInput_56 = false;
+    private bool logic_PlaySavedAnimationAction_Out_56 = false;
     // pointer to script instanced logic
     private LockFaceAction logic_LockFaceAction_LockFaceAction_57 = new LockFaceAction();
     private UnityEngine.GameObject[] logic_LockFaceAction_Target_57 = new UnityEngine.GameObject[] {};
-    private bool logic_LockFaceAction_Out_57 = (bool)false;
+    private bool logic_LockFaceAction_Out_57 = false;
     // pointer to script instanced logic
     private uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_64 = new uScriptCon_CompareString( );
     private string logic_uScriptCon_CompareString_A_64 = @"";
@@ -334,67 +334,67 @@ public class Orrery_LightBeam : uScriptLogic
     /// Each test is an exact string against the stored event name.
     /// </summary>
     private string logic_uScriptCon_CompareString_B_64 = @"LightOn";
-    private bool logic_uScriptCon_CompareString_Same_64 = (bool)false;
-    private bool logic_uScriptCon_CompareString_Different_64 = (bool)false;
+    private bool logic_uScriptCon_CompareString_Same_64 = false;
+    private bool logic_uScriptCon_CompareString_Different_64 = false;
     // pointer to script instanced logic
     private uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_68 = new uScriptCon_CompareString( );
     private string logic_uScriptCon_CompareString_A_68 = @"";
     private string logic_uScriptCon_CompareString_B_68 = @"LightOff";
-    private bool logic_uScriptCon_CompareString_Same_68 = (bool)false;
-    private bool logic_uScriptCon_CompareString_Different_68 = (bool)false;
+    private bool logic_uScriptCon_CompareString_Same_68 = false;
+    private bool logic_uScriptCon_CompareString_Different_68 = false;
     // pointer to script instanced logic
     private ToggleVisibility logic_ToggleVisibility_ToggleVisibility_70 = new ToggleVisibility();
     private UnityEngine.GameObject[] logic_ToggleVisibility_Target_70 = new UnityEngine.GameObject[] {};
-    private bool logic_ToggleVisibility_Out_70 = (bool)false;
+    private bool logic_ToggleVisibility_Out_70 = false;
     // pointer to script instanced logic
     private uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_71 = new uScriptCon_CompareString( );
     private string logic_uScriptCon_CompareString_A_71 = @"";
     private string logic_uScriptCon_CompareString_B_71 = @"LightOn";
-    private bool logic_uScriptCon_CompareString_Same_71 = (bool)false;
-    private bool logic_uScriptCon_CompareString_Different_71 = (bool)false;
+    private bool logic_uScriptCon_CompareString_Same_71 = false;
+    private bool logic_uScriptCon_CompareString_Different_71 = false;
     // pointer to script instanced logic
     private uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_73 = new uScriptCon_CompareString( );
     private string logic_uScriptCon_CompareString_A_73 = @"";
     private string logic_uScriptCon_CompareString_B_73 = @"LightOff";
-    private bool logic_uScriptCon_CompareString_Same_73 = (bool)false;
-    private bool logic_uScriptCon_CompareString_Different_73 = (bool)false;
+    private bool logic_uScriptCon_CompareString_Same_73 = false;
+    private bool logic_uScriptCon_CompareString_Different_73 = false;
     // pointer to script instanced logic
     private uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_76 = new uScriptCon_CompareString( );
     private string logic_uScriptCon_CompareString_A_76 = @"";
     private string logic_uScriptCon_CompareString_B_76 = @"LightOn";
-    private bool logic_uScriptCon_CompareString_Same_76 = (bool)false;
-    private bool logic_uScriptCon_CompareString_Different_76 = (bool)false;
+    private bool logic_uScriptCon_CompareString_Same_76 = false;
+    private bool logic_uScriptCon_CompareString_Different_76 = false;
     // pointer to script instanced logic
     private uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_77 = new uScriptCon_CompareString( );
     private string logic_uScriptCon_CompareString_A_77 = @"";
     private string logic_uScriptCon_CompareString_B_77 = @"LightOff";
-    private bool logic_uScriptCon_CompareString_Same_77 = (bool)false;
-    private bool logic_uScriptCon_CompareString_Different_77 = (bool)false;
+    private bool logic_uScriptCon_CompareString_Same_77 = false;
+    private bool logic_uScriptCon_CompareString_Different_77 = false;
     // pointer to script instanced logic
     private SetPuzzleStateAction logic_SetPuzzleStateAction_SetPuzzleStateAction_81 = new SetPuzzleStateAction();
     private UnityEngine.GameObject[] logic_SetPuzzleStateAction_Target_81 = new UnityEngine.GameObject[] {};
     private PuzzleItemBase.PuzzleStates logic_SetPuzzleStateAction_State_81 = PuzzleItemBase.PuzzleStates.Solved;
-    private bool logic_SetPuzzleStateAction_Out_81 = (bool)false;
+    private bool logic_SetPuzzleStateAction_Out_81 = false;
     // pointer to script instanced logic
     private uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_83 = new uScriptCon_CompareString( );
     private string logic_uScriptCon_CompareString_A_83 = @"";
     private string logic_uScriptCon_CompareString_B_83 = @"LightOn";
-    private bool logic_uScriptCon_CompareString_Same_83 = (bool)false;
-    private bool logic_uScriptCon_CompareString_Different_83 = (bool)false;
+    private bool logic_uScriptCon_CompareString_Same_83 = false;
+    private bool logic_uScriptCon_CompareString_Different_83 = false;
     // pointer to script instanced logic
     private ToggleVisibility logic_ToggleVisibility_ToggleVisibility_85 = new ToggleVisibility();
     private UnityEngine.GameObject[] logic_ToggleVisibility_Target_85 = new UnityEngine.GameObject[] {};
-    private bool logic_ToggleVisibility_Out_85 = (bool)false;
+    private bool logic_ToggleVisibility_Out_85 = false;
     // pointer to script instanced logic
     private SetHintAvailableAction logic_SetHintAvailableAction_SetHintAvailableAction_93 = new SetHintAvailableAction();
     private UnityEngine.GameObject[] logic_SetHintAvailableAction_Targets_93 = new UnityEngine.GameObject[] {};
-    private bool logic_SetHintAvailableAction_Available_93 = (bool)true;
-    private bool logic_SetHintAvailableAction_Out_93 = (bool)false;
+    private bool logic_SetHintAvailableAction_Available_93 = true;
+    private bool logic_SetHintAvailableAction_Out_93 = false;
     // pointer to script instanced logic
     private SetPuzzleStateAction logic_SetPuzzleStateAction_SetPuzzleStateAction_95 = new SetPuzzleStateAction();
     private UnityEngine.GameObject[] logic_SetPuzzleStateAction_Target_95 = new UnityEngine.GameObject[] {};
     private PuzzleItemBase.PuzzleStates logic_SetPuzzleStateAction_State_95 = PuzzleItemBase.PuzzleStates.Off;
-    private bool logic_SetPuzzleStateAction_Out_95 = (bool)false;
+    private bool logic_SetPuzzleStateAction_Out_95 = false;
     // pointer to script instanced logic
     private SaveProgressAndCheckpointAction logic_SaveProgressAndCheckpointAction_SaveProgressAndCheckpointAction_102 = new SaveProgressAndCheckpointAction();
     /// <summary>
@@ -402,31 +402,31 @@ public class Orrery_LightBeam : uScriptLogic
     /// passed unchanged to the save action, so any code that looks them up must use the same text.
     /// </summary>
     private string logic_SaveProgressAndCheckpointAction_Checkpoint_102 = @"Orrery_Activated";
-    private bool logic_SaveProgressAndCheckpointAction_Out_102 = (bool)false;
+    private bool logic_SaveProgressAndCheckpointAction_Out_102 = false;
     // pointer to script instanced logic
     private SaveProgressAction logic_SaveProgressAction_SaveProgressAction_103 = new SaveProgressAction();
-    private bool logic_SaveProgressAction_Out_103 = (bool)false;
+    private bool logic_SaveProgressAction_Out_103 = false;
     // pointer to script instanced logic
     private SaveProgressAndCheckpointAction logic_SaveProgressAndCheckpointAction_SaveProgressAndCheckpointAction_104 = new SaveProgressAndCheckpointAction();
     private string logic_SaveProgressAndCheckpointAction_Checkpoint_104 = @"Orrery_LightBeam";
-    private bool logic_SaveProgressAndCheckpointAction_Out_104 = (bool)false;
+    private bool logic_SaveProgressAndCheckpointAction_Out_104 = false;
     // pointer to script instanced logic
     private SaveProgressAction logic_SaveProgressAction_SaveProgressAction_105 = new SaveProgressAction();
-    private bool logic_SaveProgressAction_Out_105 = (bool)false;
+    private bool logic_SaveProgressAction_Out_105 = false;
     // pointer to script instanced logic
     private SaveProgressAction logic_SaveProgressAction_SaveProgressAction_106 = new SaveProgressAction();
-    private bool logic_SaveProgressAction_Out_106 = (bool)false;
+    private bool logic_SaveProgressAction_Out_106 = false;
     // pointer to script instanced logic
     private SaveProgressAndCheckpointAction logic_SaveProgressAndCheckpointAction_SaveProgressAndCheckpointAction_107 = new SaveProgressAndCheckpointAction();
     private string logic_SaveProgressAndCheckpointAction_Checkpoint_107 = @"550_After_Orrery";
-    private bool logic_SaveProgressAndCheckpointAction_Out_107 = (bool)false;
+    private bool logic_SaveProgressAndCheckpointAction_Out_107 = false;
     // pointer to script instanced logic
     private SaveProgressAction logic_SaveProgressAction_SaveProgressAction_108 = new SaveProgressAction();
-    private bool logic_SaveProgressAction_Out_108 = (bool)false;
+    private bool logic_SaveProgressAction_Out_108 = false;
     // pointer to script instanced logic
     private SaveProgressAndCheckpointAction logic_SaveProgressAndCheckpointAction_SaveProgressAndCheckpointAction_109 = new SaveProgressAndCheckpointAction();
     private string logic_SaveProgressAndCheckpointAction_Checkpoint_109 = @"";
-    private bool logic_SaveProgressAndCheckpointAction_Out_109 = (bool)false;
+    private bool logic_SaveProgressAndCheckpointAction_Out_109 = false;
     // pointer to script instanced logic
     private SetPuzzleStateAction logic_SetPuzzleStateAction_SetPuzzleStateAction_111 = new SetPuzzleStateAction();
     private UnityEngine.GameObject[] logic_SetPuzzleStateAction_Target_111 = new UnityEngine.GameObject[] {};
@@ -434,12 +434,12 @@ public class Orrery_LightBeam : uScriptLogic
     /// Partial is what Relay_SolvedEvent_98 sets when the Distributor's solved event fires.
     /// </summary>
     private PuzzleItemBase.PuzzleStates logic_SetPuzzleStateAction_State_111 = PuzzleItemBase.PuzzleStates.Partial;
-    private bool logic_SetPuzzleStateAction_Out_111 = (bool)false;
+    private bool logic_SetPuzzleStateAction_Out_111 = false;
     // pointer to script instanced logic
     private SetPuzzleStateAction logic_SetPuzzleStateAction_SetPuzzleStateAction_114 = new SetPuzzleStateAction();
     private UnityEngine.GameObject[] logic_SetPuzzleStateAction_Target_114 = new UnityEngine.GameObject[] {};
     private PuzzleItemBase.PuzzleStates logic_SetPuzzleStateAction_State_114 = PuzzleItemBase.PuzzleStates.On;
-    private bool logic_SetPuzzleStateAction_Out_114 = (bool)false;
+    private bool logic_SetPuzzleStateAction_Out_114 = false;
     // pointer to script instanced logic
     private PlaySavedAnimationAction logic_PlaySavedAnimationAction_PlaySavedAnimationAction_118 = new PlaySavedAnimationAction();
     private UnityEngine.GameObject[] logic_PlaySavedAnimationAction_Target_118 = new UnityEngine.GameObject[] {};
@@ -450,111 +450,111 @@ public class Orrery_LightBeam : uScriptLogic
     private string logic_PlaySavedAnimationAction_Animation_118 = @"Orrery_Cause_Effect";
     private float logic_PlaySavedAnimationAction_SpeedFactor_118 = (float)1.0;
     private UnityEngine.WrapMode logic_PlaySavedAnimationAction_AnimWrapMode_118 = WrapMode.Loop;
-    private bool logic_PlaySavedAnimationAction_StopOtherAnimations_118 = (bool)false;
-    private bool logic_PlaySavedAnimationAction_BlockInput_118 = (bool)false;
-    private bool logic_PlaySavedAnimationAction_Out_118 = (bool)false;
+    private bool logic_PlaySavedAnimationAction_StopOtherAnimations_118 = false;
+    private bool logic_PlaySavedAnimationAction_BlockInput_118 = false;
+    private bool logic_PlaySavedAnimationAction_Out_118 = false;
     // pointer to script instanced logic
     private PlaySavedAnimationAction logic_PlaySavedAnimationAction_PlaySavedAnimationAction_119 = new PlaySavedAnimationAction();
     private UnityEngine.GameObject[] logic_PlaySavedAnimationAction_Target_119 = new UnityEngine.GameObject[] {};
     private string logic_PlaySavedAnimationAction_Animation_119 = @"Orrery_LightBeam_Visible";
     private float logic_PlaySavedAnimationAction_SpeedFactor_119 = (float)1.0;
     private UnityEngine.WrapMode logic_PlaySavedAnimationAction_AnimWrapMode_119 = WrapMode.Loop;
-    private bool logic_PlaySavedAnimationAction_StopOtherAnimations_119 = (bool)false;
-    private bool logic_PlaySavedAnimationAction_BlockInput_119 = (bool)false;
-    private bool logic_PlaySavedAnimationAction_Out_119 = (bool)false;
+    private bool logic_PlaySavedAnimationAction_StopOtherAnimations_119 = false;
+    private bool logic_PlaySavedAnimationAction_BlockInput_119 = false;
+    private bool logic_PlaySavedAnimationAction_Out_119 = false;
     // pointer to script instanced logic
     private ToggleVisibility logic_ToggleVisibility_ToggleVisibility_120 = new ToggleVisibility();
     private UnityEngine.GameObject[] logic_ToggleVisibility_Target_120 = new UnityEngine.GameObject[] {};
-    private bool logic_ToggleVisibility_Out_120 = (bool)false;
+    private bool logic_ToggleVisibility_Out_120 = false;
     // pointer to script instanced logic
     private ToggleVisibility logic_ToggleVisibility_ToggleVisibility_121 = new ToggleVisibility();
     private UnityEngine.GameObject[] logic_ToggleVisibility_Target_121 = new UnityEngine.GameObject[] {};
-    private bool logic_ToggleVisibility_Out_121 = (bool)false;
+    private bool logic_ToggleVisibility_Out_121 = false;
     // pointer to script instanced logic
     private PlaySavedAnimationAction logic_PlaySavedAnimationAction_PlaySavedAnimationAction_128 = new PlaySavedAnimationAction();
     private UnityEngine.GameObject[] logic_PlaySavedAnimationAction_Target_128 = new UnityEngine.GameObject[] {};
     private string logic_PlaySavedAnimationAction_Animation_128 = @"Orrery_Start_All";
     private float logic_PlaySavedAnimationAction_SpeedFactor_128 = (float)1.0;
     private UnityEngine.WrapMode logic_PlaySavedAnimationAction_AnimWrapMode_128 = WrapMode.Loop;
-    private bool logic_PlaySavedAnimationAction_StopOtherAnimations_128 = (bool)false;
-    private bool logic_PlaySavedAnimationAction_BlockInput_128 = (bool)false;
-    private bool logic_PlaySavedAnimationAction_Out_128 = (bool)false;
+    private bool logic_PlaySavedAnimationAction_StopOtherAnimations_128 = false;
+    private bool logic_PlaySavedAnimationAction_BlockInput_128 = false;
+    private bool logic_PlaySavedAnimationAction_Out_128 = false;
     // pointer to script instanced logic
     private PlaySavedAnimationAction logic_PlaySavedAnimationAction_PlaySavedAnimationAction_130 = new PlaySavedAnimationAction();
     private UnityEngine.GameObject[] logic_PlaySavedAnimationAction_Target_130 = new UnityEngine.GameObject[] {};
     private string logic_PlaySavedAnimationAction_Animation_130 = @"Orrery_Calibrate_01";
     private float logic_PlaySavedAnimationAction_SpeedFactor_130 = (float)1.0;
     private UnityEngine.WrapMode logic_PlaySavedAnimationAction_AnimWrapMode_130 = WrapMode.Loop;
-    private bool logic_PlaySavedAnimationAction_StopOtherAnimations_130 = (bool)false;
-    private bool logic_PlaySavedAnimationAction_BlockInput_130 = (bool)false;
-    private bool logic_PlaySavedAnimationAction_Out_130 = (bool)false;
+    private bool logic_PlaySavedAnimationAction_StopOtherAnimations_130 = false;
+    private bool logic_PlaySavedAnimationAction_BlockInput_130 = false;
+    private bool logic_PlaySavedAnimationAction_Out_130 = false;
     // pointer to script instanced logic
     private PlaySavedAnimationAction logic_PlaySavedAnimationAction_PlaySavedAnimationAction_131 = new PlaySavedAnimationAction();
     private UnityEngine.GameObject[] logic_PlaySavedAnimationAction_Target_131 = new UnityEngine.GameObject[] {};
     private string logic_PlaySavedAnimationAction_Animation_131 = @"Orrery_Calibrate_02";
     private float logic_PlaySavedAnimationAction_SpeedFactor_131 = (float)1.0;
     private UnityEngine.WrapMode logic_PlaySavedAnimationAction_AnimWrapMode_131 = WrapMode.Loop;
-    private bool logic_PlaySavedAnimationAction_StopOtherAnimations_131 = (bool)false;
-    private bool logic_PlaySavedAnimationAction_BlockInput_131 = (bool)false;
-    private bool logic_PlaySavedAnimationAction_Out_131 = (bool)false;
+    private bool logic_PlaySavedAnimationAction_StopOtherAnimations_131 = false;
+    private bool logic_PlaySavedAnimationAction_BlockInput_131 = false;
+    private bool logic_PlaySavedAnimationAction_Out_131 = false;
     // pointer to script instanced logic
     private PlaySavedAnimationAction logic_PlaySavedAnimationAction_PlaySavedAnimationAction_133 = new PlaySavedAnimationAction();
     private UnityEngine.GameObject[] logic_PlaySavedAnimationAction_Target_133 = new UnityEngine.GameObject[] {};
     private string logic_PlaySavedAnimationAction_Animation_133 = @"Orrery_Calibrate_03";
     private float logic_PlaySavedAnimationAction_SpeedFactor_133 = (float)1.0;
     private UnityEngine.WrapMode logic_PlaySavedAnimationAction_AnimWrapMode_133 = WrapMode.Loop;
-    private bool logic_PlaySavedAnimationAction_StopOtherAnimations_133 = (bool)false;
-    private bool logic_PlaySavedAnimationAction_BlockInput_133 = (bool)false;
-    private bool logic_PlaySavedAnimationAction_Out_133 = (bool)false;
+    private bool logic_PlaySavedAnimationAction_StopOtherAnimations_133 = false;
+    private bool logic_PlaySavedAnimationAction_BlockInput_133 = false;
+    private bool logic_PlaySavedAnimationAction_Out_133 = false;
     // pointer to script instanced logic
     private PlaySavedAnimationAction logic_PlaySavedAnimationAction_PlaySavedAnimationAction_135 = new PlaySavedAnimationAction();
     private UnityEngine.GameObject[] logic_PlaySavedAnimationAction_Target_135 = new UnityEngine.GameObject[] {};
     private string logic_PlaySavedAnimationAction_Animation_135 = @"Orrery_Calibrate_04";
     private float logic_PlaySavedAnimationAction_SpeedFactor_135 = (float)1.0;
     private UnityEngine.WrapMode logic_PlaySavedAnimationAction_AnimWrapMode_135 = WrapMode.Loop;
-    private bool logic_PlaySavedAnimationAction_StopOtherAnimations_135 = (bool)false;
-    private bool logic_PlaySavedAnimationAction_BlockInput_135 = (bool)false;
-    private bool logic_PlaySavedAnimationAction_Out_135 = (bool)false;
+    private bool logic_PlaySavedAnimationAction_StopOtherAnimations_135 = false;
+    private bool logic_PlaySavedAnimationAction_BlockInput_135 = false;
+    private bool logic_PlaySavedAnimationAction_Out_135 = false;
     // pointer to script instanced logic
     private PlaySavedAnimationAction logic_PlaySavedAnimationAction_PlaySavedAnimationAction_136 = new PlaySavedAnimationAction();
     private UnityEngine.GameObject[] logic_PlaySavedAnimationAction_Target_136 = new UnityEngine.GameObject[] {};
     private string logic_PlaySavedAnimationAction_Animation_136 = @"Orrery_Calibrate_Reset";
     private float logic_PlaySavedAnimationAction_SpeedFactor_136 = (float)1.0;
     private UnityEngine.WrapMode logic_PlaySavedAnimationAction_AnimWrapMode_136 = WrapMode.Loop;
-    private bool logic_PlaySavedAnimationAction_StopOtherAnimations_136 = (bool)false;
-    private bool logic_PlaySavedAnimationAction_BlockInput_136 = (bool)false;
-    private bool logic_PlaySavedAnimationAction_Out_136 = (bool)false;
+    private bool logic_PlaySavedAnimationAction_StopOtherAnimations_136 = false;
+    private bool logic_PlaySavedAnimationAction_BlockInput_136 = false;
+    private bool logic_PlaySavedAnimationAction_Out_136 = false;
     // pointer to script instanced logic
     private PlaySavedAnimationAction logic_PlaySavedAnimationAction_PlaySavedAnimationAction_139 = new PlaySavedAnimationAction();
     private UnityEngine.GameObject[] logic_PlaySavedAnimationAction_Target_139 = new UnityEngine.GameObject[] {};
     private string logic_PlaySavedAnimationAction_Animation_139 = @"Orrery_Stop_All";
     private float logic_PlaySavedAnimationAction_SpeedFactor_139 = (float)1.0;
     private UnityEngine.WrapMode logic_PlaySavedAnimationAction_AnimWrapMode_139 = WrapMode.Loop;
-    private bool logic_PlaySavedAnimationAction_StopOtherAnimations_139 = (bool)false;
-    private bool logic_PlaySavedAnimationAction_BlockInput_139 = (bool)false;
-    private bool logic_PlaySavedAnimationAction_Out_139 = (bool)false;
+    private bool logic_PlaySavedAnimationAction_StopOtherAnimations_139 = false;
+    private bool logic_PlaySavedAnimationAction_BlockInput_139 = false;
+    private bool logic_PlaySavedAnimationAction_Out_139 = false;
     // pointer to script instanced logic
     private PlaySavedAnimationAction logic_PlaySavedAnimationAction_PlaySavedAnimationAction_143 = new PlaySavedAnimationAction();
     private UnityEngine.GameObject[] logic_PlaySavedAnimationAction_Target_143 = new UnityEngine.GameObject[] {};
     private string logic_PlaySavedAnimationAction_Animation_143 = @"Orrery_Intro";
     private float logic_PlaySavedAnimationAction_SpeedFactor_143 = (float)1.0;
     private UnityEngine.WrapMode logic_PlaySavedAnimationAction_AnimWrapMode_143 = WrapMode.Loop;
-    private bool logic_PlaySavedAnimationAction_StopOtherAnimations_143 = (bool)false;
-    private bool logic_PlaySavedAnimationAction_BlockInput_143 = (bool)false;
-    private bool logic_PlaySavedAnimationAction_Out_143 = (bool)false;
+    private bool logic_PlaySavedAnimationAction_StopOtherAnimations_143 = false;
+    private bool logic_PlaySavedAnimationAction_BlockInput_143 = false;
+    private bool logic_PlaySavedAnimationAction_Out_143 = false;
     // pointer to script instanced logic
     private PlaySavedAnimationAction logic_PlaySavedAnimationAction_PlaySavedAnimationAction_144 = new PlaySavedAnimationAction();
     private UnityEngine.GameObject[] logic_PlaySavedAnimationAction_Target_144 = new UnityEngine.GameObject[] {};
     private string logic_PlaySavedAnimationAction_Animation_144 = @"Orrery_Open";
     private float logic_PlaySavedAnimationAction_SpeedFactor_144 = (float)1.0;
     private UnityEngine.WrapMode logic_PlaySavedAnimationAction_AnimWrapMode_144 = WrapMode.Loop;
-    private bool logic_PlaySavedAnimationAction_StopOtherAnimations_144 = (bool)false;
-    private bool logic_PlaySavedAnimationAction_BlockInput_144 = (bool)false;
-    private bool logic_PlaySavedAnimationAction_Out_144 = (bool)false;
+    private bool logic_PlaySavedAnimationAction_StopOtherAnimations_144 = false;
+    private bool logic_PlaySavedAnimationAction_BlockInput_144 = false;
+    private bool logic_PlaySavedAnimationAction_Out_144 = false;
     // pointer to script instanced logic
     private ToggleVisibility logic_ToggleVisibility_ToggleVisibility_145 = new ToggleVisibility();
     private UnityEngine.GameObject[] logic_ToggleVisibility_Target_145 = new UnityEngine.GameObject[] {};
-    private bool logic_ToggleVisibility_Out_145 = (bool)false;
+    private bool logic_ToggleVisibility_Out_145 = false;
     // pointer to script instanced logic
     private CompareInventoryItemAndState logic_CompareInventoryItemAndState_CompareInventoryItemAndState_147 = new CompareInventoryItemAndState();
     /// <summary>
@@ -568,29 +568,29 @@ public class Orrery_LightBeam : uScriptLogic
     /// passed unchanged, so it has to match the state name exactly.
     /// </summary>
     private string logic_CompareInventoryItemAndState_State_147 = @"On";
-    private bool logic_CompareInventoryItemAndState_AllOK_147 = (bool)false;
-    private bool logic_CompareInventoryItemAndState_WrongState_147 = (bool)false;
-    private bool logic_CompareInventoryItemAndState_WrongObject_147 = (bool)false;
+    private bool logic_CompareInventoryItemAndState_AllOK_147 = false;
+    private bool logic_CompareInventoryItemAndState_WrongState_147 = false;
+    private bool logic_CompareInventoryItemAndState_WrongObject_147 = false;
     // pointer to script instanced logic
     private RemoveFromInventoryAction logic_RemoveFromInventoryAction_RemoveFromInventoryAction_154 = new RemoveFromInventoryAction();
     private UnityEngine.GameObject[] logic_RemoveFromInventoryAction_Target_154 = new UnityEngine.GameObject[] {};
-    private bool logic_RemoveFromInventoryAction_Out_154 = (bool)false;
+    private bool logic_RemoveFromInventoryAction_Out_154 = false;
     // pointer to script instanced logic
     private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_158 = new uScriptAct_Delay( );
     private float logic_uScriptAct_Delay_Duration_158 = (float)2.0;
-    private bool logic_uScriptAct_Delay_Immediate_158 = (bool)false;
-    private bool logic_uScriptAct_Delay_AfterDelay_158 = (bool)false;
-    private bool logic_uScriptAct_Delay_DrivenDelay_158 = (bool)false;
+    private bool logic_uScriptAct_Delay_Immediate_158 = false;
+    private bool logic_uScriptAct_Delay_AfterDelay_158 = false;
+    private bool logic_uScriptAct_Delay_DrivenDelay_158 = false;
     // pointer to script instanced logic
     private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_159 = new uScriptAct_Delay( );
     private float logic_uScriptAct_Delay_Duration_159 = (float)0.2;
-    private bool logic_uScriptAct_Delay_Immediate_159 = (bool)false;
-    private bool logic_uScriptAct_Delay_AfterDelay_159 = (bool)false;
-    private bool logic_uScriptAct_Delay_DrivenDelay_159 = (bool)false;
+    private bool logic_uScriptAct_Delay_Immediate_159 = false;
+    private bool logic_uScriptAct_Delay_AfterDelay_159 = false;
+    private bool logic_uScriptAct_Delay_DrivenDelay_159 = false;
     // pointer to script instanced logic
     private ControlAudioSource logic_ControlAudioSource_ControlAudioSource_160 = new ControlAudioSource();
     private UnityEngine.AudioSource logic_ControlAudioSource_Source_160 = default(UnityEngine.AudioSource);
-    private bool logic_ControlAudioSource_Out_160 = (bool)false;
+    private bool logic_ControlAudioSource_Out_160 = false;
     // pointer to script instanced logic
     private PlaySavedAnimationAction logic_PlaySavedAnimationAction_PlaySavedAnimationAction_162 = new PlaySavedAnimationAction();
     private UnityEngine.GameObject[] logic_PlaySavedAnimationAction_Target_162 = new UnityEngine.GameObject[] {};
@@ -601,9 +601,9 @@ public class Orrery_LightBeam : uScriptLogic
     private string logic_PlaySavedAnimationAction_Animation_162 = @"IntroOpen_OrreryCircle";
     private float logic_PlaySavedAnimationAction_SpeedFactor_162 = (float)1.0;
     private UnityEngine.WrapMode logic_PlaySavedAnimationAction_AnimWrapMode_162 = WrapMode.Loop;
-    private bool logic_PlaySavedAnimationAction_StopOtherAnimations_162 = (bool)false;
-    private bool logic_PlaySavedAnimationAction_BlockInput_162 = (bool)false;
-    private bool logic_PlaySavedAnimationAction_Out_162 = (bool)false;
+    private bool logic_PlaySavedAnimationAction_StopOtherAnimations_162 = false;
+    private bool logic_PlaySavedAnimationAction_BlockInput_162 = false;
+    private bool logic_PlaySavedAnimationAction_Out_162 = false;
     // pointer to script instanced logic
     private uScriptAct_ToggleComponent logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_164 = new uScriptAct_ToggleComponent( );
     private UnityEngine.GameObject[] logic_uScriptAct_ToggleComponent_Target_164 = new UnityEngine.GameObject[] {};
@@ -636,93 +636,93 @@ public class Orrery_LightBeam : uScriptLogic
     /// </summary>
     private float logic_PlaySavedAnimationAction_SpeedFactor_167 = (float)-1.0;
     private UnityEngine.WrapMode logic_PlaySavedAnimationAction_AnimWrapMode_167 = WrapMode.Default;
-    private bool logic_PlaySavedAnimationAction_StopOtherAnimations_167 = (bool)false;
-    private bool logic_PlaySavedAnimationAction_BlockInput_167 = (bool)false;
-    private bool logic_PlaySavedAnimationAction_Out_167 = (bool)false;
+    private bool logic_PlaySavedAnimationAction_StopOtherAnimations_167 = false;
+    private bool logic_PlaySavedAnimationAction_BlockInput_167 = false;
+    private bool logic_PlaySavedAnimationAction_Out_167 = false;
     // pointer to script instanced logic
     private PlaySavedAnimationAction logic_PlaySavedAnimationAction_PlaySavedAnimationAction_170 = new PlaySavedAnimationAction();
     private UnityEngine.GameObject[] logic_PlaySavedAnimationAction_Target_170 = new UnityEngine.GameObject[] {};
     private string logic_PlaySavedAnimationAction_Animation_170 = @"Orrery_Hands_01";
     private float logic_PlaySavedAnimationAction_SpeedFactor_170 = (float)1.0;
     private UnityEngine.WrapMode logic_PlaySavedAnimationAction_AnimWrapMode_170 = WrapMode.Loop;
-    private bool logic_PlaySavedAnimationAction_StopOtherAnimations_170 = (bool)false;
-    private bool logic_PlaySavedAnimationAction_BlockInput_170 = (bool)false;
-    private bool logic_PlaySavedAnimationAction_Out_170 = (bool)false;
+    private bool logic_PlaySavedAnimationAction_StopOtherAnimations_170 = false;
+    private bool logic_PlaySavedAnimationAction_BlockInput_170 = false;
+    private bool logic_PlaySavedAnimationAction_Out_170 = false;
     // pointer to script instanced logic
     private PlaySavedAnimationAction logic_PlaySavedAnimationAction_PlaySavedAnimationAction_171 = new PlaySavedAnimationAction();
     private UnityEngine.GameObject[] logic_PlaySavedAnimationAction_Target_171 = new UnityEngine.GameObject[] {};
     private string logic_PlaySavedAnimationAction_Animation_171 = @"Orrery_Hands_02";
     private float logic_PlaySavedAnimationAction_SpeedFactor_171 = (float)1.0;
     private UnityEngine.WrapMode logic_PlaySavedAnimationAction_AnimWrapMode_171 = WrapMode.Loop;
-    private bool logic_PlaySavedAnimationAction_StopOtherAnimations_171 = (bool)false;
-    private bool logic_PlaySavedAnimationAction_BlockInput_171 = (bool)false;
-    private bool logic_PlaySavedAnimationAction_Out_171 = (bool)false;
+    private bool logic_PlaySavedAnimationAction_StopOtherAnimations_171 = false;
+    private bool logic_PlaySavedAnimationAction_BlockInput_171 = false;
+    private bool logic_PlaySavedAnimationAction_Out_171 = false;
     // pointer to script instanced logic
     private PlaySavedAnimationAction logic_PlaySavedAnimationAction_PlaySavedAnimationAction_175 = new PlaySavedAnimationAction();
     private UnityEngine.GameObject[] logic_PlaySavedAnimationAction_Target_175 = new UnityEngine.GameObject[] {};
     private string logic_PlaySavedAnimationAction_Animation_175 = @"Orrery_Mechanism_01";
     private float logic_PlaySavedAnimationAction_SpeedFactor_175 = (float)1.0;
     private UnityEngine.WrapMode logic_PlaySavedAnimationAction_AnimWrapMode_175 = WrapMode.Loop;
-    private bool logic_PlaySavedAnimationAction_StopOtherAnimations_175 = (bool)false;
-    private bool logic_PlaySavedAnimationAction_BlockInput_175 = (bool)false;
-    private bool logic_PlaySavedAnimationAction_Out_175 = (bool)false;
+    private bool logic_PlaySavedAnimationAction_StopOtherAnimations_175 = false;
+    private bool logic_PlaySavedAnimationAction_BlockInput_175 = false;
+    private bool logic_PlaySavedAnimationAction_Out_175 = false;
     // pointer to script instanced logic
     private PlaySavedAnimationAction logic_PlaySavedAnimationAction_PlaySavedAnimationAction_176 = new PlaySavedAnimationAction();
     private UnityEngine.GameObject[] logic_PlaySavedAnimationAction_Target_176 = new UnityEngine.GameObject[] {};
     private string logic_PlaySavedAnimationAction_Animation_176 = @"Orrery_Mechanism_02";
     private float logic_PlaySavedAnimationAction_SpeedFactor_176 = (float)1.0;
     private UnityEngine.WrapMode logic_PlaySavedAnimationAction_AnimWrapMode_176 = WrapMode.Loop;
-    private bool logic_PlaySavedAnimationAction_StopOtherAnimations_176 = (bool)false;
-    private bool logic_PlaySavedAnimationAction_BlockInput_176 = (bool)false;
-    private bool logic_PlaySavedAnimationAction_Out_176 = (bool)false;
+    private bool logic_PlaySavedAnimationAction_StopOtherAnimations_176 = false;
+    private bool logic_PlaySavedAnimationAction_BlockInput_176 = false;
+    private bool logic_PlaySavedAnimationAction_Out_176 = false;
     // pointer to script instanced logic
     private PlaySavedAnimationAction logic_PlaySavedAnimationAction_PlaySavedAnimationAction_178 = new PlaySavedAnimationAction();
     private UnityEngine.GameObject[] logic_PlaySavedAnimationAction_Target_178 = new UnityEngine.GameObject[] {};
     private string logic_PlaySavedAnimationAction_Animation_178 = @"Orrery_Mechanism_03";
     private float logic_PlaySavedAnimationAction_SpeedFactor_178 = (float)1.0;
     private UnityEngine.WrapMode logic_PlaySavedAnimationAction_AnimWrapMode_178 = WrapMode.Loop;
-    private bool logic_PlaySavedAnimationAction_StopOtherAnimations_178 = (bool)false;
-    private bool logic_PlaySavedAnimationAction_BlockInput_178 = (bool)false;
-    private bool logic_PlaySavedAnimationAction_Out_178 = (bool)false;
+    private bool logic_PlaySavedAnimationAction_StopOtherAnimations_178 = false;
+    private bool logic_PlaySavedAnimationAction_BlockInput_178 = false;
+    private bool logic_PlaySavedAnimationAction_Out_178 = false;
     // pointer to script instanced logic
     private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_180 = new uScriptAct_Delay( );
     private float logic_uScriptAct_Delay_Duration_180 = (float)2.0;
-    private bool logic_uScriptAct_Delay_Immediate_180 = (bool)false;
-    private bool logic_uScriptAct_Delay_AfterDelay_180 = (bool)false;
-    private bool logic_uScriptAct_Delay_DrivenDelay_180 = (bool)false;
+    private bool logic_uScriptAct_Delay_Immediate_180 = false;
+    private bool logic_uScriptAct_Delay_AfterDelay_180 = false;
+    private bool logic_uScriptAct_Delay_DrivenDelay_180 = false;
     // pointer to script instanced logic
     private PlaySavedAnimationAction logic_PlaySavedAnimationAction_PlaySavedAnimationAction_181 = new PlaySavedAnimationAction();
     private UnityEngine.GameObject[] logic_PlaySavedAnimationAction_Target_181 = new UnityEngine.GameObject[] {};
     private string logic_PlaySavedAnimationAction_Animation_181 = @"Orrery_Mechanism_04";
     private float logic_PlaySavedAnimationAction_SpeedFactor_181 = (float)1.0;
     private UnityEngine.WrapMode logic_PlaySavedAnimationAction_AnimWrapMode_181 = WrapMode.Loop;
-    private bool logic_PlaySavedAnimationAction_StopOtherAnimations_181 = (bool)false;
-    private bool logic_PlaySavedAnimationAction_BlockInput_181 = (bool)false;
-    private bool logic_PlaySavedAnimationAction_Out_181 = (bool)false;
+    private bool logic_PlaySavedAnimationAction_StopOtherAnimations_181 = false;
+    private bool logic_PlaySavedAnimationAction_BlockInput_181 = false;
+    private bool logic_PlaySavedAnimationAction_Out_181 = false;
     // pointer to script instanced logic
     private PlaySavedAnimationAction logic_PlaySavedAnimationAction_PlaySavedAnimationAction_182 = new PlaySavedAnimationAction();
     private UnityEngine.GameObject[] logic_PlaySavedAnimationAction_Target_182 = new UnityEngine.GameObject[] {};
     private string logic_PlaySavedAnimationAction_Animation_182 = @"Orrery_Mechanism_05";
     private float logic_PlaySavedAnimationAction_SpeedFactor_182 = (float)1.0;
     private UnityEngine.WrapMode logic_PlaySavedAnimationAction_AnimWrapMode_182 = WrapMode.Loop;
-    private bool logic_PlaySavedAnimationAction_StopOtherAnimations_182 = (bool)false;
-    private bool logic_PlaySavedAnimationAction_BlockInput_182 = (bool)false;
-    private bool logic_PlaySavedAnimationAction_Out_182 = (bool)false;
+    private bool logic_PlaySavedAnimationAction_StopOtherAnimations_182 = false;
+    private bool logic_PlaySavedAnimationAction_BlockInput_182 = false;
+    private bool logic_PlaySavedAnimationAction_Out_182 = false;
     // pointer to script instanced logic
     private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_187 = new uScriptAct_Delay( );
     private float logic_uScriptAct_Delay_Duration_187 = (float)2.0;
-    private bool logic_uScriptAct_Delay_Immediate_187 = (bool)false;
-    private bool logic_uScriptAct_Delay_AfterDelay_187 = (bool)false;
-    private bool logic_uScriptAct_Delay_DrivenDelay_187 = (bool)false;
+    private bool logic_uScriptAct_Delay_Immediate_187 = false;
+    private bool logic_uScriptAct_Delay_AfterDelay_187 = false;
+    private bool logic_uScriptAct_Delay_DrivenDelay_187 = false;
     // pointer to script instanced logic
     private PlaySavedAnimationAction logic_PlaySavedAnimationAction_PlaySavedAnimationAction_188 = new PlaySavedAnimationAction();
     private UnityEngine.GameObject[] logic_PlaySavedAnimationAction_Target_188 = new UnityEngine.GameObject[] {};
     private string logic_PlaySavedAnimationAction_Animation_188 = @"Orrery_Code";
     private float logic_PlaySavedAnimationAction_SpeedFactor_188 = (float)1.0;
     private UnityEngine.WrapMode logic_PlaySavedAnimationAction_AnimWrapMode_188 = WrapMode.Loop;
-    private bool logic_PlaySavedAnimationAction_StopOtherAnimations_188 = (bool)false;
-    private bool logic_PlaySavedAnimationAction_BlockInput_188 = (bool)false;
-    private bool logic_PlaySavedAnimationAction_Out_188 = (bool)false;
+    private bool logic_PlaySavedAnimationAction_StopOtherAnimations_188 = false;
+    private bool logic_PlaySavedAnimationAction_BlockInput_188 = false;
+    private bool logic_PlaySavedAnimationAction_Out_188 = false;
     /// <summary>
     /// These fields keep the last event arguments so the relays can read them after the handler has
     /// returned. A new event of the same kind overwrites them.
