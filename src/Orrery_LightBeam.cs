@@ -73,12 +73,12 @@ public class Orrery_LightBeam : uScriptLogic
     private UnityEngine.GameObject local_62_UnityEngine_GameObject = default(UnityEngine.GameObject);
     private UnityEngine.GameObject local_62_UnityEngine_GameObject_previous = null;
     private UnityEngine.Camera local_63_UnityEngine_Camera = default(UnityEngine.Camera);
-    private string local_65_System_String = (string)@"";
+    private string local_65_System_String = @"";
     private UnityEngine.GameObject local_67_UnityEngine_GameObject = default(UnityEngine.GameObject);
     private UnityEngine.GameObject local_67_UnityEngine_GameObject_previous = null;
     private UnityEngine.GameObject local_72_UnityEngine_GameObject = default(UnityEngine.GameObject);
     private UnityEngine.GameObject local_72_UnityEngine_GameObject_previous = null;
-    private string local_74_System_String = (string)@"";
+    private string local_74_System_String = @"";
     private UnityEngine.GameObject local_79_UnityEngine_GameObject = default(UnityEngine.GameObject);
     private UnityEngine.GameObject local_79_UnityEngine_GameObject_previous = null;
     private UnityEngine.GameObject local_80_UnityEngine_GameObject = default(UnityEngine.GameObject);
@@ -1408,7 +1408,7 @@ public class Orrery_LightBeam : uScriptLogic
         // The sender and the name are stored before the relay runs, because the relay reads the
         // name from the stored field.
         event_UnityEngine_GameObject_Sender_66 = (UnityEngine.GameObject)e.sender;
-        event_UnityEngine_GameObject_EventName_66 = (string)e.eventName;
+        event_UnityEngine_GameObject_EventName_66 = e.eventName;
         Relay_OnCustomEvent_66();
     }
     private void Instance_OnCustomEvent_78(object o, uScript_CustomEvent.CustomEventBoolArgs e)
@@ -1416,7 +1416,7 @@ public class Orrery_LightBeam : uScriptLogic
         // The sender and name go into fields separate from those of handler 66, but the relay
         // copies the name into the same comparison inputs that 66 uses.
         event_UnityEngine_GameObject_Sender_78 = (UnityEngine.GameObject)e.sender;
-        event_UnityEngine_GameObject_EventName_78 = (string)e.eventName;
+        event_UnityEngine_GameObject_EventName_78 = e.eventName;
         Relay_OnCustomEvent_78();
     }
     private void Instance_SolvedEvent_91(object o, System.EventArgs e)
@@ -2020,11 +2020,11 @@ public class Orrery_LightBeam : uScriptLogic
         // Both custom event handlers, 66 and 78, write into the same A inputs of comparisons 64,
         // 68, 76, 77 and 83. Those inputs therefore hold the name of the most recent custom event
         // from either source. Comparisons 71 and 73 are not written here.
-        logic_uScriptCon_CompareString_A_64 = (string)((object)(event_UnityEngine_GameObject_EventName_66));
-        logic_uScriptCon_CompareString_A_68 = (string)((object)(event_UnityEngine_GameObject_EventName_66));
-        logic_uScriptCon_CompareString_A_76 = (string)((object)(event_UnityEngine_GameObject_EventName_66));
-        logic_uScriptCon_CompareString_A_77 = (string)((object)(event_UnityEngine_GameObject_EventName_66));
-        logic_uScriptCon_CompareString_A_83 = (string)((object)(event_UnityEngine_GameObject_EventName_66));
+        logic_uScriptCon_CompareString_A_64 = event_UnityEngine_GameObject_EventName_66;
+        logic_uScriptCon_CompareString_A_68 = event_UnityEngine_GameObject_EventName_66;
+        logic_uScriptCon_CompareString_A_76 = event_UnityEngine_GameObject_EventName_66;
+        logic_uScriptCon_CompareString_A_77 = event_UnityEngine_GameObject_EventName_66;
+        logic_uScriptCon_CompareString_A_83 = event_UnityEngine_GameObject_EventName_66;
         // Only comparison 64, against "LightOn", runs at once. The other comparisons read the
         // stored name when their own relays run.
         Relay_In_64();
@@ -2075,11 +2075,11 @@ public class Orrery_LightBeam : uScriptLogic
         // These are the same assignments as in Relay_OnCustomEvent_66, using the name from the
         // second custom event source. If a comparison is added to or removed from one list, keep
         // the two lists in step, or the two sources will stop feeding the same inputs.
-        logic_uScriptCon_CompareString_A_64 = (string)((object)(event_UnityEngine_GameObject_EventName_78));
-        logic_uScriptCon_CompareString_A_68 = (string)((object)(event_UnityEngine_GameObject_EventName_78));
-        logic_uScriptCon_CompareString_A_76 = (string)((object)(event_UnityEngine_GameObject_EventName_78));
-        logic_uScriptCon_CompareString_A_77 = (string)((object)(event_UnityEngine_GameObject_EventName_78));
-        logic_uScriptCon_CompareString_A_83 = (string)((object)(event_UnityEngine_GameObject_EventName_78));
+        logic_uScriptCon_CompareString_A_64 = event_UnityEngine_GameObject_EventName_78;
+        logic_uScriptCon_CompareString_A_68 = event_UnityEngine_GameObject_EventName_78;
+        logic_uScriptCon_CompareString_A_76 = event_UnityEngine_GameObject_EventName_78;
+        logic_uScriptCon_CompareString_A_77 = event_UnityEngine_GameObject_EventName_78;
+        logic_uScriptCon_CompareString_A_83 = event_UnityEngine_GameObject_EventName_78;
         Relay_In_64();
     }
     private void Relay_In_81()
