@@ -780,7 +780,7 @@ public class Orrery_LightBeam : uScriptLogic
         if (null != local_12_UnityEngine_GameObject)
         {
             {
-                Component component = (Component)local_12_UnityEngine_GameObject.GetComponent(typeof(Detox_GameEventsListener));
+                Component component = local_12_UnityEngine_GameObject.GetComponent(typeof(Detox_GameEventsListener));
                 if (null != component)
                 {
                     {
@@ -803,7 +803,7 @@ public class Orrery_LightBeam : uScriptLogic
         if (null != local_13_UnityEngine_GameObject)
         {
             {
-                Component component = (Component)local_13_UnityEngine_GameObject.GetComponent(typeof(InventoryDroppedOnReceiverEvent));
+                Component component = local_13_UnityEngine_GameObject.GetComponent(typeof(InventoryDroppedOnReceiverEvent));
                 if (null != component)
                 {
                     {
@@ -823,7 +823,7 @@ public class Orrery_LightBeam : uScriptLogic
         if (null != local_14_UnityEngine_GameObject)
         {
             {
-                Component component = (Component)local_14_UnityEngine_GameObject.GetComponent(typeof(InventoryDroppedOnReceiverEvent));
+                Component component = local_14_UnityEngine_GameObject.GetComponent(typeof(InventoryDroppedOnReceiverEvent));
                 if (null != component)
                 {
                     {
@@ -840,7 +840,7 @@ public class Orrery_LightBeam : uScriptLogic
         if (null != local_25_UnityEngine_GameObject)
         {
             {
-                Component component = (Component)local_25_UnityEngine_GameObject.GetComponent(typeof(Detox_GameEventsListener));
+                Component component = local_25_UnityEngine_GameObject.GetComponent(typeof(Detox_GameEventsListener));
                 if (null != component)
                 {
                     {
@@ -857,7 +857,7 @@ public class Orrery_LightBeam : uScriptLogic
         if (null != local_38_UnityEngine_GameObject)
         {
             {
-                Component component = (Component)local_38_UnityEngine_GameObject.GetComponent(typeof(Detox_GameEventsListener));
+                Component component = local_38_UnityEngine_GameObject.GetComponent(typeof(Detox_GameEventsListener));
                 if (null != component)
                 {
                     {
@@ -874,7 +874,7 @@ public class Orrery_LightBeam : uScriptLogic
         if (null != local_51_UnityEngine_GameObject)
         {
             {
-                Component component = (Component)local_51_UnityEngine_GameObject.GetComponent(typeof(Detox_GameEventsListener));
+                Component component = local_51_UnityEngine_GameObject.GetComponent(typeof(Detox_GameEventsListener));
                 if (null != component)
                 {
                     {
@@ -891,7 +891,7 @@ public class Orrery_LightBeam : uScriptLogic
         if (null != local_72_UnityEngine_GameObject)
         {
             {
-                Component component = (Component)local_72_UnityEngine_GameObject.GetComponent(typeof(uScript_CustomEvent));
+                Component component = local_72_UnityEngine_GameObject.GetComponent(typeof(uScript_CustomEvent));
                 if (null != component)
                 {
                     {
@@ -908,7 +908,7 @@ public class Orrery_LightBeam : uScriptLogic
         if (null != local_67_UnityEngine_GameObject)
         {
             {
-                Component component = (Component)local_67_UnityEngine_GameObject.GetComponent(typeof(uScript_CustomEvent));
+                Component component = local_67_UnityEngine_GameObject.GetComponent(typeof(uScript_CustomEvent));
                 if (null != component)
                 {
                     {
@@ -925,7 +925,7 @@ public class Orrery_LightBeam : uScriptLogic
         if (null != local_89_UnityEngine_GameObject)
         {
             {
-                Component component = (Component)local_89_UnityEngine_GameObject.GetComponent(typeof(Detox_GameEventsListener));
+                Component component = local_89_UnityEngine_GameObject.GetComponent(typeof(Detox_GameEventsListener));
                 if (null != component)
                 {
                     {
@@ -942,7 +942,7 @@ public class Orrery_LightBeam : uScriptLogic
         if (null != local_96_UnityEngine_GameObject)
         {
             {
-                Component component = (Component)local_96_UnityEngine_GameObject.GetComponent(typeof(Detox_GameEventsListener));
+                Component component = local_96_UnityEngine_GameObject.GetComponent(typeof(Detox_GameEventsListener));
                 if (null != component)
                 {
                     {
@@ -961,7 +961,7 @@ public class Orrery_LightBeam : uScriptLogic
         if (null != local_155_UnityEngine_GameObject)
         {
             {
-                Component component = (Component)local_155_UnityEngine_GameObject.GetComponent(typeof(InventoryDroppedOnReceiverEvent));
+                Component component = local_155_UnityEngine_GameObject.GetComponent(typeof(InventoryDroppedOnReceiverEvent));
                 if (null != component)
                 {
                     {
@@ -1096,7 +1096,7 @@ public class Orrery_LightBeam : uScriptLogic
         if (null != local_12_UnityEngine_GameObject)
         {
             {
-                Component component = (Component)local_12_UnityEngine_GameObject.GetComponent(typeof(Detox_GameEventsListener));
+                Component component = local_12_UnityEngine_GameObject.GetComponent(typeof(Detox_GameEventsListener));
                 if (null != component)
                 {
                     {
@@ -1115,7 +1115,7 @@ public class Orrery_LightBeam : uScriptLogic
         if (null != local_13_UnityEngine_GameObject)
         {
             {
-                Component component = (Component)local_13_UnityEngine_GameObject.GetComponent(typeof(InventoryDroppedOnReceiverEvent));
+                Component component = local_13_UnityEngine_GameObject.GetComponent(typeof(InventoryDroppedOnReceiverEvent));
                 if (null != component)
                 {
                     {
@@ -1135,7 +1135,7 @@ public class Orrery_LightBeam : uScriptLogic
         if (null != local_14_UnityEngine_GameObject)
         {
             {
-                Component component = (Component)local_14_UnityEngine_GameObject.GetComponent(typeof(InventoryDroppedOnReceiverEvent));
+                Component component = local_14_UnityEngine_GameObject.GetComponent(typeof(InventoryDroppedOnReceiverEvent));
                 if (null != component)
                 {
                     {
@@ -1152,7 +1152,7 @@ public class Orrery_LightBeam : uScriptLogic
         if (null != local_25_UnityEngine_GameObject)
         {
             {
-                Component component = (Component)local_25_UnityEngine_GameObject.GetComponent(typeof(Detox_GameEventsListener));
+                Component component = local_25_UnityEngine_GameObject.GetComponent(typeof(Detox_GameEventsListener));
                 if (null != component)
                 {
                     {
@@ -1169,7 +1169,7 @@ public class Orrery_LightBeam : uScriptLogic
         if (null != local_38_UnityEngine_GameObject)
         {
             {
-                Component component = (Component)local_38_UnityEngine_GameObject.GetComponent(typeof(Detox_GameEventsListener));
+                Component component = local_38_UnityEngine_GameObject.GetComponent(typeof(Detox_GameEventsListener));
                 if (null != component)
                 {
                     {
@@ -1186,7 +1186,7 @@ public class Orrery_LightBeam : uScriptLogic
         if (null != local_51_UnityEngine_GameObject)
         {
             {
-                Component component = (Component)local_51_UnityEngine_GameObject.GetComponent(typeof(Detox_GameEventsListener));
+                Component component = local_51_UnityEngine_GameObject.GetComponent(typeof(Detox_GameEventsListener));
                 if (null != component)
                 {
                     {
@@ -1203,7 +1203,7 @@ public class Orrery_LightBeam : uScriptLogic
         if (null != local_72_UnityEngine_GameObject)
         {
             {
-                Component component = (Component)local_72_UnityEngine_GameObject.GetComponent(typeof(uScript_CustomEvent));
+                Component component = local_72_UnityEngine_GameObject.GetComponent(typeof(uScript_CustomEvent));
                 if (null != component)
                 {
                     {
@@ -1222,7 +1222,7 @@ public class Orrery_LightBeam : uScriptLogic
         if (null != local_67_UnityEngine_GameObject)
         {
             {
-                Component component = (Component)local_67_UnityEngine_GameObject.GetComponent(typeof(uScript_CustomEvent));
+                Component component = local_67_UnityEngine_GameObject.GetComponent(typeof(uScript_CustomEvent));
                 if (null != component)
                 {
                     {
@@ -1239,7 +1239,7 @@ public class Orrery_LightBeam : uScriptLogic
         if (null != local_89_UnityEngine_GameObject)
         {
             {
-                Component component = (Component)local_89_UnityEngine_GameObject.GetComponent(typeof(Detox_GameEventsListener));
+                Component component = local_89_UnityEngine_GameObject.GetComponent(typeof(Detox_GameEventsListener));
                 if (null != component)
                 {
                     {
@@ -1256,7 +1256,7 @@ public class Orrery_LightBeam : uScriptLogic
         if (null != local_96_UnityEngine_GameObject)
         {
             {
-                Component component = (Component)local_96_UnityEngine_GameObject.GetComponent(typeof(Detox_GameEventsListener));
+                Component component = local_96_UnityEngine_GameObject.GetComponent(typeof(Detox_GameEventsListener));
                 if (null != component)
                 {
                     {
@@ -1276,7 +1276,7 @@ public class Orrery_LightBeam : uScriptLogic
         if (null != local_155_UnityEngine_GameObject)
         {
             {
-                Component component = (Component)local_155_UnityEngine_GameObject.GetComponent(typeof(InventoryDroppedOnReceiverEvent));
+                Component component = local_155_UnityEngine_GameObject.GetComponent(typeof(InventoryDroppedOnReceiverEvent));
                 if (null != component)
                 {
                     {
