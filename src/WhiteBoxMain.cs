@@ -1635,9 +1635,9 @@ public class WhiteBoxMain : uScriptLogic
             // This delay is 0.4 s with Immediate false. Only the AfterDelay result of this In call
             // is checked here.
             logic_uScriptAct_Delay_Duration_7 = (System.Single)0.4;
-            logic_uScriptAct_Delay_Immediate_7 = (System.Boolean)false;
-            logic_uScriptAct_Delay_AfterDelay_7 = (System.Boolean)false;
-            logic_uScriptAct_Delay_DrivenDelay_7 = (System.Boolean)false;
+            logic_uScriptAct_Delay_Immediate_7 = false;
+            logic_uScriptAct_Delay_AfterDelay_7 = false;
+            logic_uScriptAct_Delay_DrivenDelay_7 = false;
             logic_uScriptAct_Delay_uScriptAct_Delay_7.In(logic_uScriptAct_Delay_Duration_7, logic_uScriptAct_Delay_Immediate_7, out logic_uScriptAct_Delay_AfterDelay_7, out logic_uScriptAct_Delay_DrivenDelay_7);
             if (true == logic_uScriptAct_Delay_AfterDelay_7)
             {
@@ -1657,9 +1657,9 @@ public class WhiteBoxMain : uScriptLogic
             // This delay is 1.5 s. When AfterDelay is reported, the Solved path for local_2 runs
             // through Relay_DrivenDelay_8.
             logic_uScriptAct_Delay_Duration_8 = (System.Single)1.5;
-            logic_uScriptAct_Delay_Immediate_8 = (System.Boolean)false;
-            logic_uScriptAct_Delay_AfterDelay_8 = (System.Boolean)false;
-            logic_uScriptAct_Delay_DrivenDelay_8 = (System.Boolean)false;
+            logic_uScriptAct_Delay_Immediate_8 = false;
+            logic_uScriptAct_Delay_AfterDelay_8 = false;
+            logic_uScriptAct_Delay_DrivenDelay_8 = false;
             logic_uScriptAct_Delay_uScriptAct_Delay_8.In(logic_uScriptAct_Delay_Duration_8, logic_uScriptAct_Delay_Immediate_8, out logic_uScriptAct_Delay_AfterDelay_8, out logic_uScriptAct_Delay_DrivenDelay_8);
             if (true == logic_uScriptAct_Delay_AfterDelay_8)
             {
@@ -1691,7 +1691,7 @@ public class WhiteBoxMain : uScriptLogic
             // A null or destroyed object gives an empty array, never an array holding null.
             // Unity's != counts a destroyed object as null. Suppress is false.
             logic_AddToInventoryAction_Target_10 = (UnityEngine.GameObject[])(local_46_UnityEngine_GameObject_previous != null ? new UnityEngine.GameObject[]{local_46_UnityEngine_GameObject_previous} : new UnityEngine.GameObject[]{});
-            logic_AddToInventoryAction_Suppress_10 = (System.Boolean)false;
+            logic_AddToInventoryAction_Suppress_10 = false;
             logic_AddToInventoryAction_AddToInventoryAction_10.In(logic_AddToInventoryAction_Target_10, logic_AddToInventoryAction_Suppress_10, out logic_AddToInventoryAction_Out_10);
         }
     }
@@ -1786,7 +1786,7 @@ public class WhiteBoxMain : uScriptLogic
             // This adds local_64_UnityEngine_GameObject_previous, or nothing when it is null, with
             // Suppress false. Relay_SolvedEvent_18 calls it after the toggle.
             logic_AddToInventoryAction_Target_20 = (UnityEngine.GameObject[])(local_64_UnityEngine_GameObject_previous != null ? new UnityEngine.GameObject[]{local_64_UnityEngine_GameObject_previous} : new UnityEngine.GameObject[]{});
-            logic_AddToInventoryAction_Suppress_20 = (System.Boolean)false;
+            logic_AddToInventoryAction_Suppress_20 = false;
             logic_AddToInventoryAction_AddToInventoryAction_20.In(logic_AddToInventoryAction_Target_20, logic_AddToInventoryAction_Suppress_20, out logic_AddToInventoryAction_Out_20);
         }
     }
@@ -1861,7 +1861,7 @@ public class WhiteBoxMain : uScriptLogic
             logic_uScriptAct_PlayAnimation_AnimWrapMode_25 = UnityEngine.WrapMode.ClampForever;
             // Other animations on the target are stopped. ClampForever keeps sampling the last
             // frame after the clip ends, so the cogs stay in their final pose.
-            logic_uScriptAct_PlayAnimation_StopOtherAnimations_25 = (System.Boolean)true;
+            logic_uScriptAct_PlayAnimation_StopOtherAnimations_25 = true;
             logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_25.In(logic_uScriptAct_PlayAnimation_Target_25, logic_uScriptAct_PlayAnimation_Animation_25, logic_uScriptAct_PlayAnimation_SpeedFactor_25, logic_uScriptAct_PlayAnimation_AnimWrapMode_25, logic_uScriptAct_PlayAnimation_StopOtherAnimations_25, out logic_uScriptAct_PlayAnimation_Out_25);
         }
     }
@@ -1913,7 +1913,7 @@ public class WhiteBoxMain : uScriptLogic
             logic_uScriptAct_PlayAnimation_Animation_28 = (System.String)"CogU_Cap_OpenWaterSink";
             logic_uScriptAct_PlayAnimation_SpeedFactor_28 = (System.Single)1;
             logic_uScriptAct_PlayAnimation_AnimWrapMode_28 = UnityEngine.WrapMode.Once;
-            logic_uScriptAct_PlayAnimation_StopOtherAnimations_28 = (System.Boolean)true;
+            logic_uScriptAct_PlayAnimation_StopOtherAnimations_28 = true;
             logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_28.In(logic_uScriptAct_PlayAnimation_Target_28, logic_uScriptAct_PlayAnimation_Animation_28, logic_uScriptAct_PlayAnimation_SpeedFactor_28, logic_uScriptAct_PlayAnimation_AnimWrapMode_28, logic_uScriptAct_PlayAnimation_StopOtherAnimations_28, out logic_uScriptAct_PlayAnimation_Out_28);
         }
     }
@@ -1976,19 +1976,19 @@ public class WhiteBoxMain : uScriptLogic
     void Relay_Toggle_42()
     {
         {
-            logic_uScriptAct_ToggleBool_Target_42 = (System.Boolean)local_SolvedCogsPart1_System_Boolean;
+            logic_uScriptAct_ToggleBool_Target_42 = local_SolvedCogsPart1_System_Boolean;
             logic_uScriptAct_ToggleBool_uScriptAct_ToggleBool_42.In(logic_uScriptAct_ToggleBool_Target_42, out logic_uScriptAct_ToggleBool_Result_42, out logic_uScriptAct_ToggleBool_Out_42);
             // The node returns the flipped value in Result, and this write-back is what actually
             // changes local_SolvedCogsPart1_System_Boolean. It starts false, so the first call
             // sets it to true.
-            local_SolvedCogsPart1_System_Boolean = (System.Boolean) logic_uScriptAct_ToggleBool_Result_42;
+            local_SolvedCogsPart1_System_Boolean = logic_uScriptAct_ToggleBool_Result_42;
         }
     }
 
     void Relay_In_43()
     {
         {
-            logic_uScriptCon_CompareBool_Bool_43 = (System.Boolean)local_SolvedCogsPart1_System_Boolean;
+            logic_uScriptCon_CompareBool_Bool_43 = local_SolvedCogsPart1_System_Boolean;
             logic_uScriptCon_CompareBool_uScriptCon_CompareBool_43.In(logic_uScriptCon_CompareBool_Bool_43, out logic_uScriptCon_CompareBool_True_43, out logic_uScriptCon_CompareBool_False_43);
             // Both branches set a puzzle item to Solved and differ only in the target. True uses
             // local_106_UnityEngine_GameObject_previous and false uses
@@ -2025,7 +2025,7 @@ public class WhiteBoxMain : uScriptLogic
             logic_uScriptAct_PlayAnimation_Animation_44 = (System.String)"CogU_KeyPart_Rotate";
             logic_uScriptAct_PlayAnimation_SpeedFactor_44 = (System.Single)1;
             logic_uScriptAct_PlayAnimation_AnimWrapMode_44 = UnityEngine.WrapMode.ClampForever;
-            logic_uScriptAct_PlayAnimation_StopOtherAnimations_44 = (System.Boolean)true;
+            logic_uScriptAct_PlayAnimation_StopOtherAnimations_44 = true;
             logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_44.In(logic_uScriptAct_PlayAnimation_Target_44, logic_uScriptAct_PlayAnimation_Animation_44, logic_uScriptAct_PlayAnimation_SpeedFactor_44, logic_uScriptAct_PlayAnimation_AnimWrapMode_44, logic_uScriptAct_PlayAnimation_StopOtherAnimations_44, out logic_uScriptAct_PlayAnimation_Out_44);
         }
     }
@@ -2035,9 +2035,9 @@ public class WhiteBoxMain : uScriptLogic
         {
             // This delay is 0.4 s, and only the AfterDelay result of this call is checked.
             logic_uScriptAct_Delay_Duration_54 = (System.Single)0.4;
-            logic_uScriptAct_Delay_Immediate_54 = (System.Boolean)false;
-            logic_uScriptAct_Delay_AfterDelay_54 = (System.Boolean)false;
-            logic_uScriptAct_Delay_DrivenDelay_54 = (System.Boolean)false;
+            logic_uScriptAct_Delay_Immediate_54 = false;
+            logic_uScriptAct_Delay_AfterDelay_54 = false;
+            logic_uScriptAct_Delay_DrivenDelay_54 = false;
             logic_uScriptAct_Delay_uScriptAct_Delay_54.In(logic_uScriptAct_Delay_Duration_54, logic_uScriptAct_Delay_Immediate_54, out logic_uScriptAct_Delay_AfterDelay_54, out logic_uScriptAct_Delay_DrivenDelay_54);
             if (true == logic_uScriptAct_Delay_AfterDelay_54)
             {
@@ -2057,9 +2057,9 @@ public class WhiteBoxMain : uScriptLogic
             // This delay is 1.5 s. When AfterDelay is reported, Relay_DrivenDelay_55 replays the
             // Solved sequence for local_14.
             logic_uScriptAct_Delay_Duration_55 = (System.Single)1.5;
-            logic_uScriptAct_Delay_Immediate_55 = (System.Boolean)false;
-            logic_uScriptAct_Delay_AfterDelay_55 = (System.Boolean)false;
-            logic_uScriptAct_Delay_DrivenDelay_55 = (System.Boolean)false;
+            logic_uScriptAct_Delay_Immediate_55 = false;
+            logic_uScriptAct_Delay_AfterDelay_55 = false;
+            logic_uScriptAct_Delay_DrivenDelay_55 = false;
             logic_uScriptAct_Delay_uScriptAct_Delay_55.In(logic_uScriptAct_Delay_Duration_55, logic_uScriptAct_Delay_Immediate_55, out logic_uScriptAct_Delay_AfterDelay_55, out logic_uScriptAct_Delay_DrivenDelay_55);
             if (true == logic_uScriptAct_Delay_AfterDelay_55)
             {
@@ -2091,7 +2091,7 @@ public class WhiteBoxMain : uScriptLogic
             logic_uScriptAct_PlayAnimation_Animation_56 = (System.String)"CogU_Cap_Open";
             logic_uScriptAct_PlayAnimation_SpeedFactor_56 = (System.Single)1;
             logic_uScriptAct_PlayAnimation_AnimWrapMode_56 = UnityEngine.WrapMode.Once;
-            logic_uScriptAct_PlayAnimation_StopOtherAnimations_56 = (System.Boolean)true;
+            logic_uScriptAct_PlayAnimation_StopOtherAnimations_56 = true;
             logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_56.In(logic_uScriptAct_PlayAnimation_Target_56, logic_uScriptAct_PlayAnimation_Animation_56, logic_uScriptAct_PlayAnimation_SpeedFactor_56, logic_uScriptAct_PlayAnimation_AnimWrapMode_56, logic_uScriptAct_PlayAnimation_StopOtherAnimations_56, out logic_uScriptAct_PlayAnimation_Out_56);
         }
     }
@@ -2112,7 +2112,7 @@ public class WhiteBoxMain : uScriptLogic
             logic_uScriptAct_PlayAnimation_Animation_58 = (System.String)"CogU_KeyPart_ClearLock_UsedUp";
             logic_uScriptAct_PlayAnimation_SpeedFactor_58 = (System.Single)1;
             logic_uScriptAct_PlayAnimation_AnimWrapMode_58 = UnityEngine.WrapMode.Once;
-            logic_uScriptAct_PlayAnimation_StopOtherAnimations_58 = (System.Boolean)true;
+            logic_uScriptAct_PlayAnimation_StopOtherAnimations_58 = true;
             logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_58.In(logic_uScriptAct_PlayAnimation_Target_58, logic_uScriptAct_PlayAnimation_Animation_58, logic_uScriptAct_PlayAnimation_SpeedFactor_58, logic_uScriptAct_PlayAnimation_AnimWrapMode_58, logic_uScriptAct_PlayAnimation_StopOtherAnimations_58, out logic_uScriptAct_PlayAnimation_Out_58);
         }
     }
@@ -2151,11 +2151,11 @@ public class WhiteBoxMain : uScriptLogic
     void Relay_Toggle_61()
     {
         {
-            logic_uScriptAct_ToggleBool_Target_61 = (System.Boolean)local_CogsWorking_System_Boolean;
+            logic_uScriptAct_ToggleBool_Target_61 = local_CogsWorking_System_Boolean;
             logic_uScriptAct_ToggleBool_uScriptAct_ToggleBool_61.In(logic_uScriptAct_ToggleBool_Target_61, out logic_uScriptAct_ToggleBool_Result_61, out logic_uScriptAct_ToggleBool_Out_61);
             // The flip works the same way as Relay_Toggle_42: local_CogsWorking_System_Boolean
             // changes only because Result is written back here.
-            local_CogsWorking_System_Boolean = (System.Boolean) logic_uScriptAct_ToggleBool_Result_61;
+            local_CogsWorking_System_Boolean = logic_uScriptAct_ToggleBool_Result_61;
         }
     }
 
@@ -2167,7 +2167,7 @@ public class WhiteBoxMain : uScriptLogic
     void Relay_In_65()
     {
         {
-            logic_uScriptCon_CompareBool_Bool_65 = (System.Boolean)local_CogsWorking_System_Boolean;
+            logic_uScriptCon_CompareBool_Bool_65 = local_CogsWorking_System_Boolean;
             logic_uScriptCon_CompareBool_uScriptCon_CompareBool_65.In(logic_uScriptCon_CompareBool_Bool_65, out logic_uScriptCon_CompareBool_True_65, out logic_uScriptCon_CompareBool_False_65);
             // When CogsWorking is true, SolvedCogsPart1 is flipped. When it is false, the player
             // gets the same "cannot go to the toilet" line as a locked touch on local_19. The
@@ -2214,10 +2214,10 @@ public class WhiteBoxMain : uScriptLogic
             // overrideDuration is false, so the duration of 1 is passed without being marked as an
             // override. Monologue is true.
             logic_ShowTextAction_Text_77 = (System.String[])(new System.String[]{"I CANNOT GO TO THE TOILET!"});
-            logic_ShowTextAction_Randomise_77 = (System.Boolean)false;
-            logic_ShowTextAction_overrideDuration_77 = (System.Boolean)false;
+            logic_ShowTextAction_Randomise_77 = false;
+            logic_ShowTextAction_overrideDuration_77 = false;
             logic_ShowTextAction_duration_77 = (System.Single)1;
-            logic_ShowTextAction_monologue_77 = (System.Boolean)true;
+            logic_ShowTextAction_monologue_77 = true;
             logic_ShowTextAction_ShowTextAction_77.In(logic_ShowTextAction_Text_77, logic_ShowTextAction_Randomise_77, logic_ShowTextAction_overrideDuration_77, logic_ShowTextAction_duration_77, logic_ShowTextAction_monologue_77, out logic_ShowTextAction_Out_77);
         }
     }
@@ -2228,10 +2228,10 @@ public class WhiteBoxMain : uScriptLogic
             // This line uses the same settings as the other spoken lines: one fixed text and a
             // monologue.
             logic_ShowTextAction_Text_78 = (System.String[])(new System.String[]{"I CAN'T USE THE TOILET YET.  I HAVE TO FIND A BETTER WAY TO FIX THE PLUMBING."});
-            logic_ShowTextAction_Randomise_78 = (System.Boolean)false;
-            logic_ShowTextAction_overrideDuration_78 = (System.Boolean)false;
+            logic_ShowTextAction_Randomise_78 = false;
+            logic_ShowTextAction_overrideDuration_78 = false;
             logic_ShowTextAction_duration_78 = (System.Single)1;
-            logic_ShowTextAction_monologue_78 = (System.Boolean)true;
+            logic_ShowTextAction_monologue_78 = true;
             logic_ShowTextAction_ShowTextAction_78.In(logic_ShowTextAction_Text_78, logic_ShowTextAction_Randomise_78, logic_ShowTextAction_overrideDuration_78, logic_ShowTextAction_duration_78, logic_ShowTextAction_monologue_78, out logic_ShowTextAction_Out_78);
         }
     }
@@ -2249,10 +2249,10 @@ public class WhiteBoxMain : uScriptLogic
     {
         {
             logic_ShowTextAction_Text_80 = (System.String[])(new System.String[]{"THESE WORKS OF ART NEED COMPLETING BEFORE THEY CAN BE USED."});
-            logic_ShowTextAction_Randomise_80 = (System.Boolean)false;
-            logic_ShowTextAction_overrideDuration_80 = (System.Boolean)false;
+            logic_ShowTextAction_Randomise_80 = false;
+            logic_ShowTextAction_overrideDuration_80 = false;
             logic_ShowTextAction_duration_80 = (System.Single)1;
-            logic_ShowTextAction_monologue_80 = (System.Boolean)true;
+            logic_ShowTextAction_monologue_80 = true;
             logic_ShowTextAction_ShowTextAction_80.In(logic_ShowTextAction_Text_80, logic_ShowTextAction_Randomise_80, logic_ShowTextAction_overrideDuration_80, logic_ShowTextAction_duration_80, logic_ShowTextAction_monologue_80, out logic_ShowTextAction_Out_80);
         }
     }
@@ -2277,10 +2277,10 @@ public class WhiteBoxMain : uScriptLogic
     {
         {
             logic_ShowTextAction_Text_83 = (System.String[])(new System.String[]{"THAT SINK WON'T OPEN YET."});
-            logic_ShowTextAction_Randomise_83 = (System.Boolean)false;
-            logic_ShowTextAction_overrideDuration_83 = (System.Boolean)false;
+            logic_ShowTextAction_Randomise_83 = false;
+            logic_ShowTextAction_overrideDuration_83 = false;
             logic_ShowTextAction_duration_83 = (System.Single)1;
-            logic_ShowTextAction_monologue_83 = (System.Boolean)true;
+            logic_ShowTextAction_monologue_83 = true;
             logic_ShowTextAction_ShowTextAction_83.In(logic_ShowTextAction_Text_83, logic_ShowTextAction_Randomise_83, logic_ShowTextAction_overrideDuration_83, logic_ShowTextAction_duration_83, logic_ShowTextAction_monologue_83, out logic_ShowTextAction_Out_83);
         }
     }
@@ -2400,7 +2400,7 @@ public class WhiteBoxMain : uScriptLogic
             // StopOtherAnimations is false here, unlike the other PlayAnimation nodes, so the key
             // animation runs alongside anything already playing on
             // local_90_UnityEngine_GameObject_previous.
-            logic_uScriptAct_PlayAnimation_StopOtherAnimations_98 = (System.Boolean)false;
+            logic_uScriptAct_PlayAnimation_StopOtherAnimations_98 = false;
             logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_98.In(logic_uScriptAct_PlayAnimation_Target_98, logic_uScriptAct_PlayAnimation_Animation_98, logic_uScriptAct_PlayAnimation_SpeedFactor_98, logic_uScriptAct_PlayAnimation_AnimWrapMode_98, logic_uScriptAct_PlayAnimation_StopOtherAnimations_98, out logic_uScriptAct_PlayAnimation_Out_98);
         }
     }
@@ -2444,10 +2444,10 @@ public class WhiteBoxMain : uScriptLogic
     {
         {
             logic_ShowTextAction_Text_102 = (System.String[])(new System.String[]{"THAT'S NO GOOD."});
-            logic_ShowTextAction_Randomise_102 = (System.Boolean)false;
-            logic_ShowTextAction_overrideDuration_102 = (System.Boolean)false;
+            logic_ShowTextAction_Randomise_102 = false;
+            logic_ShowTextAction_overrideDuration_102 = false;
             logic_ShowTextAction_duration_102 = (System.Single)1;
-            logic_ShowTextAction_monologue_102 = (System.Boolean)true;
+            logic_ShowTextAction_monologue_102 = true;
             logic_ShowTextAction_ShowTextAction_102.In(logic_ShowTextAction_Text_102, logic_ShowTextAction_Randomise_102, logic_ShowTextAction_overrideDuration_102, logic_ShowTextAction_duration_102, logic_ShowTextAction_monologue_102, out logic_ShowTextAction_Out_102);
         }
     }
@@ -2522,10 +2522,10 @@ public class WhiteBoxMain : uScriptLogic
     {
         {
             logic_ShowTextAction_Text_109 = (System.String[])(new System.String[]{"THAT'S NO GOOD."});
-            logic_ShowTextAction_Randomise_109 = (System.Boolean)false;
-            logic_ShowTextAction_overrideDuration_109 = (System.Boolean)false;
+            logic_ShowTextAction_Randomise_109 = false;
+            logic_ShowTextAction_overrideDuration_109 = false;
             logic_ShowTextAction_duration_109 = (System.Single)1;
-            logic_ShowTextAction_monologue_109 = (System.Boolean)true;
+            logic_ShowTextAction_monologue_109 = true;
             logic_ShowTextAction_ShowTextAction_109.In(logic_ShowTextAction_Text_109, logic_ShowTextAction_Randomise_109, logic_ShowTextAction_overrideDuration_109, logic_ShowTextAction_duration_109, logic_ShowTextAction_monologue_109, out logic_ShowTextAction_Out_109);
         }
     }
@@ -2536,10 +2536,10 @@ public class WhiteBoxMain : uScriptLogic
             // This line is shown only when comparison 105 reports the right object in the wrong
             // state.
             logic_ShowTextAction_Text_110 = (System.String[])(new System.String[]{"THIS KEY IS FUNCTIONAL BUT ONLY FIDDLY COGS CAN FIT IN THAT SPACE."});
-            logic_ShowTextAction_Randomise_110 = (System.Boolean)false;
-            logic_ShowTextAction_overrideDuration_110 = (System.Boolean)false;
+            logic_ShowTextAction_Randomise_110 = false;
+            logic_ShowTextAction_overrideDuration_110 = false;
             logic_ShowTextAction_duration_110 = (System.Single)1;
-            logic_ShowTextAction_monologue_110 = (System.Boolean)true;
+            logic_ShowTextAction_monologue_110 = true;
             logic_ShowTextAction_ShowTextAction_110.In(logic_ShowTextAction_Text_110, logic_ShowTextAction_Randomise_110, logic_ShowTextAction_overrideDuration_110, logic_ShowTextAction_duration_110, logic_ShowTextAction_monologue_110, out logic_ShowTextAction_Out_110);
         }
     }
@@ -2548,10 +2548,10 @@ public class WhiteBoxMain : uScriptLogic
     {
         {
             logic_ShowTextAction_Text_111 = (System.String[])(new System.String[]{"THAT'S NOT A COG!"});
-            logic_ShowTextAction_Randomise_111 = (System.Boolean)false;
-            logic_ShowTextAction_overrideDuration_111 = (System.Boolean)false;
+            logic_ShowTextAction_Randomise_111 = false;
+            logic_ShowTextAction_overrideDuration_111 = false;
             logic_ShowTextAction_duration_111 = (System.Single)1;
-            logic_ShowTextAction_monologue_111 = (System.Boolean)true;
+            logic_ShowTextAction_monologue_111 = true;
             logic_ShowTextAction_ShowTextAction_111.In(logic_ShowTextAction_Text_111, logic_ShowTextAction_Randomise_111, logic_ShowTextAction_overrideDuration_111, logic_ShowTextAction_duration_111, logic_ShowTextAction_monologue_111, out logic_ShowTextAction_Out_111);
         }
     }
