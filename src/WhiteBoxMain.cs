@@ -1565,7 +1565,7 @@ public class WhiteBoxMain : uScriptLogic
             // ToiletOpen is layered additively at full weight with a 0.25 s fade on layer 0.
             // ClampForever holds the opened pose after the clip ends.
             logic_uScriptAct_PlayAnimationAdditive_Target_1 = (UnityEngine.GameObject)local_40_UnityEngine_GameObject_previous;
-            logic_uScriptAct_PlayAnimationAdditive_Animation_1 = (System.String)"ToiletOpen";
+            logic_uScriptAct_PlayAnimationAdditive_Animation_1 = "ToiletOpen";
             logic_uScriptAct_PlayAnimationAdditive_MixingTransform_1 = (UnityEngine.GameObject[])(new UnityEngine.GameObject[]{});
             logic_uScriptAct_PlayAnimationAdditive_SpeedFactor_1 = (System.Single)1;
             logic_uScriptAct_PlayAnimationAdditive_BlendWeight_1 = (System.Single)1;
@@ -1599,7 +1599,7 @@ public class WhiteBoxMain : uScriptLogic
             // This plays the same ToiletOpen clip with the same settings as Relay_In_1, but on
             // local_45_UnityEngine_GameObject_previous.
             logic_uScriptAct_PlayAnimationAdditive_Target_4 = (UnityEngine.GameObject)local_45_UnityEngine_GameObject_previous;
-            logic_uScriptAct_PlayAnimationAdditive_Animation_4 = (System.String)"ToiletOpen";
+            logic_uScriptAct_PlayAnimationAdditive_Animation_4 = "ToiletOpen";
             logic_uScriptAct_PlayAnimationAdditive_MixingTransform_4 = (UnityEngine.GameObject[])(new UnityEngine.GameObject[]{});
             logic_uScriptAct_PlayAnimationAdditive_SpeedFactor_4 = (System.Single)1;
             logic_uScriptAct_PlayAnimationAdditive_BlendWeight_4 = (System.Single)1;
@@ -1715,7 +1715,7 @@ public class WhiteBoxMain : uScriptLogic
             // WashHandsMirror plays once, additively. Its Finished event toggles AlwaysSolved on
             // local_68.
             logic_uScriptAct_PlayAnimationAdditive_Target_12 = (UnityEngine.GameObject)local_57_UnityEngine_GameObject_previous;
-            logic_uScriptAct_PlayAnimationAdditive_Animation_12 = (System.String)"WashHandsMirror";
+            logic_uScriptAct_PlayAnimationAdditive_Animation_12 = "WashHandsMirror";
             logic_uScriptAct_PlayAnimationAdditive_MixingTransform_12 = (UnityEngine.GameObject[])(new UnityEngine.GameObject[]{});
             logic_uScriptAct_PlayAnimationAdditive_SpeedFactor_12 = (System.Single)1;
             logic_uScriptAct_PlayAnimationAdditive_BlendWeight_12 = (System.Single)1;
@@ -1762,7 +1762,7 @@ public class WhiteBoxMain : uScriptLogic
             // The component named "AlwaysSolved" is toggled, not set. The same name is used by
             // toggles 21, 26, 34 and 59.
             logic_uScriptAct_ToggleComponent_Target_17 = (UnityEngine.GameObject[])(local_60_UnityEngine_GameObject_previous != null ? new UnityEngine.GameObject[]{local_60_UnityEngine_GameObject_previous} : new UnityEngine.GameObject[]{});
-            logic_uScriptAct_ToggleComponent_ComponentName_17 = (System.String[])(new System.String[]{"AlwaysSolved"});
+            logic_uScriptAct_ToggleComponent_ComponentName_17 = new System.String[]{"AlwaysSolved"};
             logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_17.In(logic_uScriptAct_ToggleComponent_Target_17, logic_uScriptAct_ToggleComponent_ComponentName_17, out logic_uScriptAct_ToggleComponent_Out_17);
         }
     }
@@ -1815,7 +1815,7 @@ public class WhiteBoxMain : uScriptLogic
     {
         {
             logic_uScriptAct_ToggleComponent_Target_21 = (UnityEngine.GameObject[])(local_68_UnityEngine_GameObject_previous != null ? new UnityEngine.GameObject[]{local_68_UnityEngine_GameObject_previous} : new UnityEngine.GameObject[]{});
-            logic_uScriptAct_ToggleComponent_ComponentName_21 = (System.String[])(new System.String[]{"AlwaysSolved"});
+            logic_uScriptAct_ToggleComponent_ComponentName_21 = new System.String[]{"AlwaysSolved"};
             logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_21.In(logic_uScriptAct_ToggleComponent_Target_21, logic_uScriptAct_ToggleComponent_ComponentName_21, out logic_uScriptAct_ToggleComponent_Out_21);
         }
     }
@@ -1856,7 +1856,7 @@ public class WhiteBoxMain : uScriptLogic
             // The clip name ends in the child count of local_45_UnityEngine_GameObject, the
             // current value, not _previous. For example, 4 children give "uScript_Toilet_Cog4".
             // When local_45 is null the name is empty.
-            logic_uScriptAct_PlayAnimation_Animation_25 = (System.String)(local_45_UnityEngine_GameObject != null ? "uScript_Toilet_Cog" + local_45_UnityEngine_GameObject.transform.childCount.ToString() : "");
+            logic_uScriptAct_PlayAnimation_Animation_25 = local_45_UnityEngine_GameObject != null ? "uScript_Toilet_Cog" + local_45_UnityEngine_GameObject.transform.childCount.ToString() : "";
             logic_uScriptAct_PlayAnimation_SpeedFactor_25 = (System.Single)1;
             logic_uScriptAct_PlayAnimation_AnimWrapMode_25 = UnityEngine.WrapMode.ClampForever;
             // Other animations on the target are stopped. ClampForever keeps sampling the last
@@ -1894,7 +1894,7 @@ public class WhiteBoxMain : uScriptLogic
             logic_uScriptAct_ToggleComponent_Target_26 = (UnityEngine.GameObject[])(local_72_UnityEngine_GameObject_previous != null ? new UnityEngine.GameObject[]{local_72_UnityEngine_GameObject_previous} : new UnityEngine.GameObject[]{});
             // Relay_Finished_25 reaches this through TurnOff_26, but since TurnOff only toggles,
             // the result depends on the prior state.
-            logic_uScriptAct_ToggleComponent_ComponentName_26 = (System.String[])(new System.String[]{"AlwaysSolved"});
+            logic_uScriptAct_ToggleComponent_ComponentName_26 = new System.String[]{"AlwaysSolved"};
             logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_26.In(logic_uScriptAct_ToggleComponent_Target_26, logic_uScriptAct_ToggleComponent_ComponentName_26, out logic_uScriptAct_ToggleComponent_Out_26);
         }
     }
@@ -1910,7 +1910,7 @@ public class WhiteBoxMain : uScriptLogic
             // This clip plays once with other animations stopped. Its Finished event starts
             // WashHandsMirror.
             logic_uScriptAct_PlayAnimation_Target_28 = (UnityEngine.GameObject[])(local_73_UnityEngine_GameObject_previous != null ? new UnityEngine.GameObject[]{local_73_UnityEngine_GameObject_previous} : new UnityEngine.GameObject[]{});
-            logic_uScriptAct_PlayAnimation_Animation_28 = (System.String)"CogU_Cap_OpenWaterSink";
+            logic_uScriptAct_PlayAnimation_Animation_28 = "CogU_Cap_OpenWaterSink";
             logic_uScriptAct_PlayAnimation_SpeedFactor_28 = (System.Single)1;
             logic_uScriptAct_PlayAnimation_AnimWrapMode_28 = UnityEngine.WrapMode.Once;
             logic_uScriptAct_PlayAnimation_StopOtherAnimations_28 = true;
@@ -1952,7 +1952,7 @@ public class WhiteBoxMain : uScriptLogic
     {
         {
             logic_uScriptAct_ToggleComponent_Target_34 = (UnityEngine.GameObject[])(local_74_UnityEngine_GameObject_previous != null ? new UnityEngine.GameObject[]{local_74_UnityEngine_GameObject_previous} : new UnityEngine.GameObject[]{});
-            logic_uScriptAct_ToggleComponent_ComponentName_34 = (System.String[])(new System.String[]{"AlwaysSolved"});
+            logic_uScriptAct_ToggleComponent_ComponentName_34 = new System.String[]{"AlwaysSolved"};
             logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_34.In(logic_uScriptAct_ToggleComponent_Target_34, logic_uScriptAct_ToggleComponent_ComponentName_34, out logic_uScriptAct_ToggleComponent_Out_34);
         }
     }
@@ -2022,7 +2022,7 @@ public class WhiteBoxMain : uScriptLogic
             // Other animations on the key part are stopped, and ClampForever keeps its final
             // rotation. Its Finished event plays Cap_OpenWaterSink.
             logic_uScriptAct_PlayAnimation_Target_44 = (UnityEngine.GameObject[])(local_75_UnityEngine_GameObject_previous != null ? new UnityEngine.GameObject[]{local_75_UnityEngine_GameObject_previous} : new UnityEngine.GameObject[]{});
-            logic_uScriptAct_PlayAnimation_Animation_44 = (System.String)"CogU_KeyPart_Rotate";
+            logic_uScriptAct_PlayAnimation_Animation_44 = "CogU_KeyPart_Rotate";
             logic_uScriptAct_PlayAnimation_SpeedFactor_44 = (System.Single)1;
             logic_uScriptAct_PlayAnimation_AnimWrapMode_44 = UnityEngine.WrapMode.ClampForever;
             logic_uScriptAct_PlayAnimation_StopOtherAnimations_44 = true;
@@ -2088,7 +2088,7 @@ public class WhiteBoxMain : uScriptLogic
         {
             logic_uScriptAct_PlayAnimation_Target_56 = (UnityEngine.GameObject[])(local_76_UnityEngine_GameObject_previous != null ? new UnityEngine.GameObject[]{local_76_UnityEngine_GameObject_previous} : new UnityEngine.GameObject[]{});
             // Cap_Open plays once. Its Finished event reruns drop comparison 105.
-            logic_uScriptAct_PlayAnimation_Animation_56 = (System.String)"CogU_Cap_Open";
+            logic_uScriptAct_PlayAnimation_Animation_56 = "CogU_Cap_Open";
             logic_uScriptAct_PlayAnimation_SpeedFactor_56 = (System.Single)1;
             logic_uScriptAct_PlayAnimation_AnimWrapMode_56 = UnityEngine.WrapMode.Once;
             logic_uScriptAct_PlayAnimation_StopOtherAnimations_56 = true;
@@ -2109,7 +2109,7 @@ public class WhiteBoxMain : uScriptLogic
             logic_uScriptAct_PlayAnimation_Target_58 = (UnityEngine.GameObject[])(local_89_UnityEngine_GameObject_previous != null ? new UnityEngine.GameObject[]{local_89_UnityEngine_GameObject_previous} : new UnityEngine.GameObject[]{});
             // ClearLock_UsedUp plays once with other animations stopped. Its Finished event plays
             // ToiletOpen on local_40.
-            logic_uScriptAct_PlayAnimation_Animation_58 = (System.String)"CogU_KeyPart_ClearLock_UsedUp";
+            logic_uScriptAct_PlayAnimation_Animation_58 = "CogU_KeyPart_ClearLock_UsedUp";
             logic_uScriptAct_PlayAnimation_SpeedFactor_58 = (System.Single)1;
             logic_uScriptAct_PlayAnimation_AnimWrapMode_58 = UnityEngine.WrapMode.Once;
             logic_uScriptAct_PlayAnimation_StopOtherAnimations_58 = true;
@@ -2143,7 +2143,7 @@ public class WhiteBoxMain : uScriptLogic
     {
         {
             logic_uScriptAct_ToggleComponent_Target_59 = (UnityEngine.GameObject[])(local_95_UnityEngine_GameObject_previous != null ? new UnityEngine.GameObject[]{local_95_UnityEngine_GameObject_previous} : new UnityEngine.GameObject[]{});
-            logic_uScriptAct_ToggleComponent_ComponentName_59 = (System.String[])(new System.String[]{"AlwaysSolved"});
+            logic_uScriptAct_ToggleComponent_ComponentName_59 = new System.String[]{"AlwaysSolved"};
             logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_59.In(logic_uScriptAct_ToggleComponent_Target_59, logic_uScriptAct_ToggleComponent_ComponentName_59, out logic_uScriptAct_ToggleComponent_Out_59);
         }
     }
@@ -2213,7 +2213,7 @@ public class WhiteBoxMain : uScriptLogic
             // This is a single fixed line, so Randomise has no effect on which text is shown.
             // overrideDuration is false, so the duration of 1 is passed without being marked as an
             // override. Monologue is true.
-            logic_ShowTextAction_Text_77 = (System.String[])(new System.String[]{"I CANNOT GO TO THE TOILET!"});
+            logic_ShowTextAction_Text_77 = new System.String[]{"I CANNOT GO TO THE TOILET!"};
             logic_ShowTextAction_Randomise_77 = false;
             logic_ShowTextAction_overrideDuration_77 = false;
             logic_ShowTextAction_duration_77 = (System.Single)1;
@@ -2227,7 +2227,7 @@ public class WhiteBoxMain : uScriptLogic
         {
             // This line uses the same settings as the other spoken lines: one fixed text and a
             // monologue.
-            logic_ShowTextAction_Text_78 = (System.String[])(new System.String[]{"I CAN'T USE THE TOILET YET.  I HAVE TO FIND A BETTER WAY TO FIX THE PLUMBING."});
+            logic_ShowTextAction_Text_78 = new System.String[]{"I CAN'T USE THE TOILET YET.  I HAVE TO FIND A BETTER WAY TO FIX THE PLUMBING."};
             logic_ShowTextAction_Randomise_78 = false;
             logic_ShowTextAction_overrideDuration_78 = false;
             logic_ShowTextAction_duration_78 = (System.Single)1;
@@ -2248,7 +2248,7 @@ public class WhiteBoxMain : uScriptLogic
     void Relay_In_80()
     {
         {
-            logic_ShowTextAction_Text_80 = (System.String[])(new System.String[]{"THESE WORKS OF ART NEED COMPLETING BEFORE THEY CAN BE USED."});
+            logic_ShowTextAction_Text_80 = new System.String[]{"THESE WORKS OF ART NEED COMPLETING BEFORE THEY CAN BE USED."};
             logic_ShowTextAction_Randomise_80 = false;
             logic_ShowTextAction_overrideDuration_80 = false;
             logic_ShowTextAction_duration_80 = (System.Single)1;
@@ -2276,7 +2276,7 @@ public class WhiteBoxMain : uScriptLogic
     void Relay_In_83()
     {
         {
-            logic_ShowTextAction_Text_83 = (System.String[])(new System.String[]{"THAT SINK WON'T OPEN YET."});
+            logic_ShowTextAction_Text_83 = new System.String[]{"THAT SINK WON'T OPEN YET."};
             logic_ShowTextAction_Randomise_83 = false;
             logic_ShowTextAction_overrideDuration_83 = false;
             logic_ShowTextAction_duration_83 = (System.Single)1;
@@ -2394,7 +2394,7 @@ public class WhiteBoxMain : uScriptLogic
     {
         {
             logic_uScriptAct_PlayAnimation_Target_98 = (UnityEngine.GameObject[])(local_90_UnityEngine_GameObject_previous != null ? new UnityEngine.GameObject[]{local_90_UnityEngine_GameObject_previous} : new UnityEngine.GameObject[]{});
-            logic_uScriptAct_PlayAnimation_Animation_98 = (System.String)"SK_Item_Key_SkeletonAction";
+            logic_uScriptAct_PlayAnimation_Animation_98 = "SK_Item_Key_SkeletonAction";
             logic_uScriptAct_PlayAnimation_SpeedFactor_98 = (System.Single)1;
             logic_uScriptAct_PlayAnimation_AnimWrapMode_98 = UnityEngine.WrapMode.Once;
             // StopOtherAnimations is false here, unlike the other PlayAnimation nodes, so the key
@@ -2413,7 +2413,7 @@ public class WhiteBoxMain : uScriptLogic
             // a literal.
             logic_CompareInventoryItemAndState_InvObject_99 = (UnityEngine.GameObject)local_113_UnityEngine_GameObject;
             logic_CompareInventoryItemAndState_CorrectObject_99 = (UnityEngine.GameObject)local_31_UnityEngine_GameObject;
-            logic_CompareInventoryItemAndState_State_99 = (System.String)"";
+            logic_CompareInventoryItemAndState_State_99 = "";
             logic_CompareInventoryItemAndState_CompareInventoryItemAndState_99.In(logic_CompareInventoryItemAndState_InvObject_99, logic_CompareInventoryItemAndState_CorrectObject_99, logic_CompareInventoryItemAndState_State_99, out logic_CompareInventoryItemAndState_AllOK_99, out logic_CompareInventoryItemAndState_WrongState_99, out logic_CompareInventoryItemAndState_WrongObject_99);
             // On a match the skeleton key animation plays. Its Finished event then runs the cog
             // sequence.
@@ -2443,7 +2443,7 @@ public class WhiteBoxMain : uScriptLogic
     void Relay_In_102()
     {
         {
-            logic_ShowTextAction_Text_102 = (System.String[])(new System.String[]{"THAT'S NO GOOD."});
+            logic_ShowTextAction_Text_102 = new System.String[]{"THAT'S NO GOOD."};
             logic_ShowTextAction_Randomise_102 = false;
             logic_ShowTextAction_overrideDuration_102 = false;
             logic_ShowTextAction_duration_102 = (System.Single)1;
@@ -2491,7 +2491,7 @@ public class WhiteBoxMain : uScriptLogic
             // current value. The same stored item can also be rechecked from Relay_Finished_56
             // without a new drop.
             logic_CompareInventoryItemAndState_CorrectObject_105 = (UnityEngine.GameObject)local_29_UnityEngine_GameObject;
-            logic_CompareInventoryItemAndState_State_105 = (System.String)"";
+            logic_CompareInventoryItemAndState_State_105 = "";
             logic_CompareInventoryItemAndState_CompareInventoryItemAndState_105.In(logic_CompareInventoryItemAndState_InvObject_105, logic_CompareInventoryItemAndState_CorrectObject_105, logic_CompareInventoryItemAndState_State_105, out logic_CompareInventoryItemAndState_AllOK_105, out logic_CompareInventoryItemAndState_WrongState_105, out logic_CompareInventoryItemAndState_WrongObject_105);
             if (true == logic_CompareInventoryItemAndState_AllOK_105)
             {
@@ -2521,7 +2521,7 @@ public class WhiteBoxMain : uScriptLogic
     void Relay_In_109()
     {
         {
-            logic_ShowTextAction_Text_109 = (System.String[])(new System.String[]{"THAT'S NO GOOD."});
+            logic_ShowTextAction_Text_109 = new System.String[]{"THAT'S NO GOOD."};
             logic_ShowTextAction_Randomise_109 = false;
             logic_ShowTextAction_overrideDuration_109 = false;
             logic_ShowTextAction_duration_109 = (System.Single)1;
@@ -2535,7 +2535,7 @@ public class WhiteBoxMain : uScriptLogic
         {
             // This line is shown only when comparison 105 reports the right object in the wrong
             // state.
-            logic_ShowTextAction_Text_110 = (System.String[])(new System.String[]{"THIS KEY IS FUNCTIONAL BUT ONLY FIDDLY COGS CAN FIT IN THAT SPACE."});
+            logic_ShowTextAction_Text_110 = new System.String[]{"THIS KEY IS FUNCTIONAL BUT ONLY FIDDLY COGS CAN FIT IN THAT SPACE."};
             logic_ShowTextAction_Randomise_110 = false;
             logic_ShowTextAction_overrideDuration_110 = false;
             logic_ShowTextAction_duration_110 = (System.Single)1;
@@ -2547,7 +2547,7 @@ public class WhiteBoxMain : uScriptLogic
     void Relay_In_111()
     {
         {
-            logic_ShowTextAction_Text_111 = (System.String[])(new System.String[]{"THAT'S NOT A COG!"});
+            logic_ShowTextAction_Text_111 = new System.String[]{"THAT'S NOT A COG!"};
             logic_ShowTextAction_Randomise_111 = false;
             logic_ShowTextAction_overrideDuration_111 = false;
             logic_ShowTextAction_duration_111 = (System.Single)1;
