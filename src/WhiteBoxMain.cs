@@ -440,7 +440,7 @@ public class WhiteBoxMain : uScriptLogic
                             // Record the object before subscribing so that
                             // UnregisterEventListeners and later change checks can find it. The
                             // record is kept even if adding a component returns null.
-                            event_UnityEngine_GameObject_Instance_0 = (UnityEngine.GameObject)local_2_UnityEngine_GameObject;
+                            event_UnityEngine_GameObject_Instance_0 = local_2_UnityEngine_GameObject;
                             // An existing event component is reused, so several listeners can
                             // share one component on the same object. A component is added only
                             // when the object has none.
@@ -482,7 +482,7 @@ public class WhiteBoxMain : uScriptLogic
                     if ( null != local_3_UnityEngine_GameObject )
                     {
                         {
-                            event_UnityEngine_GameObject_Instance_6 = (UnityEngine.GameObject)local_3_UnityEngine_GameObject;
+                            event_UnityEngine_GameObject_Instance_6 = local_3_UnityEngine_GameObject;
                             var component = event_UnityEngine_GameObject_Instance_6.GetComponent<uScriptEvent_UnityEngine_GameObject>();
                             if ( null != component )
                             {
@@ -523,7 +523,7 @@ public class WhiteBoxMain : uScriptLogic
                         {
                             // For this object the _previous field is both the last value seen and
                             // the object to unhook later. UnregisterEventListeners clears it.
-                            local_11_UnityEngine_GameObject_previous = (UnityEngine.GameObject)local_11_UnityEngine_GameObject;
+                            local_11_UnityEngine_GameObject_previous = local_11_UnityEngine_GameObject;
                             var component = local_11_UnityEngine_GameObject_previous.GetComponent<uScriptEvent_UnityEngine_GameObject>();
                             if ( null != component )
                             {
@@ -562,7 +562,7 @@ public class WhiteBoxMain : uScriptLogic
                     if ( null != local_13_UnityEngine_GameObject )
                     {
                         {
-                            local_13_UnityEngine_GameObject_previous = (UnityEngine.GameObject)local_13_UnityEngine_GameObject;
+                            local_13_UnityEngine_GameObject_previous = local_13_UnityEngine_GameObject;
                             var component = local_13_UnityEngine_GameObject_previous.GetComponent<uScriptEvent_UnityEngine_GameObject>();
                             if ( null != component )
                             {
@@ -601,7 +601,7 @@ public class WhiteBoxMain : uScriptLogic
                     if ( null != local_14_UnityEngine_GameObject )
                     {
                         {
-                            event_UnityEngine_GameObject_Instance_23 = (UnityEngine.GameObject)local_14_UnityEngine_GameObject;
+                            event_UnityEngine_GameObject_Instance_23 = local_14_UnityEngine_GameObject;
                             var component = event_UnityEngine_GameObject_Instance_23.GetComponent<uScriptEvent_UnityEngine_GameObject>();
                             if ( null != component )
                             {
@@ -640,7 +640,7 @@ public class WhiteBoxMain : uScriptLogic
                     if ( null != local_15_UnityEngine_GameObject )
                     {
                         {
-                            local_15_UnityEngine_GameObject_previous = (UnityEngine.GameObject)local_15_UnityEngine_GameObject;
+                            local_15_UnityEngine_GameObject_previous = local_15_UnityEngine_GameObject;
                             var component = local_15_UnityEngine_GameObject_previous.GetComponent<uScriptEvent_UnityEngine_GameObject>();
                             if ( null != component )
                             {
@@ -679,7 +679,7 @@ public class WhiteBoxMain : uScriptLogic
                     if ( null != local_16_UnityEngine_GameObject )
                     {
                         {
-                            local_16_UnityEngine_GameObject_previous = (UnityEngine.GameObject)local_16_UnityEngine_GameObject;
+                            local_16_UnityEngine_GameObject_previous = local_16_UnityEngine_GameObject;
                             var component = local_16_UnityEngine_GameObject_previous.GetComponent<uScriptEvent_UnityEngine_GameObject>();
                             if ( null != component )
                             {
@@ -718,7 +718,7 @@ public class WhiteBoxMain : uScriptLogic
                     if ( null != local_19_UnityEngine_GameObject )
                     {
                         {
-                            event_UnityEngine_GameObject_Instance_79 = (UnityEngine.GameObject)local_19_UnityEngine_GameObject;
+                            event_UnityEngine_GameObject_Instance_79 = local_19_UnityEngine_GameObject;
                             var component = event_UnityEngine_GameObject_Instance_79.GetComponent<uScriptEvent_UnityEngine_GameObject>();
                             if ( null != component )
                             {
@@ -757,7 +757,7 @@ public class WhiteBoxMain : uScriptLogic
                     if ( null != local_22_UnityEngine_GameObject )
                     {
                         {
-                            local_22_UnityEngine_GameObject_previous = (UnityEngine.GameObject)local_22_UnityEngine_GameObject;
+                            local_22_UnityEngine_GameObject_previous = local_22_UnityEngine_GameObject;
                             var component = local_22_UnityEngine_GameObject_previous.GetComponent<uScriptEvent_UnityEngine_GameObject>();
                             if ( null != component )
                             {
@@ -796,7 +796,7 @@ public class WhiteBoxMain : uScriptLogic
                     if ( null != local_24_UnityEngine_GameObject )
                     {
                         {
-                            event_UnityEngine_GameObject_Instance_82 = (UnityEngine.GameObject)local_24_UnityEngine_GameObject;
+                            event_UnityEngine_GameObject_Instance_82 = local_24_UnityEngine_GameObject;
                             var component = event_UnityEngine_GameObject_Instance_82.GetComponent<uScriptEvent_UnityEngine_GameObject>();
                             if ( null != component )
                             {
@@ -835,7 +835,7 @@ public class WhiteBoxMain : uScriptLogic
                     if ( null != local_29_UnityEngine_GameObject )
                     {
                         {
-                            local_29_UnityEngine_GameObject_previous = (UnityEngine.GameObject)local_29_UnityEngine_GameObject;
+                            local_29_UnityEngine_GameObject_previous = local_29_UnityEngine_GameObject;
                             // Drop receivers use InventoryDroppedOnReceiverEvent rather than the
                             // generic event component. Both the active and the inactive drop
                             // events are hooked, so a drop is handled whichever one the receiver
@@ -880,7 +880,7 @@ public class WhiteBoxMain : uScriptLogic
                     if ( null != local_31_UnityEngine_GameObject )
                     {
                         {
-                            local_31_UnityEngine_GameObject_previous = (UnityEngine.GameObject)local_31_UnityEngine_GameObject;
+                            local_31_UnityEngine_GameObject_previous = local_31_UnityEngine_GameObject;
                             var component = local_31_UnityEngine_GameObject_previous.GetComponent<InventoryDroppedOnReceiverEvent>();
                             if ( null != component )
                             {
@@ -1564,9 +1564,9 @@ public class WhiteBoxMain : uScriptLogic
         {
             // ToiletOpen is layered additively at full weight with a 0.25 s fade on layer 0.
             // ClampForever holds the opened pose after the clip ends.
-            logic_uScriptAct_PlayAnimationAdditive_Target_1 = (UnityEngine.GameObject)local_40_UnityEngine_GameObject_previous;
+            logic_uScriptAct_PlayAnimationAdditive_Target_1 = local_40_UnityEngine_GameObject_previous;
             logic_uScriptAct_PlayAnimationAdditive_Animation_1 = "ToiletOpen";
-            logic_uScriptAct_PlayAnimationAdditive_MixingTransform_1 = (UnityEngine.GameObject[])(new UnityEngine.GameObject[]{});
+            logic_uScriptAct_PlayAnimationAdditive_MixingTransform_1 = new UnityEngine.GameObject[]{};
             logic_uScriptAct_PlayAnimationAdditive_SpeedFactor_1 = (System.Single)1;
             logic_uScriptAct_PlayAnimationAdditive_BlendWeight_1 = (System.Single)1;
             logic_uScriptAct_PlayAnimationAdditive_FadeLength_1 = (System.Single)0.25;
@@ -1598,9 +1598,9 @@ public class WhiteBoxMain : uScriptLogic
         {
             // This plays the same ToiletOpen clip with the same settings as Relay_In_1, but on
             // local_45_UnityEngine_GameObject_previous.
-            logic_uScriptAct_PlayAnimationAdditive_Target_4 = (UnityEngine.GameObject)local_45_UnityEngine_GameObject_previous;
+            logic_uScriptAct_PlayAnimationAdditive_Target_4 = local_45_UnityEngine_GameObject_previous;
             logic_uScriptAct_PlayAnimationAdditive_Animation_4 = "ToiletOpen";
-            logic_uScriptAct_PlayAnimationAdditive_MixingTransform_4 = (UnityEngine.GameObject[])(new UnityEngine.GameObject[]{});
+            logic_uScriptAct_PlayAnimationAdditive_MixingTransform_4 = new UnityEngine.GameObject[]{};
             logic_uScriptAct_PlayAnimationAdditive_SpeedFactor_4 = (System.Single)1;
             logic_uScriptAct_PlayAnimationAdditive_BlendWeight_4 = (System.Single)1;
             logic_uScriptAct_PlayAnimationAdditive_FadeLength_4 = (System.Single)0.25;
@@ -1619,7 +1619,7 @@ public class WhiteBoxMain : uScriptLogic
     {
         {
             // The target list is always empty here, as it also is in Relay_In_30 and Relay_In_70.
-            logic_UnlockFaceAction_Target_5 = (UnityEngine.GameObject[])(new UnityEngine.GameObject[]{});
+            logic_UnlockFaceAction_Target_5 = new UnityEngine.GameObject[]{};
             logic_UnlockFaceAction_UnlockFaceAction_5.In(logic_UnlockFaceAction_Target_5, out logic_UnlockFaceAction_Out_5);
         }
     }
@@ -1690,7 +1690,7 @@ public class WhiteBoxMain : uScriptLogic
         {
             // A null or destroyed object gives an empty array, never an array holding null.
             // Unity's != counts a destroyed object as null. Suppress is false.
-            logic_AddToInventoryAction_Target_10 = (UnityEngine.GameObject[])(local_46_UnityEngine_GameObject_previous != null ? new UnityEngine.GameObject[]{local_46_UnityEngine_GameObject_previous} : new UnityEngine.GameObject[]{});
+            logic_AddToInventoryAction_Target_10 = local_46_UnityEngine_GameObject_previous != null ? new UnityEngine.GameObject[]{local_46_UnityEngine_GameObject_previous} : new UnityEngine.GameObject[]{};
             logic_AddToInventoryAction_Suppress_10 = false;
             logic_AddToInventoryAction_AddToInventoryAction_10.In(logic_AddToInventoryAction_Target_10, logic_AddToInventoryAction_Suppress_10, out logic_AddToInventoryAction_Out_10);
         }
@@ -1714,9 +1714,9 @@ public class WhiteBoxMain : uScriptLogic
         {
             // WashHandsMirror plays once, additively. Its Finished event toggles AlwaysSolved on
             // local_68.
-            logic_uScriptAct_PlayAnimationAdditive_Target_12 = (UnityEngine.GameObject)local_57_UnityEngine_GameObject_previous;
+            logic_uScriptAct_PlayAnimationAdditive_Target_12 = local_57_UnityEngine_GameObject_previous;
             logic_uScriptAct_PlayAnimationAdditive_Animation_12 = "WashHandsMirror";
-            logic_uScriptAct_PlayAnimationAdditive_MixingTransform_12 = (UnityEngine.GameObject[])(new UnityEngine.GameObject[]{});
+            logic_uScriptAct_PlayAnimationAdditive_MixingTransform_12 = new UnityEngine.GameObject[]{};
             logic_uScriptAct_PlayAnimationAdditive_SpeedFactor_12 = (System.Single)1;
             logic_uScriptAct_PlayAnimationAdditive_BlendWeight_12 = (System.Single)1;
             logic_uScriptAct_PlayAnimationAdditive_FadeLength_12 = (System.Single)0.25;
@@ -1761,7 +1761,7 @@ public class WhiteBoxMain : uScriptLogic
         {
             // The component named "AlwaysSolved" is toggled, not set. The same name is used by
             // toggles 21, 26, 34 and 59.
-            logic_uScriptAct_ToggleComponent_Target_17 = (UnityEngine.GameObject[])(local_60_UnityEngine_GameObject_previous != null ? new UnityEngine.GameObject[]{local_60_UnityEngine_GameObject_previous} : new UnityEngine.GameObject[]{});
+            logic_uScriptAct_ToggleComponent_Target_17 = local_60_UnityEngine_GameObject_previous != null ? new UnityEngine.GameObject[]{local_60_UnityEngine_GameObject_previous} : new UnityEngine.GameObject[]{};
             logic_uScriptAct_ToggleComponent_ComponentName_17 = new System.String[]{"AlwaysSolved"};
             logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_17.In(logic_uScriptAct_ToggleComponent_Target_17, logic_uScriptAct_ToggleComponent_ComponentName_17, out logic_uScriptAct_ToggleComponent_Out_17);
         }
@@ -1785,7 +1785,7 @@ public class WhiteBoxMain : uScriptLogic
         {
             // This adds local_64_UnityEngine_GameObject_previous, or nothing when it is null, with
             // Suppress false. Relay_SolvedEvent_18 calls it after the toggle.
-            logic_AddToInventoryAction_Target_20 = (UnityEngine.GameObject[])(local_64_UnityEngine_GameObject_previous != null ? new UnityEngine.GameObject[]{local_64_UnityEngine_GameObject_previous} : new UnityEngine.GameObject[]{});
+            logic_AddToInventoryAction_Target_20 = local_64_UnityEngine_GameObject_previous != null ? new UnityEngine.GameObject[]{local_64_UnityEngine_GameObject_previous} : new UnityEngine.GameObject[]{};
             logic_AddToInventoryAction_Suppress_20 = false;
             logic_AddToInventoryAction_AddToInventoryAction_20.In(logic_AddToInventoryAction_Target_20, logic_AddToInventoryAction_Suppress_20, out logic_AddToInventoryAction_Out_20);
         }
@@ -1814,7 +1814,7 @@ public class WhiteBoxMain : uScriptLogic
     void Relay_Toggle_21()
     {
         {
-            logic_uScriptAct_ToggleComponent_Target_21 = (UnityEngine.GameObject[])(local_68_UnityEngine_GameObject_previous != null ? new UnityEngine.GameObject[]{local_68_UnityEngine_GameObject_previous} : new UnityEngine.GameObject[]{});
+            logic_uScriptAct_ToggleComponent_Target_21 = local_68_UnityEngine_GameObject_previous != null ? new UnityEngine.GameObject[]{local_68_UnityEngine_GameObject_previous} : new UnityEngine.GameObject[]{};
             logic_uScriptAct_ToggleComponent_ComponentName_21 = new System.String[]{"AlwaysSolved"};
             logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_21.In(logic_uScriptAct_ToggleComponent_Target_21, logic_uScriptAct_ToggleComponent_ComponentName_21, out logic_uScriptAct_ToggleComponent_Out_21);
         }
@@ -1852,7 +1852,7 @@ public class WhiteBoxMain : uScriptLogic
         {
             // The target is local_71_UnityEngine_GameObject_previous, while the clip name is built
             // from local_45, so the two can refer to different objects.
-            logic_uScriptAct_PlayAnimation_Target_25 = (UnityEngine.GameObject[])(local_71_UnityEngine_GameObject_previous != null ? new UnityEngine.GameObject[]{local_71_UnityEngine_GameObject_previous} : new UnityEngine.GameObject[]{});
+            logic_uScriptAct_PlayAnimation_Target_25 = local_71_UnityEngine_GameObject_previous != null ? new UnityEngine.GameObject[]{local_71_UnityEngine_GameObject_previous} : new UnityEngine.GameObject[]{};
             // The clip name ends in the child count of local_45_UnityEngine_GameObject, the
             // current value, not _previous. For example, 4 children give "uScript_Toilet_Cog4".
             // When local_45 is null the name is empty.
@@ -1891,7 +1891,7 @@ public class WhiteBoxMain : uScriptLogic
     void Relay_Toggle_26()
     {
         {
-            logic_uScriptAct_ToggleComponent_Target_26 = (UnityEngine.GameObject[])(local_72_UnityEngine_GameObject_previous != null ? new UnityEngine.GameObject[]{local_72_UnityEngine_GameObject_previous} : new UnityEngine.GameObject[]{});
+            logic_uScriptAct_ToggleComponent_Target_26 = local_72_UnityEngine_GameObject_previous != null ? new UnityEngine.GameObject[]{local_72_UnityEngine_GameObject_previous} : new UnityEngine.GameObject[]{};
             // Relay_Finished_25 reaches this through TurnOff_26, but since TurnOff only toggles,
             // the result depends on the prior state.
             logic_uScriptAct_ToggleComponent_ComponentName_26 = new System.String[]{"AlwaysSolved"};
@@ -1909,7 +1909,7 @@ public class WhiteBoxMain : uScriptLogic
         {
             // This clip plays once with other animations stopped. Its Finished event starts
             // WashHandsMirror.
-            logic_uScriptAct_PlayAnimation_Target_28 = (UnityEngine.GameObject[])(local_73_UnityEngine_GameObject_previous != null ? new UnityEngine.GameObject[]{local_73_UnityEngine_GameObject_previous} : new UnityEngine.GameObject[]{});
+            logic_uScriptAct_PlayAnimation_Target_28 = local_73_UnityEngine_GameObject_previous != null ? new UnityEngine.GameObject[]{local_73_UnityEngine_GameObject_previous} : new UnityEngine.GameObject[]{};
             logic_uScriptAct_PlayAnimation_Animation_28 = "CogU_Cap_OpenWaterSink";
             logic_uScriptAct_PlayAnimation_SpeedFactor_28 = (System.Single)1;
             logic_uScriptAct_PlayAnimation_AnimWrapMode_28 = UnityEngine.WrapMode.Once;
@@ -1921,7 +1921,7 @@ public class WhiteBoxMain : uScriptLogic
     void Relay_In_30()
     {
         {
-            logic_UnlockFaceAction_Target_30 = (UnityEngine.GameObject[])(new UnityEngine.GameObject[]{});
+            logic_UnlockFaceAction_Target_30 = new UnityEngine.GameObject[]{};
             logic_UnlockFaceAction_UnlockFaceAction_30.In(logic_UnlockFaceAction_Target_30, out logic_UnlockFaceAction_Out_30);
         }
     }
@@ -1951,7 +1951,7 @@ public class WhiteBoxMain : uScriptLogic
     void Relay_Toggle_34()
     {
         {
-            logic_uScriptAct_ToggleComponent_Target_34 = (UnityEngine.GameObject[])(local_74_UnityEngine_GameObject_previous != null ? new UnityEngine.GameObject[]{local_74_UnityEngine_GameObject_previous} : new UnityEngine.GameObject[]{});
+            logic_uScriptAct_ToggleComponent_Target_34 = local_74_UnityEngine_GameObject_previous != null ? new UnityEngine.GameObject[]{local_74_UnityEngine_GameObject_previous} : new UnityEngine.GameObject[]{};
             logic_uScriptAct_ToggleComponent_ComponentName_34 = new System.String[]{"AlwaysSolved"};
             logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_34.In(logic_uScriptAct_ToggleComponent_Target_34, logic_uScriptAct_ToggleComponent_ComponentName_34, out logic_uScriptAct_ToggleComponent_Out_34);
         }
@@ -1965,7 +1965,7 @@ public class WhiteBoxMain : uScriptLogic
     void Relay_In_39()
     {
         {
-            logic_ChangeSliderSolvedPosition_Target_39 = (UnityEngine.GameObject[])(local_32_UnityEngine_GameObject_previous != null ? new UnityEngine.GameObject[]{local_32_UnityEngine_GameObject_previous} : new UnityEngine.GameObject[]{});
+            logic_ChangeSliderSolvedPosition_Target_39 = local_32_UnityEngine_GameObject_previous != null ? new UnityEngine.GameObject[]{local_32_UnityEngine_GameObject_previous} : new UnityEngine.GameObject[]{};
             // This sets the slider's solved position to 0.2 on
             // local_32_UnityEngine_GameObject_previous when local_15 reports Solved.
             logic_ChangeSliderSolvedPosition_newPosition_39 = (System.Single)0.2;
@@ -2021,7 +2021,7 @@ public class WhiteBoxMain : uScriptLogic
         {
             // Other animations on the key part are stopped, and ClampForever keeps its final
             // rotation. Its Finished event plays Cap_OpenWaterSink.
-            logic_uScriptAct_PlayAnimation_Target_44 = (UnityEngine.GameObject[])(local_75_UnityEngine_GameObject_previous != null ? new UnityEngine.GameObject[]{local_75_UnityEngine_GameObject_previous} : new UnityEngine.GameObject[]{});
+            logic_uScriptAct_PlayAnimation_Target_44 = local_75_UnityEngine_GameObject_previous != null ? new UnityEngine.GameObject[]{local_75_UnityEngine_GameObject_previous} : new UnityEngine.GameObject[]{};
             logic_uScriptAct_PlayAnimation_Animation_44 = "CogU_KeyPart_Rotate";
             logic_uScriptAct_PlayAnimation_SpeedFactor_44 = (System.Single)1;
             logic_uScriptAct_PlayAnimation_AnimWrapMode_44 = UnityEngine.WrapMode.ClampForever;
@@ -2086,7 +2086,7 @@ public class WhiteBoxMain : uScriptLogic
     void Relay_In_56()
     {
         {
-            logic_uScriptAct_PlayAnimation_Target_56 = (UnityEngine.GameObject[])(local_76_UnityEngine_GameObject_previous != null ? new UnityEngine.GameObject[]{local_76_UnityEngine_GameObject_previous} : new UnityEngine.GameObject[]{});
+            logic_uScriptAct_PlayAnimation_Target_56 = local_76_UnityEngine_GameObject_previous != null ? new UnityEngine.GameObject[]{local_76_UnityEngine_GameObject_previous} : new UnityEngine.GameObject[]{};
             // Cap_Open plays once. Its Finished event reruns drop comparison 105.
             logic_uScriptAct_PlayAnimation_Animation_56 = "CogU_Cap_Open";
             logic_uScriptAct_PlayAnimation_SpeedFactor_56 = (System.Single)1;
@@ -2106,7 +2106,7 @@ public class WhiteBoxMain : uScriptLogic
     void Relay_In_58()
     {
         {
-            logic_uScriptAct_PlayAnimation_Target_58 = (UnityEngine.GameObject[])(local_89_UnityEngine_GameObject_previous != null ? new UnityEngine.GameObject[]{local_89_UnityEngine_GameObject_previous} : new UnityEngine.GameObject[]{});
+            logic_uScriptAct_PlayAnimation_Target_58 = local_89_UnityEngine_GameObject_previous != null ? new UnityEngine.GameObject[]{local_89_UnityEngine_GameObject_previous} : new UnityEngine.GameObject[]{};
             // ClearLock_UsedUp plays once with other animations stopped. Its Finished event plays
             // ToiletOpen on local_40.
             logic_uScriptAct_PlayAnimation_Animation_58 = "CogU_KeyPart_ClearLock_UsedUp";
@@ -2142,7 +2142,7 @@ public class WhiteBoxMain : uScriptLogic
     void Relay_Toggle_59()
     {
         {
-            logic_uScriptAct_ToggleComponent_Target_59 = (UnityEngine.GameObject[])(local_95_UnityEngine_GameObject_previous != null ? new UnityEngine.GameObject[]{local_95_UnityEngine_GameObject_previous} : new UnityEngine.GameObject[]{});
+            logic_uScriptAct_ToggleComponent_Target_59 = local_95_UnityEngine_GameObject_previous != null ? new UnityEngine.GameObject[]{local_95_UnityEngine_GameObject_previous} : new UnityEngine.GameObject[]{};
             logic_uScriptAct_ToggleComponent_ComponentName_59 = new System.String[]{"AlwaysSolved"};
             logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_59.In(logic_uScriptAct_ToggleComponent_Target_59, logic_uScriptAct_ToggleComponent_ComponentName_59, out logic_uScriptAct_ToggleComponent_Out_59);
         }
@@ -2194,7 +2194,7 @@ public class WhiteBoxMain : uScriptLogic
         {
             // This marks local_96_UnityEngine_GameObject_previous unsolved, or nothing when it is
             // null.
-            logic_SetItemUnsolved_Target_67 = (UnityEngine.GameObject[])(local_96_UnityEngine_GameObject_previous != null ? new UnityEngine.GameObject[]{local_96_UnityEngine_GameObject_previous} : new UnityEngine.GameObject[]{});
+            logic_SetItemUnsolved_Target_67 = local_96_UnityEngine_GameObject_previous != null ? new UnityEngine.GameObject[]{local_96_UnityEngine_GameObject_previous} : new UnityEngine.GameObject[]{};
             logic_SetItemUnsolved_SetItemUnsolved_67.In(logic_SetItemUnsolved_Target_67, out logic_SetItemUnsolved_Out_67);
         }
     }
@@ -2202,7 +2202,7 @@ public class WhiteBoxMain : uScriptLogic
     void Relay_In_70()
     {
         {
-            logic_UnlockFaceAction_Target_70 = (UnityEngine.GameObject[])(new UnityEngine.GameObject[]{});
+            logic_UnlockFaceAction_Target_70 = new UnityEngine.GameObject[]{};
             logic_UnlockFaceAction_UnlockFaceAction_70.In(logic_UnlockFaceAction_Target_70, out logic_UnlockFaceAction_Out_70);
         }
     }
@@ -2319,7 +2319,7 @@ public class WhiteBoxMain : uScriptLogic
     void Relay_In_85()
     {
         {
-            logic_ForceSliderMoveAction_Target_85 = (UnityEngine.GameObject[])(local_92_UnityEngine_GameObject_previous != null ? new UnityEngine.GameObject[]{local_92_UnityEngine_GameObject_previous} : new UnityEngine.GameObject[]{});
+            logic_ForceSliderMoveAction_Target_85 = local_92_UnityEngine_GameObject_previous != null ? new UnityEngine.GameObject[]{local_92_UnityEngine_GameObject_previous} : new UnityEngine.GameObject[]{};
             // This forces the slider to position 1, the far end of the 0 to 1 range that
             // ChangeSliderSolvedPosition also uses.
             logic_ForceSliderMoveAction_newPosition_85 = (System.Single)1;
@@ -2330,7 +2330,7 @@ public class WhiteBoxMain : uScriptLogic
     void Relay_In_86()
     {
         {
-            logic_SetPuzzleStateAction_Target_86 = (UnityEngine.GameObject[])(local_97_UnityEngine_GameObject_previous != null ? new UnityEngine.GameObject[]{local_97_UnityEngine_GameObject_previous} : new UnityEngine.GameObject[]{});
+            logic_SetPuzzleStateAction_Target_86 = local_97_UnityEngine_GameObject_previous != null ? new UnityEngine.GameObject[]{local_97_UnityEngine_GameObject_previous} : new UnityEngine.GameObject[]{};
             // Items 86, 87 and 94 are the three set by the gate's Out. Item 88 and item 91 are the
             // two alternatives chosen by Relay_In_43.
             logic_SetPuzzleStateAction_State_86 = (PuzzleItemBase.PuzzleStates)PuzzleItemBase.PuzzleStates.Solved;
@@ -2341,7 +2341,7 @@ public class WhiteBoxMain : uScriptLogic
     void Relay_In_87()
     {
         {
-            logic_SetPuzzleStateAction_Target_87 = (UnityEngine.GameObject[])(local_100_UnityEngine_GameObject_previous != null ? new UnityEngine.GameObject[]{local_100_UnityEngine_GameObject_previous} : new UnityEngine.GameObject[]{});
+            logic_SetPuzzleStateAction_Target_87 = local_100_UnityEngine_GameObject_previous != null ? new UnityEngine.GameObject[]{local_100_UnityEngine_GameObject_previous} : new UnityEngine.GameObject[]{};
             logic_SetPuzzleStateAction_State_87 = (PuzzleItemBase.PuzzleStates)PuzzleItemBase.PuzzleStates.Solved;
             logic_SetPuzzleStateAction_SetPuzzleStateAction_87.In(logic_SetPuzzleStateAction_Target_87, logic_SetPuzzleStateAction_State_87, out logic_SetPuzzleStateAction_Out_87);
         }
@@ -2350,7 +2350,7 @@ public class WhiteBoxMain : uScriptLogic
     void Relay_In_88()
     {
         {
-            logic_SetPuzzleStateAction_Target_88 = (UnityEngine.GameObject[])(local_101_UnityEngine_GameObject_previous != null ? new UnityEngine.GameObject[]{local_101_UnityEngine_GameObject_previous} : new UnityEngine.GameObject[]{});
+            logic_SetPuzzleStateAction_Target_88 = local_101_UnityEngine_GameObject_previous != null ? new UnityEngine.GameObject[]{local_101_UnityEngine_GameObject_previous} : new UnityEngine.GameObject[]{};
             logic_SetPuzzleStateAction_State_88 = (PuzzleItemBase.PuzzleStates)PuzzleItemBase.PuzzleStates.Solved;
             logic_SetPuzzleStateAction_SetPuzzleStateAction_88.In(logic_SetPuzzleStateAction_Target_88, logic_SetPuzzleStateAction_State_88, out logic_SetPuzzleStateAction_Out_88);
         }
@@ -2359,7 +2359,7 @@ public class WhiteBoxMain : uScriptLogic
     void Relay_In_91()
     {
         {
-            logic_SetPuzzleStateAction_Target_91 = (UnityEngine.GameObject[])(local_106_UnityEngine_GameObject_previous != null ? new UnityEngine.GameObject[]{local_106_UnityEngine_GameObject_previous} : new UnityEngine.GameObject[]{});
+            logic_SetPuzzleStateAction_Target_91 = local_106_UnityEngine_GameObject_previous != null ? new UnityEngine.GameObject[]{local_106_UnityEngine_GameObject_previous} : new UnityEngine.GameObject[]{};
             logic_SetPuzzleStateAction_State_91 = (PuzzleItemBase.PuzzleStates)PuzzleItemBase.PuzzleStates.Solved;
             logic_SetPuzzleStateAction_SetPuzzleStateAction_91.In(logic_SetPuzzleStateAction_Target_91, logic_SetPuzzleStateAction_State_91, out logic_SetPuzzleStateAction_Out_91);
         }
@@ -2368,7 +2368,7 @@ public class WhiteBoxMain : uScriptLogic
     void Relay_In_93()
     {
         {
-            logic_SetPuzzleStateAction_Target_93 = (UnityEngine.GameObject[])(local_107_UnityEngine_GameObject_previous != null ? new UnityEngine.GameObject[]{local_107_UnityEngine_GameObject_previous} : new UnityEngine.GameObject[]{});
+            logic_SetPuzzleStateAction_Target_93 = local_107_UnityEngine_GameObject_previous != null ? new UnityEngine.GameObject[]{local_107_UnityEngine_GameObject_previous} : new UnityEngine.GameObject[]{};
             logic_SetPuzzleStateAction_State_93 = (PuzzleItemBase.PuzzleStates)PuzzleItemBase.PuzzleStates.Solved;
             logic_SetPuzzleStateAction_SetPuzzleStateAction_93.In(logic_SetPuzzleStateAction_Target_93, logic_SetPuzzleStateAction_State_93, out logic_SetPuzzleStateAction_Out_93);
         }
@@ -2377,7 +2377,7 @@ public class WhiteBoxMain : uScriptLogic
     void Relay_In_94()
     {
         {
-            logic_SetPuzzleStateAction_Target_94 = (UnityEngine.GameObject[])(local_108_UnityEngine_GameObject_previous != null ? new UnityEngine.GameObject[]{local_108_UnityEngine_GameObject_previous} : new UnityEngine.GameObject[]{});
+            logic_SetPuzzleStateAction_Target_94 = local_108_UnityEngine_GameObject_previous != null ? new UnityEngine.GameObject[]{local_108_UnityEngine_GameObject_previous} : new UnityEngine.GameObject[]{};
             logic_SetPuzzleStateAction_State_94 = (PuzzleItemBase.PuzzleStates)PuzzleItemBase.PuzzleStates.Solved;
             logic_SetPuzzleStateAction_SetPuzzleStateAction_94.In(logic_SetPuzzleStateAction_Target_94, logic_SetPuzzleStateAction_State_94, out logic_SetPuzzleStateAction_Out_94);
         }
@@ -2393,7 +2393,7 @@ public class WhiteBoxMain : uScriptLogic
     void Relay_In_98()
     {
         {
-            logic_uScriptAct_PlayAnimation_Target_98 = (UnityEngine.GameObject[])(local_90_UnityEngine_GameObject_previous != null ? new UnityEngine.GameObject[]{local_90_UnityEngine_GameObject_previous} : new UnityEngine.GameObject[]{});
+            logic_uScriptAct_PlayAnimation_Target_98 = local_90_UnityEngine_GameObject_previous != null ? new UnityEngine.GameObject[]{local_90_UnityEngine_GameObject_previous} : new UnityEngine.GameObject[]{};
             logic_uScriptAct_PlayAnimation_Animation_98 = "SK_Item_Key_SkeletonAction";
             logic_uScriptAct_PlayAnimation_SpeedFactor_98 = (System.Single)1;
             logic_uScriptAct_PlayAnimation_AnimWrapMode_98 = UnityEngine.WrapMode.Once;
@@ -2411,8 +2411,8 @@ public class WhiteBoxMain : uScriptLogic
             // This compares the last dropped item, from either receiver, with
             // local_31_UnityEngine_GameObject, the current value. The State argument is passed as
             // a literal.
-            logic_CompareInventoryItemAndState_InvObject_99 = (UnityEngine.GameObject)local_113_UnityEngine_GameObject;
-            logic_CompareInventoryItemAndState_CorrectObject_99 = (UnityEngine.GameObject)local_31_UnityEngine_GameObject;
+            logic_CompareInventoryItemAndState_InvObject_99 = local_113_UnityEngine_GameObject;
+            logic_CompareInventoryItemAndState_CorrectObject_99 = local_31_UnityEngine_GameObject;
             logic_CompareInventoryItemAndState_State_99 = "";
             logic_CompareInventoryItemAndState_CompareInventoryItemAndState_99.In(logic_CompareInventoryItemAndState_InvObject_99, logic_CompareInventoryItemAndState_CorrectObject_99, logic_CompareInventoryItemAndState_State_99, out logic_CompareInventoryItemAndState_AllOK_99, out logic_CompareInventoryItemAndState_WrongState_99, out logic_CompareInventoryItemAndState_WrongObject_99);
             // On a match the skeleton key animation plays. Its Finished event then runs the cog
@@ -2486,11 +2486,11 @@ public class WhiteBoxMain : uScriptLogic
     void Relay_In_105()
     {
         {
-            logic_CompareInventoryItemAndState_InvObject_105 = (UnityEngine.GameObject)local_113_UnityEngine_GameObject;
+            logic_CompareInventoryItemAndState_InvObject_105 = local_113_UnityEngine_GameObject;
             // This compares the last dropped item with local_29_UnityEngine_GameObject, the
             // current value. The same stored item can also be rechecked from Relay_Finished_56
             // without a new drop.
-            logic_CompareInventoryItemAndState_CorrectObject_105 = (UnityEngine.GameObject)local_29_UnityEngine_GameObject;
+            logic_CompareInventoryItemAndState_CorrectObject_105 = local_29_UnityEngine_GameObject;
             logic_CompareInventoryItemAndState_State_105 = "";
             logic_CompareInventoryItemAndState_CompareInventoryItemAndState_105.In(logic_CompareInventoryItemAndState_InvObject_105, logic_CompareInventoryItemAndState_CorrectObject_105, logic_CompareInventoryItemAndState_State_105, out logic_CompareInventoryItemAndState_AllOK_105, out logic_CompareInventoryItemAndState_WrongState_105, out logic_CompareInventoryItemAndState_WrongObject_105);
             if (true == logic_CompareInventoryItemAndState_AllOK_105)
@@ -2559,7 +2559,7 @@ public class WhiteBoxMain : uScriptLogic
     void Relay_In_112()
     {
         {
-            logic_uScriptAct_AssignMaterial_Target_112 = (UnityEngine.GameObject[])(local_3_UnityEngine_GameObject_previous != null ? new UnityEngine.GameObject[]{local_3_UnityEngine_GameObject_previous} : new UnityEngine.GameObject[]{});
+            logic_uScriptAct_AssignMaterial_Target_112 = local_3_UnityEngine_GameObject_previous != null ? new UnityEngine.GameObject[]{local_3_UnityEngine_GameObject_previous} : new UnityEngine.GameObject[]{};
             // This assigns the serialized Red_button_material at MatChannel 0 on
             // local_3_UnityEngine_GameObject_previous, or on nothing when that is null.
             logic_uScriptAct_AssignMaterial_materialName_112 = (UnityEngine.Material)Red_button_material;
