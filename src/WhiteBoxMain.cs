@@ -1571,7 +1571,7 @@ public class WhiteBoxMain : uScriptLogic
             logic_uScriptAct_PlayAnimationAdditive_BlendWeight_1 = (System.Single)1;
             logic_uScriptAct_PlayAnimationAdditive_FadeLength_1 = (System.Single)0.25;
             logic_uScriptAct_PlayAnimationAdditive_PlayNextTime_1 = (System.Single)0;
-            logic_uScriptAct_PlayAnimationAdditive_setLayer_1 = (System.Int32)0;
+            logic_uScriptAct_PlayAnimationAdditive_setLayer_1 = 0;
             logic_uScriptAct_PlayAnimationAdditive_AnimWrapMode_1 = UnityEngine.WrapMode.ClampForever;
             logic_uScriptAct_PlayAnimationAdditive_uScriptAct_PlayAnimationAdditive_1.In(logic_uScriptAct_PlayAnimationAdditive_Target_1, logic_uScriptAct_PlayAnimationAdditive_Animation_1, logic_uScriptAct_PlayAnimationAdditive_MixingTransform_1, logic_uScriptAct_PlayAnimationAdditive_SpeedFactor_1, logic_uScriptAct_PlayAnimationAdditive_BlendWeight_1, logic_uScriptAct_PlayAnimationAdditive_FadeLength_1, logic_uScriptAct_PlayAnimationAdditive_PlayNextTime_1, logic_uScriptAct_PlayAnimationAdditive_setLayer_1, logic_uScriptAct_PlayAnimationAdditive_AnimWrapMode_1, out logic_uScriptAct_PlayAnimationAdditive_Out_1);
         }
@@ -1605,7 +1605,7 @@ public class WhiteBoxMain : uScriptLogic
             logic_uScriptAct_PlayAnimationAdditive_BlendWeight_4 = (System.Single)1;
             logic_uScriptAct_PlayAnimationAdditive_FadeLength_4 = (System.Single)0.25;
             logic_uScriptAct_PlayAnimationAdditive_PlayNextTime_4 = (System.Single)0;
-            logic_uScriptAct_PlayAnimationAdditive_setLayer_4 = (System.Int32)0;
+            logic_uScriptAct_PlayAnimationAdditive_setLayer_4 = 0;
             logic_uScriptAct_PlayAnimationAdditive_AnimWrapMode_4 = UnityEngine.WrapMode.ClampForever;
             logic_uScriptAct_PlayAnimationAdditive_uScriptAct_PlayAnimationAdditive_4.In(logic_uScriptAct_PlayAnimationAdditive_Target_4, logic_uScriptAct_PlayAnimationAdditive_Animation_4, logic_uScriptAct_PlayAnimationAdditive_MixingTransform_4, logic_uScriptAct_PlayAnimationAdditive_SpeedFactor_4, logic_uScriptAct_PlayAnimationAdditive_BlendWeight_4, logic_uScriptAct_PlayAnimationAdditive_FadeLength_4, logic_uScriptAct_PlayAnimationAdditive_PlayNextTime_4, logic_uScriptAct_PlayAnimationAdditive_setLayer_4, logic_uScriptAct_PlayAnimationAdditive_AnimWrapMode_4, out logic_uScriptAct_PlayAnimationAdditive_Out_4);
         }
@@ -1721,7 +1721,7 @@ public class WhiteBoxMain : uScriptLogic
             logic_uScriptAct_PlayAnimationAdditive_BlendWeight_12 = (System.Single)1;
             logic_uScriptAct_PlayAnimationAdditive_FadeLength_12 = (System.Single)0.25;
             logic_uScriptAct_PlayAnimationAdditive_PlayNextTime_12 = (System.Single)0;
-            logic_uScriptAct_PlayAnimationAdditive_setLayer_12 = (System.Int32)0;
+            logic_uScriptAct_PlayAnimationAdditive_setLayer_12 = 0;
             logic_uScriptAct_PlayAnimationAdditive_AnimWrapMode_12 = UnityEngine.WrapMode.Once;
             logic_uScriptAct_PlayAnimationAdditive_uScriptAct_PlayAnimationAdditive_12.In(logic_uScriptAct_PlayAnimationAdditive_Target_12, logic_uScriptAct_PlayAnimationAdditive_Animation_12, logic_uScriptAct_PlayAnimationAdditive_MixingTransform_12, logic_uScriptAct_PlayAnimationAdditive_SpeedFactor_12, logic_uScriptAct_PlayAnimationAdditive_BlendWeight_12, logic_uScriptAct_PlayAnimationAdditive_FadeLength_12, logic_uScriptAct_PlayAnimationAdditive_PlayNextTime_12, logic_uScriptAct_PlayAnimationAdditive_setLayer_12, logic_uScriptAct_PlayAnimationAdditive_AnimWrapMode_12, out logic_uScriptAct_PlayAnimationAdditive_Out_12);
         }
@@ -2333,7 +2333,7 @@ public class WhiteBoxMain : uScriptLogic
             logic_SetPuzzleStateAction_Target_86 = local_97_UnityEngine_GameObject_previous != null ? new UnityEngine.GameObject[]{local_97_UnityEngine_GameObject_previous} : new UnityEngine.GameObject[]{};
             // Items 86, 87 and 94 are the three set by the gate's Out. Item 88 and item 91 are the
             // two alternatives chosen by Relay_In_43.
-            logic_SetPuzzleStateAction_State_86 = (PuzzleItemBase.PuzzleStates)PuzzleItemBase.PuzzleStates.Solved;
+            logic_SetPuzzleStateAction_State_86 = PuzzleItemBase.PuzzleStates.Solved;
             logic_SetPuzzleStateAction_SetPuzzleStateAction_86.In(logic_SetPuzzleStateAction_Target_86, logic_SetPuzzleStateAction_State_86, out logic_SetPuzzleStateAction_Out_86);
         }
     }
@@ -2342,7 +2342,7 @@ public class WhiteBoxMain : uScriptLogic
     {
         {
             logic_SetPuzzleStateAction_Target_87 = local_100_UnityEngine_GameObject_previous != null ? new UnityEngine.GameObject[]{local_100_UnityEngine_GameObject_previous} : new UnityEngine.GameObject[]{};
-            logic_SetPuzzleStateAction_State_87 = (PuzzleItemBase.PuzzleStates)PuzzleItemBase.PuzzleStates.Solved;
+            logic_SetPuzzleStateAction_State_87 = PuzzleItemBase.PuzzleStates.Solved;
             logic_SetPuzzleStateAction_SetPuzzleStateAction_87.In(logic_SetPuzzleStateAction_Target_87, logic_SetPuzzleStateAction_State_87, out logic_SetPuzzleStateAction_Out_87);
         }
     }
@@ -2351,7 +2351,7 @@ public class WhiteBoxMain : uScriptLogic
     {
         {
             logic_SetPuzzleStateAction_Target_88 = local_101_UnityEngine_GameObject_previous != null ? new UnityEngine.GameObject[]{local_101_UnityEngine_GameObject_previous} : new UnityEngine.GameObject[]{};
-            logic_SetPuzzleStateAction_State_88 = (PuzzleItemBase.PuzzleStates)PuzzleItemBase.PuzzleStates.Solved;
+            logic_SetPuzzleStateAction_State_88 = PuzzleItemBase.PuzzleStates.Solved;
             logic_SetPuzzleStateAction_SetPuzzleStateAction_88.In(logic_SetPuzzleStateAction_Target_88, logic_SetPuzzleStateAction_State_88, out logic_SetPuzzleStateAction_Out_88);
         }
     }
@@ -2360,7 +2360,7 @@ public class WhiteBoxMain : uScriptLogic
     {
         {
             logic_SetPuzzleStateAction_Target_91 = local_106_UnityEngine_GameObject_previous != null ? new UnityEngine.GameObject[]{local_106_UnityEngine_GameObject_previous} : new UnityEngine.GameObject[]{};
-            logic_SetPuzzleStateAction_State_91 = (PuzzleItemBase.PuzzleStates)PuzzleItemBase.PuzzleStates.Solved;
+            logic_SetPuzzleStateAction_State_91 = PuzzleItemBase.PuzzleStates.Solved;
             logic_SetPuzzleStateAction_SetPuzzleStateAction_91.In(logic_SetPuzzleStateAction_Target_91, logic_SetPuzzleStateAction_State_91, out logic_SetPuzzleStateAction_Out_91);
         }
     }
@@ -2369,7 +2369,7 @@ public class WhiteBoxMain : uScriptLogic
     {
         {
             logic_SetPuzzleStateAction_Target_93 = local_107_UnityEngine_GameObject_previous != null ? new UnityEngine.GameObject[]{local_107_UnityEngine_GameObject_previous} : new UnityEngine.GameObject[]{};
-            logic_SetPuzzleStateAction_State_93 = (PuzzleItemBase.PuzzleStates)PuzzleItemBase.PuzzleStates.Solved;
+            logic_SetPuzzleStateAction_State_93 = PuzzleItemBase.PuzzleStates.Solved;
             logic_SetPuzzleStateAction_SetPuzzleStateAction_93.In(logic_SetPuzzleStateAction_Target_93, logic_SetPuzzleStateAction_State_93, out logic_SetPuzzleStateAction_Out_93);
         }
     }
@@ -2378,7 +2378,7 @@ public class WhiteBoxMain : uScriptLogic
     {
         {
             logic_SetPuzzleStateAction_Target_94 = local_108_UnityEngine_GameObject_previous != null ? new UnityEngine.GameObject[]{local_108_UnityEngine_GameObject_previous} : new UnityEngine.GameObject[]{};
-            logic_SetPuzzleStateAction_State_94 = (PuzzleItemBase.PuzzleStates)PuzzleItemBase.PuzzleStates.Solved;
+            logic_SetPuzzleStateAction_State_94 = PuzzleItemBase.PuzzleStates.Solved;
             logic_SetPuzzleStateAction_SetPuzzleStateAction_94.In(logic_SetPuzzleStateAction_Target_94, logic_SetPuzzleStateAction_State_94, out logic_SetPuzzleStateAction_Out_94);
         }
     }
@@ -2562,8 +2562,8 @@ public class WhiteBoxMain : uScriptLogic
             logic_uScriptAct_AssignMaterial_Target_112 = local_3_UnityEngine_GameObject_previous != null ? new UnityEngine.GameObject[]{local_3_UnityEngine_GameObject_previous} : new UnityEngine.GameObject[]{};
             // This assigns the serialized Red_button_material at MatChannel 0 on
             // local_3_UnityEngine_GameObject_previous, or on nothing when that is null.
-            logic_uScriptAct_AssignMaterial_materialName_112 = (UnityEngine.Material)Red_button_material;
-            logic_uScriptAct_AssignMaterial_MatChannel_112 = (System.Int32)0;
+            logic_uScriptAct_AssignMaterial_materialName_112 = Red_button_material;
+            logic_uScriptAct_AssignMaterial_MatChannel_112 = 0;
             logic_uScriptAct_AssignMaterial_uScriptAct_AssignMaterial_112.In(logic_uScriptAct_AssignMaterial_Target_112, logic_uScriptAct_AssignMaterial_materialName_112, logic_uScriptAct_AssignMaterial_MatChannel_112, out logic_uScriptAct_AssignMaterial_Out_112);
         }
     }
