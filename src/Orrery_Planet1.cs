@@ -210,16 +210,16 @@ public class Orrery_Planet1 : uScriptLogic
     /// No animation name here, unlike node 71, which is fixed to "Idle".
     /// </summary>
     string logic_PlaySavedAnimationAction_Animation_26 = null;
-    float logic_PlaySavedAnimationAction_SpeedFactor_26 = (float) 1;
+    float logic_PlaySavedAnimationAction_SpeedFactor_26 = 1;
    /// <summary>
    /// WrapMode.Once plays the clip one time and does not loop.
    /// </summary>
    UnityEngine.WrapMode logic_PlaySavedAnimationAction_AnimWrapMode_26 = UnityEngine.WrapMode.Once;
-    bool logic_PlaySavedAnimationAction_StopOtherAnimations_26 = (bool) false;
+    bool logic_PlaySavedAnimationAction_StopOtherAnimations_26 = false;
     /// <summary>
     /// Input is not blocked while this animation plays.
     /// </summary>
-    bool logic_PlaySavedAnimationAction_BlockInput_26 = (bool) false;
+    bool logic_PlaySavedAnimationAction_BlockInput_26 = false;
    bool logic_PlaySavedAnimationAction_Out_26 = true;
 
 
@@ -325,9 +325,9 @@ public class Orrery_Planet1 : uScriptLogic
    /// </summary>
    GameObject[] logic_uScriptAct_PlayAnimation_Target_69 = new GameObject[] {  };
    System.String logic_uScriptAct_PlayAnimation_Animation_69 = "";
-   System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_69 = (float)1;
+   System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_69 = 1;
    UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_69 = UnityEngine.WrapMode.Once;
-   System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_69 = (bool)false;
+   System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_69 = false;
    bool logic_uScriptAct_PlayAnimation_Out_69 = true;
 
 
@@ -340,13 +340,13 @@ public class Orrery_Planet1 : uScriptLogic
    PlaySavedAnimationAction logic_PlaySavedAnimationAction_PlaySavedAnimationAction_71 = new PlaySavedAnimationAction();
    GameObject[] logic_PlaySavedAnimationAction_Target_71 = new GameObject[] { null };
     string logic_PlaySavedAnimationAction_Animation_71 = "Idle";
-    float logic_PlaySavedAnimationAction_SpeedFactor_71 = (float) 1;
+    float logic_PlaySavedAnimationAction_SpeedFactor_71 = 1;
    UnityEngine.WrapMode logic_PlaySavedAnimationAction_AnimWrapMode_71 = UnityEngine.WrapMode.Once;
     /// <summary>
     /// Stops any other running animation on the target before Idle plays.
     /// </summary>
-    bool logic_PlaySavedAnimationAction_StopOtherAnimations_71 = (bool) true;
-    bool logic_PlaySavedAnimationAction_BlockInput_71 = (bool) false;
+    bool logic_PlaySavedAnimationAction_StopOtherAnimations_71 = true;
+    bool logic_PlaySavedAnimationAction_BlockInput_71 = false;
    bool logic_PlaySavedAnimationAction_Out_71 = true;
 
 
@@ -363,9 +363,9 @@ public class Orrery_Planet1 : uScriptLogic
    uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_75 = new uScriptAct_PlayAnimation( );
    GameObject[] logic_uScriptAct_PlayAnimation_Target_75 = new GameObject[] {  };
    System.String logic_uScriptAct_PlayAnimation_Animation_75 = "";
-   System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_75 = (float)1;
+   System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_75 = 1;
    UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_75 = UnityEngine.WrapMode.Once;
-   System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_75 = (bool)false;
+   System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_75 = false;
    bool logic_uScriptAct_PlayAnimation_Out_75 = true;
 
 
@@ -389,8 +389,8 @@ public class Orrery_Planet1 : uScriptLogic
     /// <summary>
     /// Half a second of delay; Immediate false means the delay is not skipped.
     /// </summary>
-    System.Single logic_uScriptAct_Delay_Duration_82 = (float)0.5;
-    System.Boolean logic_uScriptAct_Delay_Immediate_82 = (bool)false;
+    System.Single logic_uScriptAct_Delay_Duration_82 = 0.5f;
+    System.Boolean logic_uScriptAct_Delay_Immediate_82 = false;
    /// <summary>
    /// Both delay outputs start false and only become meaningful once the delay node has run.
    /// </summary>
