@@ -574,7 +574,7 @@ public class OuterShell_InvItems : uScriptLogic
    /// </summary>
    private string logic_PlaySavedAnimationAction_Animation_27 = "OuterShell1_CogSwitcherRotate";
 
-   private float logic_PlaySavedAnimationAction_SpeedFactor_27 = (float) 1.0;
+   private float logic_PlaySavedAnimationAction_SpeedFactor_27 = 1.0f;
 
    /// <summary>
    /// WrapMode.Default leaves wrapping to the clip's own setting.
@@ -585,9 +585,9 @@ public class OuterShell_InvItems : uScriptLogic
    /// Both animation nodes set StopOtherAnimations and BlockInput. Node 40 matches node 27 except
    /// for the clip.
    /// </summary>
-   private bool logic_PlaySavedAnimationAction_StopOtherAnimations_27 = (bool) true;
+   private bool logic_PlaySavedAnimationAction_StopOtherAnimations_27 = true;
 
-   private bool logic_PlaySavedAnimationAction_BlockInput_27 = (bool) true;
+   private bool logic_PlaySavedAnimationAction_BlockInput_27 = true;
    private bool logic_PlaySavedAnimationAction_Out_27 = true;
    // isValid - 29 - SetPuzzleStateAction
    private SetPuzzleStateAction logic_SetPuzzleStateAction_SetPuzzleStateAction_29 = new SetPuzzleStateAction();
@@ -621,13 +621,13 @@ public class OuterShell_InvItems : uScriptLogic
 
    private string logic_PlaySavedAnimationAction_Animation_40 = "OuterShell1_CogRails";
 
-   private float logic_PlaySavedAnimationAction_SpeedFactor_40 = (float) 1.0;
+   private float logic_PlaySavedAnimationAction_SpeedFactor_40 = 1.0f;
 
    private UnityEngine.WrapMode logic_PlaySavedAnimationAction_AnimWrapMode_40 = UnityEngine.WrapMode.Default;
 
-   private bool logic_PlaySavedAnimationAction_StopOtherAnimations_40 = (bool) true;
+   private bool logic_PlaySavedAnimationAction_StopOtherAnimations_40 = true;
 
-   private bool logic_PlaySavedAnimationAction_BlockInput_40 = (bool) true;
+   private bool logic_PlaySavedAnimationAction_BlockInput_40 = true;
    private bool logic_PlaySavedAnimationAction_Out_40 = true;
    // isValid - 44 - SetInventoryItemStateAction
    private SetInventoryItemStateAction logic_SetInventoryItemStateAction_SetInventoryItemStateAction_44 = new SetInventoryItemStateAction();
@@ -655,12 +655,12 @@ public class OuterShell_InvItems : uScriptLogic
    /// <summary>
    /// Suppress is off for both add nodes, 54 and 56.
    /// </summary>
-   private bool logic_AddToInventoryAction_Suppress_54 = (bool) false;
+   private bool logic_AddToInventoryAction_Suppress_54 = false;
    private bool logic_AddToInventoryAction_Out_54 = true;
    // isValid - 56 - AddToInventoryAction
    private AddToInventoryAction logic_AddToInventoryAction_AddToInventoryAction_56 = new AddToInventoryAction();
    private UnityEngine.GameObject[] logic_AddToInventoryAction_Target_56 = new UnityEngine.GameObject[]{};
-   private bool logic_AddToInventoryAction_Suppress_56 = (bool) false;
+   private bool logic_AddToInventoryAction_Suppress_56 = false;
    private bool logic_AddToInventoryAction_Out_56 = true;
    // isValid - 58 - ToggleVisibility
    private ToggleVisibility logic_ToggleVisibility_ToggleVisibility_58 = new ToggleVisibility();
