@@ -160,9 +160,9 @@ public class OuterShell_GoggleSpinners : uScriptLogic
    /// This node stops other animations and blocks input. It is the only animation node in this
    /// graph.
    /// </summary>
-   private bool logic_PlaySavedAnimationAction_StopOtherAnimations_2 = (bool) true;
+   private bool logic_PlaySavedAnimationAction_StopOtherAnimations_2 = true;
 
-   private bool logic_PlaySavedAnimationAction_BlockInput_2 = (bool) true;
+   private bool logic_PlaySavedAnimationAction_BlockInput_2 = true;
    private bool logic_PlaySavedAnimationAction_Out_2 = true;
    // isValid - 5 - SetPuzzleStateAction
    private SetPuzzleStateAction logic_SetPuzzleStateAction_SetPuzzleStateAction_5 = new SetPuzzleStateAction();
