@@ -41,7 +41,7 @@ public class CogTests : GameTest
 	}
 
 	//-----------------------------------------------------------------------------------------
-	// Job 1: the cog chain
+	// the cog chain
 	//-----------------------------------------------------------------------------------------
 
 	[Fact]
@@ -207,7 +207,7 @@ public class CogTests : GameTest
 	}
 
 	//-----------------------------------------------------------------------------------------
-	// Job 2: the cog receiver
+	// the cog receiver
 	//-----------------------------------------------------------------------------------------
 
 	/// <summary>A socket right of the origin, in front of the main camera, that takes these cogs.</summary>
