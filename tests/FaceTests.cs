@@ -70,7 +70,7 @@ public class FaceTests : GameTest
 		Host.Step();
 	}
 
-	// Job 2: faces
+	// faces
 
 	[Fact]
 	public void FocussingAFaceTellsItsPuzzlesAndTurnsItsClickableFacesOn()
@@ -111,7 +111,7 @@ public class FaceTests : GameTest
 		Assert.True( front.GetComponent<Collider>().enabled );
 	}
 
-	// Job 3: puzzle states
+	// puzzle states
 
 	[Fact]
 	public void EachStateShowsHidesAndRoutesTouches()
@@ -179,7 +179,7 @@ public class FaceTests : GameTest
 		Assert.Contains( "\"Solved\": false", File.ReadAllText( SaveableComponent.GetSavePath( "slot" ) ) );
 	}
 
-	// Job 4: the level
+	// the level
 
 	[Fact]
 	public void ChangingFaceMovesTheCameraAndMovesTheFocusAndTheBackButtonLeaves()
@@ -224,7 +224,7 @@ public class FaceTests : GameTest
 		Assert.Equal( new Vector3( 0, 0, -5 ), camera.transform.position );
 	}
 
-	// Job 5: hints
+	// hints
 
 	[Fact]
 	public void AHintOfTheFaceItsPuzzlesAndCogsIsShownOnceItsSpeedHasPassed()
@@ -283,7 +283,7 @@ public class FaceTests : GameTest
 		Assert.DoesNotContain( Log, l => l.StartsWith( "Hint:" ) );
 	}
 
-	// Job 6: message boxes
+	// message boxes
 
 	[Fact]
 	public void AMessageBoxShowsItsTextAtItsPlaceUntilTheNextTouch()
@@ -311,7 +311,7 @@ public class FaceTests : GameTest
 		Assert.Equal( "", box.Label.text );
 	}
 
-	// Job 7: debug menu
+	// debug menu
 
 	[Fact]
 	public void TheDebugMenuSavesLoadsAndDeletesAndRefusesAnEmptyName()
