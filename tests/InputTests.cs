@@ -28,7 +28,7 @@ public class InputTests : GameTest
 		return new Touch { fingerId = id, phase = phase, position = new Vector2( x, y ) };
 	}
 
-	// Job 1: PC input
+	// PC input
 
 	[Fact]
 	public void MouseClickOnATouchInterfaceStartsMovesAndEndsItsTouch()
@@ -68,7 +68,7 @@ public class InputTests : GameTest
 		Assert.Equal( new[] { "Lid start 66", "Lid start 67", "Lid move 66", "Lid move 67", "Lid end 66", "Lid end 67" }, Calls );
 	}
 
-	// Job 2: iOS input
+	// iOS input
 
 	[Fact]
 	public void TouchesStartMoveAndEndByPhaseAndTheGyroIsSwitchedOn()
@@ -85,7 +85,7 @@ public class InputTests : GameTest
 		Assert.Equal( new[] { "Lid start 3", "Lid start 4", "Lid move 3", "Lid end 3", "Lid end 4" }, Calls );
 	}
 
-	// Job 3: routing rules
+	// routing rules
 
 	[Fact]
 	public void TheNearestTouchInterfaceUnderTheTouchGetsIt()
