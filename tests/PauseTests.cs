@@ -6,7 +6,7 @@ using Xunit;
 
 public class PauseTests : GameTest
 {
-	// Job 1: pause
+	// pause
 
 	[Fact]
 	public void PausingStopsTimePausesOnlyPlayingAudioAndDropsTouches()
@@ -151,7 +151,7 @@ public class PauseTests : GameTest
 		target.GetType().GetMethod( method, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic ).Invoke( target, args );
 	}
 
-	// Job 2: game complete
+	// game complete
 
 	GameCompleteMenu GameComplete( out AudioSource music )
 	{
@@ -265,7 +265,7 @@ public class PauseTests : GameTest
 		Assert.Equal( Vector3.zero, complete.GameCompleteScreen.transform.position );
 	}
 
-	// Job 4: video
+	// video
 
 	[Fact]
 	public void AMoviePlaysUntilATouchOrItsEndAndThenStops()
@@ -313,7 +313,7 @@ public class PauseTests : GameTest
 		Assert.Equal( 1, finished );
 	}
 
-	// Job 3: native plug-ins, through the stand-in in stubs/ios
+	// native plug-ins, through the stand-in in stubs/ios
 
 	[DllImport( "__Internal" )]
 	static extern IntPtr stub_LastCall();
