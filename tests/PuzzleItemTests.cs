@@ -74,7 +74,7 @@ public class PuzzleItemTests : GameTest
 	}
 
 	//-----------------------------------------------------------------------------------------
-	// Job 2: button, keypad, message, do-nothing, journal entry, gyro
+	// button, keypad, message, do-nothing, journal entry, gyro
 	//-----------------------------------------------------------------------------------------
 
 	[Fact]
@@ -295,7 +295,7 @@ public class PuzzleItemTests : GameTest
 	}
 
 	//-----------------------------------------------------------------------------------------
-	// Job 3: sliders and the drawer
+	// sliders and the drawer
 	//-----------------------------------------------------------------------------------------
 
 	/// <summary>A slider whose 0 end is at x = -1, with a travel of 2 along x.</summary>
@@ -578,7 +578,7 @@ public class PuzzleItemTests : GameTest
 	}
 
 	//-----------------------------------------------------------------------------------------
-	// Job 4: combo
+	// combo
 	//-----------------------------------------------------------------------------------------
 
 	[Fact]
