@@ -62,7 +62,7 @@ public class RotateTests : GameTest
 		return count;
 	}
 
-	// Job 1: rotating items
+	// rotating items
 
 	[Fact]
 	public void DraggingADoorAcrossItsHingeSwingsItOpenToItsStopAndSolvesIt()
@@ -280,7 +280,7 @@ public class RotateTests : GameTest
 		Assert.Equal( pose, clock.transform.localRotation );
 	}
 
-	// Job 5: followers
+	// followers
 
 	[Fact]
 	public void FollowersMoveWithTheirDriverAndTheNeedleAndShakeTurnAndFade()
