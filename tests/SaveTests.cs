@@ -18,7 +18,7 @@ public class SaveTests : GameTest
 		return item;
 	}
 
-	// Job 1: save and load
+	// save and load
 
 	[Fact]
 	public void LoadingASavePutsBackEveryComponentThatWasSaved()
@@ -91,7 +91,7 @@ public class SaveTests : GameTest
 		Assert.Contains( "Warning: Save slot: nothing in the scene for Front:Face", Log );
 	}
 
-	// Job 1: VisibilitySaver
+	// VisibilitySaver
 
 	[Fact]
 	public void AnObjectHiddenThroughItsVisibilitySaverStaysActiveAndIsHiddenAgainByALoad()
