@@ -33,7 +33,7 @@ public class AnimateWidgetColor : MonoBehaviour {
 	{
 		foreach( var w in Widgets )
 		{
-			w.Color = new Color( w.Color.r, w.Color.g, w.Color.b, alpha );
+			w.color = new Color( w.color.r, w.color.g, w.color.b, alpha );
 		}
 	}
 
@@ -48,7 +48,7 @@ public class AnimateWidgetColor : MonoBehaviour {
 				continue;
 			}
 
-			w.Color = GetComponent<UIWidget>().Color;
+			w.color = GetComponent<UIWidget>().color;
 		}
 	}
 

@@ -108,7 +108,7 @@ public class HudTests : GameTest
 		HudManager hud = BuildHud();
 		Host.Step();
 		UILabel title = hud.TutorialTextTitleRoot.GetComponentInChildren<UILabel>();
-		title.Color = new Color( 1, 0, 0, 1 );
+		title.color = new Color( 1, 0, 0, 1 );
 
 		hud.SetHelpText( "Turn the key", "" );
 		Assert.Equal( "Turn the key", hud.HelpTextLabel.text );
@@ -122,8 +122,8 @@ public class HudTests : GameTest
 
 		hud.SetHelpText( "Turn the key", "Tutorial" );
 		hud.SetHelpTextAlpha( 0.25f );
-		Assert.Equal( 0.25f, hud.HelpTextLabel.Color.a );
-		Assert.Equal( new Color( 1, 0, 0, 0.25f ), title.Color );
+		Assert.Equal( 0.25f, hud.HelpTextLabel.color.a );
+		Assert.Equal( new Color( 1, 0, 0, 0.25f ), title.color );
 	}
 
 	[Fact]
@@ -289,18 +289,18 @@ public class HudTests : GameTest
 		GameObject parent = Make( "Panel", Vector3.zero );
 		UIWidget own = parent.AddComponent<UIWidget>();
 		UILabel child = Make( "Label", Vector3.zero, parent.transform ).AddComponent<UILabel>();
-		child.Color = new Color( 0, 1, 0, 1 );
+		child.color = new Color( 0, 1, 0, 1 );
 		AnimateWidgetColor animate = parent.AddComponent<AnimateWidgetColor>();
 		Host.Step();
 
 		animate.SetAlpha( 0.5f );
-		Assert.Equal( 0.5f, own.Color.a );
-		Assert.Equal( 1.0f, child.Color.a );
+		Assert.Equal( 0.5f, own.color.a );
+		Assert.Equal( 1.0f, child.color.a );
 
 		animate.AnimateChildWidgets = true;
 		animate.GatherWidgets();
 		animate.SetAlpha( 0.25f );
-		Assert.Equal( 0.25f, own.Color.a );
-		Assert.Equal( new Color( 0, 1, 0, 0.25f ), child.Color );
+		Assert.Equal( 0.25f, own.color.a );
+		Assert.Equal( new Color( 0, 1, 0, 0.25f ), child.color );
 	}
 }

@@ -6,7 +6,7 @@ using UnityEngine;
 /// <summary>A drawn element: its colour, alpha included.</summary>
 public class UIWidget : MonoBehaviour
 {
-	public Color Color { get; set; } = Color.white;
+	public Color color { get; set; } = Color.white;
 }
 
 /// <summary>A widget that shows a text.</summary>
